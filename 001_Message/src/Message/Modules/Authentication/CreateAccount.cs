@@ -3,7 +3,7 @@ namespace Message.Modules.Authentication
 	using Engine.Foundation.Attributes;
 	using ProtoBuf;
 	using Schema.Datas;
-	using Schema.Enums.Error;
+	using static Schema.Enums.Error;
 	using System;
 	using System.ComponentModel;
 	/// <summary>

@@ -2,7 +2,7 @@ namespace Message.Modules.Authentication
 {
 	using Engine.Foundation.Attributes;
 	using ProtoBuf;
-	using Schema.Enums.Error;
+	using static Schema.Enums.Error;
 	using System;
 	/// <summary>
 	/// Contains only the required error code, so it cannot be serialized without one.

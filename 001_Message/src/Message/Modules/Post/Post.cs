@@ -1,9 +1,6 @@
 using System;
 using Engine.Foundation;
 using Engine.Foundation.Attributes;
-using Engine.Framework.Middleware;
-using Engine.Framework.Middleware.Protobuf;
-using Id = Engine.Foundation.UniqueId;
 using ProtoBuf;
 
 namespace Message.Modules.Post

@@ -1,8 +1,5 @@
 using System;
 using Engine.Foundation;
-using Engine.Framework.Middleware;
-using Engine.Framework.Middleware.Protobuf;
-using Id = Engine.Foundation.UniqueId;
 using ProtoBuf;
 
 namespace Message.Modules.Reward
@@ -315,4 +312,30 @@ namespace Message.Modules.Reward
 
 	}
 
+  /// <summary>
+  /// Assigns the numeric ids that the Reward module's OnMessage switch matches on. Each value here
+  /// must equal the matching case label, or that message will never reach its handler. Every id is
+  /// the module id 805634048 plus 61440 plus a 1-based index; for example Connect is 805634048 +
+  /// 61440 + 1 = 805695489.
+  /// </summary>
+  [Engine.Foundation.Attributes.GenerateId]
+  public class Api
+  {
+    public static void GenerateId()
+    {
+      Engine.Foundation.Id<Connect>.Value = 805695489;
+      Engine.Foundation.Id<Quest>.Value = 805695490;
+      Engine.Foundation.Id<Achivement>.Value = 805695491;
+      Engine.Foundation.Id<StageClear>.Value = 805695492;
+      Engine.Foundation.Id<GetAchievementReward>.Value = 805695493;
+      Engine.Foundation.Id<Tutorial>.Value = 805695494;
+      Engine.Foundation.Id<Coupon>.Value = 805695495;
+      Engine.Foundation.Id<Reply>.Value = 805695496;
+      Engine.Foundation.Id<AdBattleStoneReward>.Value = 805695497;
+      Engine.Foundation.Id<GetAdRewardByPost>.Value = 805695498;
+      // A new message gets the next index, so it would be 805695500, and it also needs a case
+      // added in Schema.Modules.Reward.OnMessage.
+      Engine.Foundation.Id<GetAdRewardList>.Value = 805695499;
+    }
+  }
 }

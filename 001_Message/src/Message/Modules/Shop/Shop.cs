@@ -8,9 +8,9 @@ namespace Message.Modules.Shop
   using System.Collections.Generic;
   using System.ComponentModel;
   using Schema.Datas;
-  using Schema.Enums.Error;
-  using Schema.Enums.Item;
-  using Schema.Enums.Market;
+  using static Schema.Enums.Error;
+  using static Schema.Enums.Item;
+  using static Schema.Enums.Market;
   using Stream = System.IO.Stream;
   
   /// <summary>

@@ -6,9 +6,6 @@ using
     Engine.Foundation.Attributes;
 using
 
-    Message.Foundation;
-using
-
     Message.Modules.Synchronize;
 
 using ProtoBuf;

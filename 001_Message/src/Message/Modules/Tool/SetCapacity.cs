@@ -4,9 +4,6 @@ using
     Engine.Foundation.Attributes;
 using
 
-    Message.Foundation;
-using
-
     Message.Modules.Tool;
 using
 

@@ -4,13 +4,7 @@ using
     Engine.Foundation.Attributes;
 using
 
-    Message.Foundation;
-using
-
     Message.Modules.Tool;
-using
-
-    Schema.Datas;
 using ProtoBuf;
 
 using Schema.Enums;

@@ -1,0 +1,46 @@
+using System;
+using ProtoBuf;
+
+using Schema.Enums;
+namespace Message.Modules.Tool
+{
+    [Serializable, ProtoContract(Name = @"BlockUser")]
+    public class BlockUser : IExtensible
+    {
+        private int _Idx;
+        [ProtoMember(1, IsRequired = true, Name = @"Idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int Idx
+        {
+            get { return _Idx; }
+            set { _Idx = value; }
+        }
+
+        private string _Id;
+        [ProtoMember(2, IsRequired = true, Name = @"Id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+
+        private long _Until;
+        [ProtoMember(3, IsRequired = true, Name = @"Until", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long Until
+        {
+            get { return _Until; }
+            set { _Until = value; }
+        }
+
+        private Error.Code _Error;
+        [ProtoMember(4, IsRequired = true, Name = @"Error", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public Error.Code Error
+        {
+            get { return _Error; }
+            set { _Error = value; }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using ProtoBuf;
+
+using Schema.Enums;
+namespace Message.Modules.Tool
+{
+    [Serializable, ProtoContract(Name = @"CreateAccount")]
+    public class CreateAccount : IExtensible
+    {
+        private int _Idx;
+        [ProtoMember(1, IsRequired = true, Name = @"Idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int Idx
+        {
+            get { return _Idx; }
+            set { _Idx = value; }
+        }
+
+        private string _Id;
+        [ProtoMember(2, IsRequired = true, Name = @"Id", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+
+        private string _Pw;
+        [ProtoMember(3, IsRequired = true, Name = @"Pw", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string Pw
+        {
+            get { return _Pw; }
+            set { _Pw = value; }
+        }
+
+        private Permission.Type _Permission;
+        [ProtoMember(4, IsRequired = true, Name = @"Permission", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public Permission.Type Permission
+        {
+            get { return _Permission; }
+            set { _Permission = value; }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

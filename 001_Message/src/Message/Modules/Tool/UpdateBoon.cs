@@ -1,0 +1,46 @@
+using System;
+using ProtoBuf;
+
+using Schema.Enums;
+namespace Message.Modules.Tool
+{
+    [Serializable, ProtoContract(Name = @"UpdateBoon")]
+    public class UpdateBoon : IExtensible
+    {
+        private int _Id;
+        [ProtoMember(1, IsRequired = true, Name = @"Id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int Id
+        {
+            get { return _Id; }
+            set { _Id = value; }
+        }
+
+        private int _Value;
+        [ProtoMember(2, IsRequired = true, Name = @"Value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int Value
+        {
+            get { return _Value; }
+            set { _Value = value; }
+        }
+
+        private long _Begin;
+        [ProtoMember(3, IsRequired = true, Name = @"Begin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long Begin
+        {
+            get { return _Begin; }
+            set { _Begin = value; }
+        }
+
+        private long _End;
+        [ProtoMember(4, IsRequired = true, Name = @"End", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long End
+        {
+            get { return _End; }
+            set { _End = value; }
+        }
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
