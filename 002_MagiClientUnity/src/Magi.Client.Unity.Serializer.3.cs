@@ -46,43 +46,43 @@ namespace Magi.Client.Unity
                             switch (num2)
                             {
                                 case 100:
-                                    Attach = Schema.Enums.Post.Attach.Upload;
+                                    Attach = Schema.Enums.Post.Attach.BattleStone;
                                     break;
 
                                 case 200:
-                                    Attach = Schema.Enums.Post.Attach.Advertise;
+                                    Attach = Schema.Enums.Post.Attach.Gold;
                                     break;
 
                                 case 300:
-                                    Attach = Schema.Enums.Post.Attach.Campaign;
+                                    Attach = Schema.Enums.Post.Attach.HPPotion;
                                     break;
 
                                 case 400:
-                                    Attach = Schema.Enums.Post.Attach.Schedule;
+                                    Attach = Schema.Enums.Post.Attach.NormalTicket;
                                     break;
 
                                 case 500:
-                                    Attach = Schema.Enums.Post.Attach.Achievement;
+                                    Attach = Schema.Enums.Post.Attach.Opera;
                                     break;
 
                                 case 600:
-                                    Attach = Schema.Enums.Post.Attach.ConnectEventB;
+                                    Attach = Schema.Enums.Post.Attach.AllJewel;
                                     break;
 
                                 case 700:
-                                    Attach = Schema.Enums.Post.Attach.ConnectEventC;
+                                    Attach = Schema.Enums.Post.Attach.SpecialTicket;
                                     break;
 
                                 case 800:
-                                    Attach = Schema.Enums.Post.Attach.ConnectEventExchange;
+                                    Attach = Schema.Enums.Post.Attach.MonsterStone;
                                     break;
 
                                 case 900:
-                                    Attach = Schema.Enums.Post.Attach.StampComplete;
+                                    Attach = Schema.Enums.Post.Attach.Monster;
                                     break;
 
                                 case 1000:
-                                    Attach = Schema.Enums.Post.Attach.CostumeBundle;
+                                    Attach = Schema.Enums.Post.Attach.Costume;
                                     break;
                                 default:
                                     // The library call throws, so no unlisted number reaches
@@ -185,7 +185,7 @@ namespace Magi.Client.Unity
             int Idx = obj.Idx;
             // Int fields are written even when zero, with no default-value skip. Field 1 is
             // therefore always on the wire, and a reader always overwrites Idx.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Idx, writer);
             string Id = obj.Id;
             if (Id != null)
@@ -195,34 +195,34 @@ namespace Magi.Client.Unity
             }
 
             int Value = obj.Value;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Value, writer);
             var Error = obj.Error;
             // Field 4 carries the code from this table, not the enum's underlying value. EXCEPTION
             // is 99999, a three-byte varint (0x9F 0x8D 0x06). Codes 0 to 104 fit in one byte, and
             // 200 to 500 take two.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             switch (Error)
             {
-                case Schema.Enums.Error.Code.OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case Schema.Enums.Error.Code.CLIENT: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case Schema.Enums.Error.Code.CLIENT_ACCOUNT: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case Schema.Enums.Error.Code.CLIENT_ACTION: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case Schema.Enums.Error.Code.CLIENT_ITEM: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case Schema.Enums.Error.Code.CLIENT_TIME: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case Schema.Enums.Error.Code.SERVER: ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
-                case Schema.Enums.Error.Code.SERVER_ACCOUNT: ProtoBuf.ProtoWriter.WriteInt32(101, writer); break;
-                case Schema.Enums.Error.Code.SERVER_ACTION: ProtoBuf.ProtoWriter.WriteInt32(102, writer); break;
-                case Schema.Enums.Error.Code.SERVER_ITEM: ProtoBuf.ProtoWriter.WriteInt32(103, writer); break;
-                case Schema.Enums.Error.Code.SERVER_TIME: ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
-                case Schema.Enums.Error.Code.FORBIT: ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
-                case Schema.Enums.Error.Code.DORMANCY: ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
-                case Schema.Enums.Error.Code.PASSED: ProtoBuf.ProtoWriter.WriteInt32(301, writer); break;
-                case Schema.Enums.Error.Code.RESIGN: ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
-                case Schema.Enums.Error.Code.AUTH: ProtoBuf.ProtoWriter.WriteInt32(401, writer); break;
-                case Schema.Enums.Error.Code.SESSION: ProtoBuf.ProtoWriter.WriteInt32(500, writer); break;
+                case Schema.Enums.Error.Code.Success: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case Schema.Enums.Error.Code.BlockedAccount: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case Schema.Enums.Error.Code.DeletedAccount: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case Schema.Enums.Error.Code.WrongPassword: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case Schema.Enums.Error.Code.DupeNickName: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case Schema.Enums.Error.Code.OldVersion: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case Schema.Enums.Error.Code.NotEnoughOpera: ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
+                case Schema.Enums.Error.Code.NotEnoughGold: ProtoBuf.ProtoWriter.WriteInt32(101, writer); break;
+                case Schema.Enums.Error.Code.NotEnoughBattleStone: ProtoBuf.ProtoWriter.WriteInt32(102, writer); break;
+                case Schema.Enums.Error.Code.NotEnoughJewel: ProtoBuf.ProtoWriter.WriteInt32(103, writer); break;
+                case Schema.Enums.Error.Code.NotEnoughLevel: ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
+                case Schema.Enums.Error.Code.InventoryFull: ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
+                case Schema.Enums.Error.Code.DupeReceipt: ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
+                case Schema.Enums.Error.Code.WrongReceipt: ProtoBuf.ProtoWriter.WriteInt32(301, writer); break;
+                case Schema.Enums.Error.Code.FriendFull: ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
+                case Schema.Enums.Error.Code.DeleteFriendFull: ProtoBuf.ProtoWriter.WriteInt32(401, writer); break;
+                case Schema.Enums.Error.Code.GiveBattleStoneFull: ProtoBuf.ProtoWriter.WriteInt32(500, writer); break;
                 // The largest code, written as 0x9F 0x8D 0x06.
-                case Schema.Enums.Error.Code.EXCEPTION: ProtoBuf.ProtoWriter.WriteInt32(99999, writer); break;
+                case Schema.Enums.Error.Code.Fail: ProtoBuf.ProtoWriter.WriteInt32(99999, writer); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, Error); break;
             }
             // Extension data goes after all known fields, so unknown fields captured on read are
@@ -295,77 +295,77 @@ namespace Magi.Client.Unity
                             switch (num2)
                             {
                                 case 0:
-                                    Error = Schema.Enums.Error.Code.OK;
+                                    Error = Schema.Enums.Error.Code.Success;
                                     break;
 
                                 case 1:
-                                    Error = Schema.Enums.Error.Code.CLIENT;
+                                    Error = Schema.Enums.Error.Code.BlockedAccount;
                                     break;
 
                                 case 2:
-                                    Error = Schema.Enums.Error.Code.CLIENT_ACCOUNT;
+                                    Error = Schema.Enums.Error.Code.DeletedAccount;
                                     break;
 
                                 case 3:
-                                    Error = Schema.Enums.Error.Code.CLIENT_ACTION;
+                                    Error = Schema.Enums.Error.Code.WrongPassword;
                                     break;
 
                                 case 4:
-                                    Error = Schema.Enums.Error.Code.CLIENT_ITEM;
+                                    Error = Schema.Enums.Error.Code.DupeNickName;
                                     break;
 
                                 case 5:
-                                    Error = Schema.Enums.Error.Code.CLIENT_TIME;
+                                    Error = Schema.Enums.Error.Code.OldVersion;
                                     break;
 
                                 case 100:
-                                    Error = Schema.Enums.Error.Code.SERVER;
+                                    Error = Schema.Enums.Error.Code.NotEnoughOpera;
                                     break;
 
                                 case 101:
-                                    Error = Schema.Enums.Error.Code.SERVER_ACCOUNT;
+                                    Error = Schema.Enums.Error.Code.NotEnoughGold;
                                     break;
 
                                 case 102:
-                                    Error = Schema.Enums.Error.Code.SERVER_ACTION;
+                                    Error = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                     break;
 
                                 case 103:
-                                    Error = Schema.Enums.Error.Code.SERVER_ITEM;
+                                    Error = Schema.Enums.Error.Code.NotEnoughJewel;
                                     break;
 
                                 case 104:
-                                    Error = Schema.Enums.Error.Code.SERVER_TIME;
+                                    Error = Schema.Enums.Error.Code.NotEnoughLevel;
                                     break;
 
                                 case 200:
-                                    Error = Schema.Enums.Error.Code.FORBIT;
+                                    Error = Schema.Enums.Error.Code.InventoryFull;
                                     break;
 
                                 case 300:
-                                    Error = Schema.Enums.Error.Code.DORMANCY;
+                                    Error = Schema.Enums.Error.Code.DupeReceipt;
                                     break;
 
                                 case 301:
-                                    Error = Schema.Enums.Error.Code.PASSED;
+                                    Error = Schema.Enums.Error.Code.WrongReceipt;
                                     break;
 
                                 case 400:
-                                    Error = Schema.Enums.Error.Code.RESIGN;
+                                    Error = Schema.Enums.Error.Code.FriendFull;
                                     break;
 
                                 case 401:
-                                    Error = Schema.Enums.Error.Code.AUTH;
+                                    Error = Schema.Enums.Error.Code.DeleteFriendFull;
                                     break;
 
                                 case 500:
-                                    Error = Schema.Enums.Error.Code.SESSION;
+                                    Error = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                     break;
 
                                 // Any unlisted number, for example 6 or 105, throws rather than
                                 // falling back to OK.
                                 case 99999:
-                                    Error = Schema.Enums.Error.Code.EXCEPTION;
+                                    Error = Schema.Enums.Error.Code.Fail;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(Schema.Enums.Error.Code), num2);
@@ -405,25 +405,25 @@ namespace Magi.Client.Unity
             // Field 1 is always emitted. Attach must hold one of the listed members, because 0 or
             // any other value throws.
             Schema.Enums.Post.Attach Attach = obj.Attach;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (Attach)
             {
-                case Schema.Enums.Post.Attach.Upload: ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
-                case Schema.Enums.Post.Attach.Advertise: ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
-                case Schema.Enums.Post.Attach.Campaign: ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
-                case Schema.Enums.Post.Attach.Schedule: ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
-                case Schema.Enums.Post.Attach.Achievement: ProtoBuf.ProtoWriter.WriteInt32(500, writer); break;
-                case Schema.Enums.Post.Attach.ConnectEventB: ProtoBuf.ProtoWriter.WriteInt32(600, writer); break;
-                case Schema.Enums.Post.Attach.ConnectEventC: ProtoBuf.ProtoWriter.WriteInt32(700, writer); break;
-                case Schema.Enums.Post.Attach.ConnectEventExchange: ProtoBuf.ProtoWriter.WriteInt32(800, writer); break;
-                case Schema.Enums.Post.Attach.StampComplete: ProtoBuf.ProtoWriter.WriteInt32(900, writer); break;
+                case Schema.Enums.Post.Attach.BattleStone: ProtoBuf.ProtoWriter.WriteInt32(100, writer); break;
+                case Schema.Enums.Post.Attach.Gold: ProtoBuf.ProtoWriter.WriteInt32(200, writer); break;
+                case Schema.Enums.Post.Attach.HPPotion: ProtoBuf.ProtoWriter.WriteInt32(300, writer); break;
+                case Schema.Enums.Post.Attach.NormalTicket: ProtoBuf.ProtoWriter.WriteInt32(400, writer); break;
+                case Schema.Enums.Post.Attach.Opera: ProtoBuf.ProtoWriter.WriteInt32(500, writer); break;
+                case Schema.Enums.Post.Attach.AllJewel: ProtoBuf.ProtoWriter.WriteInt32(600, writer); break;
+                case Schema.Enums.Post.Attach.SpecialTicket: ProtoBuf.ProtoWriter.WriteInt32(700, writer); break;
+                case Schema.Enums.Post.Attach.MonsterStone: ProtoBuf.ProtoWriter.WriteInt32(800, writer); break;
+                case Schema.Enums.Post.Attach.Monster: ProtoBuf.ProtoWriter.WriteInt32(900, writer); break;
                 // 1000 is the largest Attach code and encodes in two varint bytes.
-                case Schema.Enums.Post.Attach.CostumeBundle: ProtoBuf.ProtoWriter.WriteInt32(1000, writer); break;
+                case Schema.Enums.Post.Attach.Costume: ProtoBuf.ProtoWriter.WriteInt32(1000, writer); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, Attach); break;
             }
 
             int Value = obj.Value;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Int32 fields are plain varints, not zigzag. A negative Value is sign-extended to ten
             // bytes on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(Value, writer);
@@ -435,15 +435,15 @@ namespace Magi.Client.Unity
             }
 
             int Count = obj.Count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Count, writer);
             long Begin = obj.Begin;
             // Begin and End are int64 varints. A negative value takes the full ten bytes, and a
             // value under 128 takes one.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(Begin, writer);
             long End = obj.End;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(End, writer);
             string Name = obj.Name;
             // A null Name is omitted entirely. An empty string is still written as field 7 with
@@ -483,43 +483,43 @@ namespace Magi.Client.Unity
                             switch (num2)
                             {
                                 case 100:
-                                    Attach = Schema.Enums.Post.Attach.Upload;
+                                    Attach = Schema.Enums.Post.Attach.BattleStone;
                                     break;
 
                                 case 200:
-                                    Attach = Schema.Enums.Post.Attach.Advertise;
+                                    Attach = Schema.Enums.Post.Attach.Gold;
                                     break;
 
                                 case 300:
-                                    Attach = Schema.Enums.Post.Attach.Campaign;
+                                    Attach = Schema.Enums.Post.Attach.HPPotion;
                                     break;
 
                                 case 400:
-                                    Attach = Schema.Enums.Post.Attach.Schedule;
+                                    Attach = Schema.Enums.Post.Attach.NormalTicket;
                                     break;
 
                                 case 500:
-                                    Attach = Schema.Enums.Post.Attach.Achievement;
+                                    Attach = Schema.Enums.Post.Attach.Opera;
                                     break;
 
                                 case 600:
-                                    Attach = Schema.Enums.Post.Attach.ConnectEventB;
+                                    Attach = Schema.Enums.Post.Attach.AllJewel;
                                     break;
 
                                 case 700:
-                                    Attach = Schema.Enums.Post.Attach.ConnectEventC;
+                                    Attach = Schema.Enums.Post.Attach.SpecialTicket;
                                     break;
 
                                 case 800:
-                                    Attach = Schema.Enums.Post.Attach.ConnectEventExchange;
+                                    Attach = Schema.Enums.Post.Attach.MonsterStone;
                                     break;
 
                                 case 900:
-                                    Attach = Schema.Enums.Post.Attach.StampComplete;
+                                    Attach = Schema.Enums.Post.Attach.Monster;
                                     break;
 
                                 case 1000:
-                                    Attach = Schema.Enums.Post.Attach.CostumeBundle;
+                                    Attach = Schema.Enums.Post.Attach.Costume;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(Schema.Enums.Post.Attach), num2);
@@ -634,7 +634,7 @@ namespace Magi.Client.Unity
             // Idx and Id are fields 1 and 2 here, as in AddCostume and AddMonster, and are written
             // the same way: Idx always, Id only when non-null.
             int Idx = obj.Idx;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Idx, writer);
             string Id = obj.Id;
             if (Id != null)
@@ -766,7 +766,7 @@ namespace Magi.Client.Unity
             if (obj.GetType() != typeof(Message.Modules.Tool.AddMonster))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Tool.AddMonster), obj.GetType());
             int Idx = obj.Idx;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Idx, writer);
             string Id = obj.Id;
             if (Id != null)
@@ -778,13 +778,13 @@ namespace Magi.Client.Unity
             // MonsterId, Level and Evolution are written even when zero, so a reader always
             // receives and overwrites all three.
             int MonsterId = obj.MonsterId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(MonsterId, writer);
             int Level = obj.Level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Level, writer);
             int Evolution = obj.Evolution;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(Evolution, writer);
             // Extension data comes last, after Evolution, as in the other writers.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -302,16 +302,16 @@ namespace Magi.Client.Unity
             // write or fails to read.
             switch (permission)
             {
-                case Schema.Enums.Permission.Type.None:
+                case Schema.Enums.Permission.Type.User:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Schema.Enums.Permission.Type.Admin:
+                case Schema.Enums.Permission.Type.GM:
                     ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case Schema.Enums.Permission.Type.Development:
+                case Schema.Enums.Permission.Type.Admin:
                     ProtoBuf.ProtoWriter.WriteInt32(1048576, dest);
                     break;
-                case Schema.Enums.Permission.Type.Superuser:
+                case Schema.Enums.Permission.Type.Root:
                     ProtoBuf.ProtoWriter.WriteInt32(16777216, dest);
                     break;
                 default:
@@ -392,16 +392,16 @@ namespace Magi.Client.Unity
                         switch (value)
                         {
                             case 1:
-                                permission = Schema.Enums.Permission.Type.None;
+                                permission = Schema.Enums.Permission.Type.User;
                                 break;
                             case 16:
-                                permission = Schema.Enums.Permission.Type.Admin;
+                                permission = Schema.Enums.Permission.Type.GM;
                                 break;
                             case 1048576:
-                                permission = Schema.Enums.Permission.Type.Development;
+                                permission = Schema.Enums.Permission.Type.Admin;
                                 break;
                             case 16777216:
-                                permission = Schema.Enums.Permission.Type.Superuser;
+                                permission = Schema.Enums.Permission.Type.Root;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(Schema.Enums.Permission.Type), value);
@@ -546,55 +546,55 @@ namespace Magi.Client.Unity
                 case Schema.Enums.Error.Code.Success:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Schema.Enums.Error.Code.Null:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Schema.Enums.Error.Code.NullKey:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Schema.Enums.Error.Code.NullValue:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Schema.Enums.Error.Code.NullValues:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Schema.Enums.Error.Code.Duplicate:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case Schema.Enums.Error.Code.InternalServerError:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case Schema.Enums.Error.Code.DataBaseNotFound:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case Schema.Enums.Error.Code.DataContainerNotInit:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case Schema.Enums.Error.Code.PacketParseFailure:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case Schema.Enums.Error.Code.ModuleTypeError:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidSession:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidCredential:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidPassword:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidPermission:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                     break;
-                case Schema.Enums.Error.Code.PermissionDenied:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidData:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoBuf.ProtoWriter.WriteInt32(500, dest);
                     break;
-                case Schema.Enums.Error.Code.Unknown:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoBuf.ProtoWriter.WriteInt32(99999, dest);
                     break;
                 default:
@@ -669,55 +669,55 @@ namespace Magi.Client.Unity
                                 error = Schema.Enums.Error.Code.Success;
                                 break;
                             case 1:
-                                error = Schema.Enums.Error.Code.Null;
+                                error = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
                             case 2:
-                                error = Schema.Enums.Error.Code.NullKey;
+                                error = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
                             case 3:
-                                error = Schema.Enums.Error.Code.NullValue;
+                                error = Schema.Enums.Error.Code.WrongPassword;
                                 break;
                             case 4:
-                                error = Schema.Enums.Error.Code.NullValues;
+                                error = Schema.Enums.Error.Code.DupeNickName;
                                 break;
                             case 5:
-                                error = Schema.Enums.Error.Code.Duplicate;
+                                error = Schema.Enums.Error.Code.OldVersion;
                                 break;
                             case 100:
-                                error = Schema.Enums.Error.Code.InternalServerError;
+                                error = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
                             case 101:
-                                error = Schema.Enums.Error.Code.DataBaseNotFound;
+                                error = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
                             case 102:
-                                error = Schema.Enums.Error.Code.DataContainerNotInit;
+                                error = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
                             case 103:
-                                error = Schema.Enums.Error.Code.PacketParseFailure;
+                                error = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
                             case 104:
-                                error = Schema.Enums.Error.Code.ModuleTypeError;
+                                error = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
                             case 200:
-                                error = Schema.Enums.Error.Code.InvalidSession;
+                                error = Schema.Enums.Error.Code.InventoryFull;
                                 break;
                             case 300:
-                                error = Schema.Enums.Error.Code.InvalidCredential;
+                                error = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
                             case 301:
-                                error = Schema.Enums.Error.Code.InvalidPassword;
+                                error = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
                             case 400:
-                                error = Schema.Enums.Error.Code.InvalidPermission;
+                                error = Schema.Enums.Error.Code.FriendFull;
                                 break;
                             case 401:
-                                error = Schema.Enums.Error.Code.PermissionDenied;
+                                error = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
                             case 500:
-                                error = Schema.Enums.Error.Code.InvalidData;
+                                error = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
                             case 99999:
-                                error = Schema.Enums.Error.Code.Unknown;
+                                error = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(Schema.Enums.Error.Code), value);
@@ -847,55 +847,55 @@ namespace Magi.Client.Unity
                 case Schema.Enums.Error.Code.Success:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Schema.Enums.Error.Code.Null:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Schema.Enums.Error.Code.NullKey:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Schema.Enums.Error.Code.NullValue:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case Schema.Enums.Error.Code.NullValues:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case Schema.Enums.Error.Code.Duplicate:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case Schema.Enums.Error.Code.InternalServerError:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                     break;
-                case Schema.Enums.Error.Code.DataBaseNotFound:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                     break;
-                case Schema.Enums.Error.Code.DataContainerNotInit:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                     break;
-                case Schema.Enums.Error.Code.PacketParseFailure:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case Schema.Enums.Error.Code.ModuleTypeError:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidSession:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidCredential:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(300, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidPassword:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidPermission:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                     break;
-                case Schema.Enums.Error.Code.PermissionDenied:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                     break;
-                case Schema.Enums.Error.Code.InvalidData:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoBuf.ProtoWriter.WriteInt32(500, dest);
                     break;
-                case Schema.Enums.Error.Code.Unknown:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoBuf.ProtoWriter.WriteInt32(99999, dest);
                     break;
                 default:

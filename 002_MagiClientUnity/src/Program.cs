@@ -46,59 +46,59 @@ namespace Magi.Client.Unity
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.Error);
                     break;
-                case global::Schema.Enums.Error.Code.CAPACITY_IS_OVER:
+                case global::Schema.Enums.Error.Code.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_GOLD:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_RUBY:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_PIECE:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_DARK:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_BONUS:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::Schema.Enums.Error.Code.TOOL_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
-                case global::Schema.Enums.Error.Code.MAX_TOOL_OWN_COUNT:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                     break;
-                case global::Schema.Enums.Error.Code.NO_MORE_GET_TOOL:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                     break;
-                case global::Schema.Enums.Error.Code.ORIGIN_TOOL_NOT_CONTAINED:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                     break;
-                case global::Schema.Enums.Error.Code.SYMPATHY_TOOL_NOT_CONTAINED:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                     break;
-                case global::Schema.Enums.Error.Code.USER_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     // 200 is past the one-byte varint limit of 127, so it encodes as 0xC8 0x01.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)200, writer);
                     break;
-                case global::Schema.Enums.Error.Code.CHARACTER_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)300, writer);
                     break;
-                case global::Schema.Enums.Error.Code.CHARACTER_TYPE_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)301, writer);
                     break;
-                case global::Schema.Enums.Error.Code.ITEM_IS_NOT_EXIST:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)400, writer);
                     break;
-                case global::Schema.Enums.Error.Code.ITEM_LACK_COUNT:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)401, writer);
                     break;
-                case global::Schema.Enums.Error.Code.BUILDER_VALUE_INVALID:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)500, writer);
                     break;
-                case global::Schema.Enums.Error.Code.INTERNAL_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     // 99999 goes on the wire as the three varint bytes 0x9F 0x8D 0x06, which are
                     // the low seven bits first, each byte but the last with its high bit set.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99999, writer);
@@ -176,59 +176,59 @@ namespace Magi.Client.Unity
                             // emits fixed literals (0 to 5, 100 to 104, 200, 300, 301, 400, 401,
                             // 500, 99999). The two sets must stay equal, or a code written by this
                             // class reads back as a different code or throws.
-                            case (int)global::Schema.Enums.Error.Code.CAPACITY_IS_OVER:
-                                instance.Error = global::Schema.Enums.Error.Code.CAPACITY_IS_OVER;
+                            case (int)global::Schema.Enums.Error.Code.Success:
+                                instance.Error = global::Schema.Enums.Error.Code.Success;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_GOLD:
-                                instance.Error = global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_GOLD;
+                            case (int)global::Schema.Enums.Error.Code.BlockedAccount:
+                                instance.Error = global::Schema.Enums.Error.Code.BlockedAccount;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_RUBY:
-                                instance.Error = global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_RUBY;
+                            case (int)global::Schema.Enums.Error.Code.DeletedAccount:
+                                instance.Error = global::Schema.Enums.Error.Code.DeletedAccount;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_PIECE:
-                                instance.Error = global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_PIECE;
+                            case (int)global::Schema.Enums.Error.Code.WrongPassword:
+                                instance.Error = global::Schema.Enums.Error.Code.WrongPassword;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_DARK:
-                                instance.Error = global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_DARK;
+                            case (int)global::Schema.Enums.Error.Code.DupeNickName:
+                                instance.Error = global::Schema.Enums.Error.Code.DupeNickName;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_BONUS:
-                                instance.Error = global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_BONUS;
+                            case (int)global::Schema.Enums.Error.Code.OldVersion:
+                                instance.Error = global::Schema.Enums.Error.Code.OldVersion;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.TOOL_IS_NOT_FOUND:
-                                instance.Error = global::Schema.Enums.Error.Code.TOOL_IS_NOT_FOUND;
+                            case (int)global::Schema.Enums.Error.Code.NotEnoughOpera:
+                                instance.Error = global::Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.MAX_TOOL_OWN_COUNT:
-                                instance.Error = global::Schema.Enums.Error.Code.MAX_TOOL_OWN_COUNT;
+                            case (int)global::Schema.Enums.Error.Code.NotEnoughGold:
+                                instance.Error = global::Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.NO_MORE_GET_TOOL:
-                                instance.Error = global::Schema.Enums.Error.Code.NO_MORE_GET_TOOL;
+                            case (int)global::Schema.Enums.Error.Code.NotEnoughBattleStone:
+                                instance.Error = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.ORIGIN_TOOL_NOT_CONTAINED:
-                                instance.Error = global::Schema.Enums.Error.Code.ORIGIN_TOOL_NOT_CONTAINED;
+                            case (int)global::Schema.Enums.Error.Code.NotEnoughJewel:
+                                instance.Error = global::Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.SYMPATHY_TOOL_NOT_CONTAINED:
-                                instance.Error = global::Schema.Enums.Error.Code.SYMPATHY_TOOL_NOT_CONTAINED;
+                            case (int)global::Schema.Enums.Error.Code.NotEnoughLevel:
+                                instance.Error = global::Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.USER_IS_NOT_FOUND:
-                                instance.Error = global::Schema.Enums.Error.Code.USER_IS_NOT_FOUND;
+                            case (int)global::Schema.Enums.Error.Code.InventoryFull:
+                                instance.Error = global::Schema.Enums.Error.Code.InventoryFull;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.CHARACTER_IS_NOT_FOUND:
-                                instance.Error = global::Schema.Enums.Error.Code.CHARACTER_IS_NOT_FOUND;
+                            case (int)global::Schema.Enums.Error.Code.DupeReceipt:
+                                instance.Error = global::Schema.Enums.Error.Code.DupeReceipt;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.CHARACTER_TYPE_IS_NOT_FOUND:
-                                instance.Error = global::Schema.Enums.Error.Code.CHARACTER_TYPE_IS_NOT_FOUND;
+                            case (int)global::Schema.Enums.Error.Code.WrongReceipt:
+                                instance.Error = global::Schema.Enums.Error.Code.WrongReceipt;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.ITEM_IS_NOT_EXIST:
-                                instance.Error = global::Schema.Enums.Error.Code.ITEM_IS_NOT_EXIST;
+                            case (int)global::Schema.Enums.Error.Code.FriendFull:
+                                instance.Error = global::Schema.Enums.Error.Code.FriendFull;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.ITEM_LACK_COUNT:
-                                instance.Error = global::Schema.Enums.Error.Code.ITEM_LACK_COUNT;
+                            case (int)global::Schema.Enums.Error.Code.DeleteFriendFull:
+                                instance.Error = global::Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.BUILDER_VALUE_INVALID:
-                                instance.Error = global::Schema.Enums.Error.Code.BUILDER_VALUE_INVALID;
+                            case (int)global::Schema.Enums.Error.Code.GiveBattleStoneFull:
+                                instance.Error = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
-                            case (int)global::Schema.Enums.Error.Code.INTERNAL_ERROR:
-                                instance.Error = global::Schema.Enums.Error.Code.INTERNAL_ERROR;
+                            case (int)global::Schema.Enums.Error.Code.Fail:
+                                instance.Error = global::Schema.Enums.Error.Code.Fail;
                                 break;
                             // An unlisted number on the wire aborts the whole read with an
                             // exception. It is not kept as a raw value or moved to extension data.
@@ -288,13 +288,13 @@ namespace Magi.Client.Unity
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.Type);
                     break;
-                case global::Schema.Enums.Currency.Type.CURRENCY_GOLD:
+                case global::Schema.Enums.Currency.Type.Gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Schema.Enums.Currency.Type.CURRENCY_RUBY:
+                case global::Schema.Enums.Currency.Type.Opera:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Schema.Enums.Currency.Type.CURRENCY_PIECE:
+                case global::Schema.Enums.Currency.Type.BattleStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
             }
@@ -351,14 +351,14 @@ namespace Magi.Client.Unity
                             // Read matches on the enum's numeric values, but Write emits the
                             // literals 1, 2 and 3. The three members must keep exactly those
                             // values for a round trip to succeed.
-                            case (int)global::Schema.Enums.Currency.Type.CURRENCY_GOLD:
-                                instance.Type = global::Schema.Enums.Currency.Type.CURRENCY_GOLD;
+                            case (int)global::Schema.Enums.Currency.Type.Gold:
+                                instance.Type = global::Schema.Enums.Currency.Type.Gold;
                                 break;
-                            case (int)global::Schema.Enums.Currency.Type.CURRENCY_RUBY:
-                                instance.Type = global::Schema.Enums.Currency.Type.CURRENCY_RUBY;
+                            case (int)global::Schema.Enums.Currency.Type.Opera:
+                                instance.Type = global::Schema.Enums.Currency.Type.Opera;
                                 break;
-                            case (int)global::Schema.Enums.Currency.Type.CURRENCY_PIECE:
-                                instance.Type = global::Schema.Enums.Currency.Type.CURRENCY_PIECE;
+                            case (int)global::Schema.Enums.Currency.Type.BattleStone:
+                                instance.Type = global::Schema.Enums.Currency.Type.BattleStone;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Schema.Enums.Currency.Type), num2);
@@ -519,28 +519,28 @@ namespace Magi.Client.Unity
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.Type);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_ATTACK:
+                case global::Schema.Enums.Jewel.Type.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_DEFENSE:
+                case global::Schema.Enums.Jewel.Type.Mana:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_EVASION:
+                case global::Schema.Enums.Jewel.Type.Ruby:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_ACCURACY:
+                case global::Schema.Enums.Jewel.Type.Topaz:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_FATAL:
+                case global::Schema.Enums.Jewel.Type.Emerald:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_HEAL:
+                case global::Schema.Enums.Jewel.Type.Sapphire:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_PROTECT:
+                case global::Schema.Enums.Jewel.Type.Onyx:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case global::Schema.Enums.Jewel.Type.JEWEL_TYPE_MAGIC:
+                case global::Schema.Enums.Jewel.Type.Garnett:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
             }
@@ -593,29 +593,29 @@ namespace Magi.Client.Unity
                         {
                             // Read matches on the enum's numeric values, but Write emits 0 to 7 in
                             // this order, so renumbering a member breaks the round trip.
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_ATTACK:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_ATTACK;
+                            case (int)global::Schema.Enums.Jewel.Type.None:
+                                instance.Type = global::Schema.Enums.Jewel.Type.None;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_DEFENSE:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_DEFENSE;
+                            case (int)global::Schema.Enums.Jewel.Type.Mana:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Mana;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_EVASION:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_EVASION;
+                            case (int)global::Schema.Enums.Jewel.Type.Ruby:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Ruby;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_ACCURACY:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_ACCURACY;
+                            case (int)global::Schema.Enums.Jewel.Type.Topaz:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Topaz;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_FATAL:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_FATAL;
+                            case (int)global::Schema.Enums.Jewel.Type.Emerald:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Emerald;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_HEAL:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_HEAL;
+                            case (int)global::Schema.Enums.Jewel.Type.Sapphire:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Sapphire;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_PROTECT:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_PROTECT;
+                            case (int)global::Schema.Enums.Jewel.Type.Onyx:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Onyx;
                                 break;
-                            case (int)global::Schema.Enums.Jewel.Type.JEWEL_TYPE_MAGIC:
-                                instance.Type = global::Schema.Enums.Jewel.Type.JEWEL_TYPE_MAGIC;
+                            case (int)global::Schema.Enums.Jewel.Type.Garnett:
+                                instance.Type = global::Schema.Enums.Jewel.Type.Garnett;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Schema.Enums.Jewel.Type), num2);
@@ -684,58 +684,58 @@ namespace Magi.Client.Unity
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, instance.Error);
                     break;
-                case global::Schema.Enums.Error.Code.CAPACITY_IS_OVER:
+                case global::Schema.Enums.Error.Code.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_GOLD:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_RUBY:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_PIECE:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_DARK:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::Schema.Enums.Error.Code.FAIL_TO_ENOUGH_BONUS:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::Schema.Enums.Error.Code.TOOL_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
                     break;
-                case global::Schema.Enums.Error.Code.MAX_TOOL_OWN_COUNT:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
                     break;
-                case global::Schema.Enums.Error.Code.NO_MORE_GET_TOOL:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
                     break;
-                case global::Schema.Enums.Error.Code.ORIGIN_TOOL_NOT_CONTAINED:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)103, writer);
                     break;
-                case global::Schema.Enums.Error.Code.SYMPATHY_TOOL_NOT_CONTAINED:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)104, writer);
                     break;
-                case global::Schema.Enums.Error.Code.USER_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)200, writer);
                     break;
-                case global::Schema.Enums.Error.Code.CHARACTER_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)300, writer);
                     break;
-                case global::Schema.Enums.Error.Code.CHARACTER_TYPE_IS_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)301, writer);
                     break;
-                case global::Schema.Enums.Error.Code.ITEM_IS_NOT_EXIST:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)400, writer);
                     break;
-                case global::Schema.Enums.Error.Code.ITEM_LACK_COUNT:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)401, writer);
                     break;
-                case global::Schema.Enums.Error.Code.BUILDER_VALUE_INVALID:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)500, writer);
                     break;
-                case global::Schema.Enums.Error.Code.INTERNAL_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99999, writer);
                     break;
             }

@@ -41,59 +41,59 @@ namespace Magi.Client.Unity
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				switch(obj)
 				{
-					case Schema.Enums.Error.Code.OK:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OK, dest);
+					case Schema.Enums.Error.Code.Success:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Success, dest);
 						break;
-					case Schema.Enums.Error.Code.SignedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.SignedOut, dest);
+					case Schema.Enums.Error.Code.BlockedAccount:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BlockedAccount, dest);
 						break;
-					case Schema.Enums.Error.Code.NoParameter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NoParameter, dest);
+					case Schema.Enums.Error.Code.DeletedAccount:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeletedAccount, dest);
 						break;
-					case Schema.Enums.Error.Code.WrongParameter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongParameter, dest);
+					case Schema.Enums.Error.Code.WrongPassword:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongPassword, dest);
 						break;
-					case Schema.Enums.Error.Code.NoData:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NoData, dest);
+					case Schema.Enums.Error.Code.DupeNickName:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeNickName, dest);
 						break;
-					case Schema.Enums.Error.Code.Unknown:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Unknown, dest);
+					case Schema.Enums.Error.Code.OldVersion:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OldVersion, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadyLoggedIn:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadyLoggedIn, dest);
+					case Schema.Enums.Error.Code.NotEnoughOpera:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughOpera, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadyLoggedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadyLoggedOut, dest);
+					case Schema.Enums.Error.Code.NotEnoughGold:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughGold, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadySignedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadySignedOut, dest);
+					case Schema.Enums.Error.Code.NotEnoughBattleStone:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughBattleStone, dest);
 						break;
-					case Schema.Enums.Error.Code.CharacterFull:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.CharacterFull, dest);
+					case Schema.Enums.Error.Code.NotEnoughJewel:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughJewel, dest);
 						break;
-					case Schema.Enums.Error.Code.TooManyCharacter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.TooManyCharacter, dest);
+					case Schema.Enums.Error.Code.NotEnoughLevel:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughLevel, dest);
 						break;
-					case Schema.Enums.Error.Code.ID_Abusing:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.ID_Abusing, dest);
+					case Schema.Enums.Error.Code.InventoryFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InventoryFull, dest);
 						break;
-					case Schema.Enums.Error.Code.Empty_CheckinInfo:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Empty_CheckinInfo, dest);
+					case Schema.Enums.Error.Code.DupeReceipt:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeReceipt, dest);
 						break;
-					case Schema.Enums.Error.Code.Already_CheckedIn:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Already_CheckedIn, dest);
+					case Schema.Enums.Error.Code.WrongReceipt:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongReceipt, dest);
 						break;
-					case Schema.Enums.Error.Code.EmptyBase64String:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.EmptyBase64String, dest);
+					case Schema.Enums.Error.Code.FriendFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.FriendFull, dest);
 						break;
-					case Schema.Enums.Error.Code.BufferSizeOver1MB:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BufferSizeOver1MB, dest);
+					case Schema.Enums.Error.Code.DeleteFriendFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeleteFriendFull, dest);
 						break;
-					case Schema.Enums.Error.Code.MaintenanceInProgress:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.MaintenanceInProgress, dest);
+					case Schema.Enums.Error.Code.GiveBattleStoneFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.GiveBattleStoneFull, dest);
 						break;
-					case Schema.Enums.Error.Code.InvalidToken:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InvalidToken, dest);
+					case Schema.Enums.Error.Code.Fail:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Fail, dest);
 						break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -173,24 +173,24 @@ namespace Magi.Client.Unity
 							// switch, or messages carrying it cannot be read or written.
 							switch(value)
 							{
-								case (int)Schema.Enums.Error.Code.OK: tmp.Error = Schema.Enums.Error.Code.OK; break;
-								case (int)Schema.Enums.Error.Code.SignedOut: tmp.Error = Schema.Enums.Error.Code.SignedOut; break;
-								case (int)Schema.Enums.Error.Code.NoParameter: tmp.Error = Schema.Enums.Error.Code.NoParameter; break;
-								case (int)Schema.Enums.Error.Code.WrongParameter: tmp.Error = Schema.Enums.Error.Code.WrongParameter; break;
-								case (int)Schema.Enums.Error.Code.NoData: tmp.Error = Schema.Enums.Error.Code.NoData; break;
-								case (int)Schema.Enums.Error.Code.Unknown: tmp.Error = Schema.Enums.Error.Code.Unknown; break;
-								case (int)Schema.Enums.Error.Code.AlreadyLoggedIn: tmp.Error = Schema.Enums.Error.Code.AlreadyLoggedIn; break;
-								case (int)Schema.Enums.Error.Code.AlreadyLoggedOut: tmp.Error = Schema.Enums.Error.Code.AlreadyLoggedOut; break;
-								case (int)Schema.Enums.Error.Code.AlreadySignedOut: tmp.Error = Schema.Enums.Error.Code.AlreadySignedOut; break;
-								case (int)Schema.Enums.Error.Code.CharacterFull: tmp.Error = Schema.Enums.Error.Code.CharacterFull; break;
-								case (int)Schema.Enums.Error.Code.TooManyCharacter: tmp.Error = Schema.Enums.Error.Code.TooManyCharacter; break;
-								case (int)Schema.Enums.Error.Code.ID_Abusing: tmp.Error = Schema.Enums.Error.Code.ID_Abusing; break;
-								case (int)Schema.Enums.Error.Code.Empty_CheckinInfo: tmp.Error = Schema.Enums.Error.Code.Empty_CheckinInfo; break;
-								case (int)Schema.Enums.Error.Code.Already_CheckedIn: tmp.Error = Schema.Enums.Error.Code.Already_CheckedIn; break;
-								case (int)Schema.Enums.Error.Code.EmptyBase64String: tmp.Error = Schema.Enums.Error.Code.EmptyBase64String; break;
-								case (int)Schema.Enums.Error.Code.BufferSizeOver1MB: tmp.Error = Schema.Enums.Error.Code.BufferSizeOver1MB; break;
-								case (int)Schema.Enums.Error.Code.MaintenanceInProgress: tmp.Error = Schema.Enums.Error.Code.MaintenanceInProgress; break;
-								case (int)Schema.Enums.Error.Code.InvalidToken: tmp.Error = Schema.Enums.Error.Code.InvalidToken; break;
+								case (int)Schema.Enums.Error.Code.Success: tmp.Error = Schema.Enums.Error.Code.Success; break;
+								case (int)Schema.Enums.Error.Code.BlockedAccount: tmp.Error = Schema.Enums.Error.Code.BlockedAccount; break;
+								case (int)Schema.Enums.Error.Code.DeletedAccount: tmp.Error = Schema.Enums.Error.Code.DeletedAccount; break;
+								case (int)Schema.Enums.Error.Code.WrongPassword: tmp.Error = Schema.Enums.Error.Code.WrongPassword; break;
+								case (int)Schema.Enums.Error.Code.DupeNickName: tmp.Error = Schema.Enums.Error.Code.DupeNickName; break;
+								case (int)Schema.Enums.Error.Code.OldVersion: tmp.Error = Schema.Enums.Error.Code.OldVersion; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughOpera: tmp.Error = Schema.Enums.Error.Code.NotEnoughOpera; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughGold: tmp.Error = Schema.Enums.Error.Code.NotEnoughGold; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughBattleStone: tmp.Error = Schema.Enums.Error.Code.NotEnoughBattleStone; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughJewel: tmp.Error = Schema.Enums.Error.Code.NotEnoughJewel; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughLevel: tmp.Error = Schema.Enums.Error.Code.NotEnoughLevel; break;
+								case (int)Schema.Enums.Error.Code.InventoryFull: tmp.Error = Schema.Enums.Error.Code.InventoryFull; break;
+								case (int)Schema.Enums.Error.Code.DupeReceipt: tmp.Error = Schema.Enums.Error.Code.DupeReceipt; break;
+								case (int)Schema.Enums.Error.Code.WrongReceipt: tmp.Error = Schema.Enums.Error.Code.WrongReceipt; break;
+								case (int)Schema.Enums.Error.Code.FriendFull: tmp.Error = Schema.Enums.Error.Code.FriendFull; break;
+								case (int)Schema.Enums.Error.Code.DeleteFriendFull: tmp.Error = Schema.Enums.Error.Code.DeleteFriendFull; break;
+								case (int)Schema.Enums.Error.Code.GiveBattleStoneFull: tmp.Error = Schema.Enums.Error.Code.GiveBattleStoneFull; break;
+								case (int)Schema.Enums.Error.Code.Fail: tmp.Error = Schema.Enums.Error.Code.Fail; break;
 								// ThrowEnumException throws, so an unknown number aborts the whole
 								// read and the break is never reached.
 								default: source.ThrowEnumException(typeof(Schema.Enums.Error.Code), value); break;
@@ -293,17 +293,17 @@ namespace Magi.Client.Unity
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch(obj)
 				{
-					case Message.Modules.Reward.StageClear.Type.Goods:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Goods, dest);
+					case Message.Modules.Reward.StageClear.Type.Monster:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Monster, dest);
 						break;
-					case Message.Modules.Reward.StageClear.Type.Equip:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Equip, dest);
+					case Message.Modules.Reward.StageClear.Type.Costume:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Costume, dest);
 						break;
-					case Message.Modules.Reward.StageClear.Type.Critical:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Critical, dest);
+					case Message.Modules.Reward.StageClear.Type.Item:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Item, dest);
 						break;
-					case Message.Modules.Reward.StageClear.Type.AtkDefUP:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.AtkDefUP, dest);
+					case Message.Modules.Reward.StageClear.Type.Gold:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Gold, dest);
 						break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -322,59 +322,59 @@ namespace Magi.Client.Unity
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				switch(obj)
 				{
-					case Schema.Enums.Error.Code.OK:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OK, dest);
+					case Schema.Enums.Error.Code.Success:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Success, dest);
 						break;
-					case Schema.Enums.Error.Code.SignedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.SignedOut, dest);
+					case Schema.Enums.Error.Code.BlockedAccount:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BlockedAccount, dest);
 						break;
-					case Schema.Enums.Error.Code.NoParameter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NoParameter, dest);
+					case Schema.Enums.Error.Code.DeletedAccount:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeletedAccount, dest);
 						break;
-					case Schema.Enums.Error.Code.WrongParameter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongParameter, dest);
+					case Schema.Enums.Error.Code.WrongPassword:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongPassword, dest);
 						break;
-					case Schema.Enums.Error.Code.NoData:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NoData, dest);
+					case Schema.Enums.Error.Code.DupeNickName:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeNickName, dest);
 						break;
-					case Schema.Enums.Error.Code.Unknown:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Unknown, dest);
+					case Schema.Enums.Error.Code.OldVersion:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OldVersion, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadyLoggedIn:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadyLoggedIn, dest);
+					case Schema.Enums.Error.Code.NotEnoughOpera:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughOpera, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadyLoggedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadyLoggedOut, dest);
+					case Schema.Enums.Error.Code.NotEnoughGold:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughGold, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadySignedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadySignedOut, dest);
+					case Schema.Enums.Error.Code.NotEnoughBattleStone:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughBattleStone, dest);
 						break;
-					case Schema.Enums.Error.Code.CharacterFull:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.CharacterFull, dest);
+					case Schema.Enums.Error.Code.NotEnoughJewel:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughJewel, dest);
 						break;
-					case Schema.Enums.Error.Code.TooManyCharacter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.TooManyCharacter, dest);
+					case Schema.Enums.Error.Code.NotEnoughLevel:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughLevel, dest);
 						break;
-					case Schema.Enums.Error.Code.ID_Abusing:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.ID_Abusing, dest);
+					case Schema.Enums.Error.Code.InventoryFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InventoryFull, dest);
 						break;
-					case Schema.Enums.Error.Code.Empty_CheckinInfo:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Empty_CheckinInfo, dest);
+					case Schema.Enums.Error.Code.DupeReceipt:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeReceipt, dest);
 						break;
-					case Schema.Enums.Error.Code.Already_CheckedIn:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Already_CheckedIn, dest);
+					case Schema.Enums.Error.Code.WrongReceipt:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongReceipt, dest);
 						break;
-					case Schema.Enums.Error.Code.EmptyBase64String:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.EmptyBase64String, dest);
+					case Schema.Enums.Error.Code.FriendFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.FriendFull, dest);
 						break;
-					case Schema.Enums.Error.Code.BufferSizeOver1MB:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BufferSizeOver1MB, dest);
+					case Schema.Enums.Error.Code.DeleteFriendFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeleteFriendFull, dest);
 						break;
-					case Schema.Enums.Error.Code.MaintenanceInProgress:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.MaintenanceInProgress, dest);
+					case Schema.Enums.Error.Code.GiveBattleStoneFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.GiveBattleStoneFull, dest);
 						break;
-					case Schema.Enums.Error.Code.InvalidToken:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InvalidToken, dest);
+					case Schema.Enums.Error.Code.Fail:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Fail, dest);
 						break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -415,10 +415,10 @@ namespace Magi.Client.Unity
 							// StageClear.Type fails the read.
 							switch(value)
 							{
-								case (int)Message.Modules.Reward.StageClear.Type.Goods: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Goods; break;
-								case (int)Message.Modules.Reward.StageClear.Type.Equip: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Equip; break;
-								case (int)Message.Modules.Reward.StageClear.Type.Critical: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Critical; break;
-								case (int)Message.Modules.Reward.StageClear.Type.AtkDefUP: tmp.RewardType = Message.Modules.Reward.StageClear.Type.AtkDefUP; break;
+								case (int)Message.Modules.Reward.StageClear.Type.Monster: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Monster; break;
+								case (int)Message.Modules.Reward.StageClear.Type.Costume: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Costume; break;
+								case (int)Message.Modules.Reward.StageClear.Type.Item: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Item; break;
+								case (int)Message.Modules.Reward.StageClear.Type.Gold: tmp.RewardType = Message.Modules.Reward.StageClear.Type.Gold; break;
 								default: source.ThrowEnumException(typeof(Message.Modules.Reward.StageClear.Type), value); break;
 							}
 						}
@@ -446,24 +446,24 @@ namespace Magi.Client.Unity
 							var value = source.ReadInt32();
 							switch(value)
 							{
-								case (int)Schema.Enums.Error.Code.OK: tmp.Error = Schema.Enums.Error.Code.OK; break;
-								case (int)Schema.Enums.Error.Code.SignedOut: tmp.Error = Schema.Enums.Error.Code.SignedOut; break;
-								case (int)Schema.Enums.Error.Code.NoParameter: tmp.Error = Schema.Enums.Error.Code.NoParameter; break;
-								case (int)Schema.Enums.Error.Code.WrongParameter: tmp.Error = Schema.Enums.Error.Code.WrongParameter; break;
-								case (int)Schema.Enums.Error.Code.NoData: tmp.Error = Schema.Enums.Error.Code.NoData; break;
-								case (int)Schema.Enums.Error.Code.Unknown: tmp.Error = Schema.Enums.Error.Code.Unknown; break;
-								case (int)Schema.Enums.Error.Code.AlreadyLoggedIn: tmp.Error = Schema.Enums.Error.Code.AlreadyLoggedIn; break;
-								case (int)Schema.Enums.Error.Code.AlreadyLoggedOut: tmp.Error = Schema.Enums.Error.Code.AlreadyLoggedOut; break;
-								case (int)Schema.Enums.Error.Code.AlreadySignedOut: tmp.Error = Schema.Enums.Error.Code.AlreadySignedOut; break;
-								case (int)Schema.Enums.Error.Code.CharacterFull: tmp.Error = Schema.Enums.Error.Code.CharacterFull; break;
-								case (int)Schema.Enums.Error.Code.TooManyCharacter: tmp.Error = Schema.Enums.Error.Code.TooManyCharacter; break;
-								case (int)Schema.Enums.Error.Code.ID_Abusing: tmp.Error = Schema.Enums.Error.Code.ID_Abusing; break;
-								case (int)Schema.Enums.Error.Code.Empty_CheckinInfo: tmp.Error = Schema.Enums.Error.Code.Empty_CheckinInfo; break;
-								case (int)Schema.Enums.Error.Code.Already_CheckedIn: tmp.Error = Schema.Enums.Error.Code.Already_CheckedIn; break;
-								case (int)Schema.Enums.Error.Code.EmptyBase64String: tmp.Error = Schema.Enums.Error.Code.EmptyBase64String; break;
-								case (int)Schema.Enums.Error.Code.BufferSizeOver1MB: tmp.Error = Schema.Enums.Error.Code.BufferSizeOver1MB; break;
-								case (int)Schema.Enums.Error.Code.MaintenanceInProgress: tmp.Error = Schema.Enums.Error.Code.MaintenanceInProgress; break;
-								case (int)Schema.Enums.Error.Code.InvalidToken: tmp.Error = Schema.Enums.Error.Code.InvalidToken; break;
+								case (int)Schema.Enums.Error.Code.Success: tmp.Error = Schema.Enums.Error.Code.Success; break;
+								case (int)Schema.Enums.Error.Code.BlockedAccount: tmp.Error = Schema.Enums.Error.Code.BlockedAccount; break;
+								case (int)Schema.Enums.Error.Code.DeletedAccount: tmp.Error = Schema.Enums.Error.Code.DeletedAccount; break;
+								case (int)Schema.Enums.Error.Code.WrongPassword: tmp.Error = Schema.Enums.Error.Code.WrongPassword; break;
+								case (int)Schema.Enums.Error.Code.DupeNickName: tmp.Error = Schema.Enums.Error.Code.DupeNickName; break;
+								case (int)Schema.Enums.Error.Code.OldVersion: tmp.Error = Schema.Enums.Error.Code.OldVersion; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughOpera: tmp.Error = Schema.Enums.Error.Code.NotEnoughOpera; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughGold: tmp.Error = Schema.Enums.Error.Code.NotEnoughGold; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughBattleStone: tmp.Error = Schema.Enums.Error.Code.NotEnoughBattleStone; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughJewel: tmp.Error = Schema.Enums.Error.Code.NotEnoughJewel; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughLevel: tmp.Error = Schema.Enums.Error.Code.NotEnoughLevel; break;
+								case (int)Schema.Enums.Error.Code.InventoryFull: tmp.Error = Schema.Enums.Error.Code.InventoryFull; break;
+								case (int)Schema.Enums.Error.Code.DupeReceipt: tmp.Error = Schema.Enums.Error.Code.DupeReceipt; break;
+								case (int)Schema.Enums.Error.Code.WrongReceipt: tmp.Error = Schema.Enums.Error.Code.WrongReceipt; break;
+								case (int)Schema.Enums.Error.Code.FriendFull: tmp.Error = Schema.Enums.Error.Code.FriendFull; break;
+								case (int)Schema.Enums.Error.Code.DeleteFriendFull: tmp.Error = Schema.Enums.Error.Code.DeleteFriendFull; break;
+								case (int)Schema.Enums.Error.Code.GiveBattleStoneFull: tmp.Error = Schema.Enums.Error.Code.GiveBattleStoneFull; break;
+								case (int)Schema.Enums.Error.Code.Fail: tmp.Error = Schema.Enums.Error.Code.Fail; break;
 								default: source.ThrowEnumException(typeof(Schema.Enums.Error.Code), value); break;
 							}
 						}
@@ -495,17 +495,17 @@ namespace Magi.Client.Unity
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			switch(obj)
 			{
-				case Message.Modules.Reward.StageClear.Type.Goods:
-					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Goods, dest);
+				case Message.Modules.Reward.StageClear.Type.Monster:
+					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Monster, dest);
 					break;
-				case Message.Modules.Reward.StageClear.Type.Equip:
-					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Equip, dest);
+				case Message.Modules.Reward.StageClear.Type.Costume:
+					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Costume, dest);
 					break;
-				case Message.Modules.Reward.StageClear.Type.Critical:
-					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Critical, dest);
+				case Message.Modules.Reward.StageClear.Type.Item:
+					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Item, dest);
 					break;
-				case Message.Modules.Reward.StageClear.Type.AtkDefUP:
-					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.AtkDefUP, dest);
+				case Message.Modules.Reward.StageClear.Type.Gold:
+					ProtoBuf.ProtoWriter.WriteInt32((int)Message.Modules.Reward.StageClear.Type.Gold, dest);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -525,10 +525,10 @@ namespace Magi.Client.Unity
 			var value = source.ReadInt32();
 			switch(value)
 			{
-				case (int)Message.Modules.Reward.StageClear.Type.Goods: result = Message.Modules.Reward.StageClear.Type.Goods; break;
-				case (int)Message.Modules.Reward.StageClear.Type.Equip: result = Message.Modules.Reward.StageClear.Type.Equip; break;
-				case (int)Message.Modules.Reward.StageClear.Type.Critical: result = Message.Modules.Reward.StageClear.Type.Critical; break;
-				case (int)Message.Modules.Reward.StageClear.Type.AtkDefUP: result = Message.Modules.Reward.StageClear.Type.AtkDefUP; break;
+				case (int)Message.Modules.Reward.StageClear.Type.Monster: result = Message.Modules.Reward.StageClear.Type.Monster; break;
+				case (int)Message.Modules.Reward.StageClear.Type.Costume: result = Message.Modules.Reward.StageClear.Type.Costume; break;
+				case (int)Message.Modules.Reward.StageClear.Type.Item: result = Message.Modules.Reward.StageClear.Type.Item; break;
+				case (int)Message.Modules.Reward.StageClear.Type.Gold: result = Message.Modules.Reward.StageClear.Type.Gold; break;
 				default: source.ThrowEnumException(typeof(Message.Modules.Reward.StageClear.Type), value); break;
 			}
 			return result;
@@ -548,59 +548,59 @@ namespace Magi.Client.Unity
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				switch(obj)
 				{
-					case Schema.Enums.Error.Code.OK:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OK, dest);
+					case Schema.Enums.Error.Code.Success:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Success, dest);
 						break;
-					case Schema.Enums.Error.Code.SignedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.SignedOut, dest);
+					case Schema.Enums.Error.Code.BlockedAccount:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BlockedAccount, dest);
 						break;
-					case Schema.Enums.Error.Code.NoParameter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NoParameter, dest);
+					case Schema.Enums.Error.Code.DeletedAccount:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeletedAccount, dest);
 						break;
-					case Schema.Enums.Error.Code.WrongParameter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongParameter, dest);
+					case Schema.Enums.Error.Code.WrongPassword:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongPassword, dest);
 						break;
-					case Schema.Enums.Error.Code.NoData:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NoData, dest);
+					case Schema.Enums.Error.Code.DupeNickName:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeNickName, dest);
 						break;
-					case Schema.Enums.Error.Code.Unknown:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Unknown, dest);
+					case Schema.Enums.Error.Code.OldVersion:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OldVersion, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadyLoggedIn:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadyLoggedIn, dest);
+					case Schema.Enums.Error.Code.NotEnoughOpera:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughOpera, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadyLoggedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadyLoggedOut, dest);
+					case Schema.Enums.Error.Code.NotEnoughGold:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughGold, dest);
 						break;
-					case Schema.Enums.Error.Code.AlreadySignedOut:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.AlreadySignedOut, dest);
+					case Schema.Enums.Error.Code.NotEnoughBattleStone:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughBattleStone, dest);
 						break;
-					case Schema.Enums.Error.Code.CharacterFull:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.CharacterFull, dest);
+					case Schema.Enums.Error.Code.NotEnoughJewel:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughJewel, dest);
 						break;
-					case Schema.Enums.Error.Code.TooManyCharacter:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.TooManyCharacter, dest);
+					case Schema.Enums.Error.Code.NotEnoughLevel:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughLevel, dest);
 						break;
-					case Schema.Enums.Error.Code.ID_Abusing:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.ID_Abusing, dest);
+					case Schema.Enums.Error.Code.InventoryFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InventoryFull, dest);
 						break;
-					case Schema.Enums.Error.Code.Empty_CheckinInfo:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Empty_CheckinInfo, dest);
+					case Schema.Enums.Error.Code.DupeReceipt:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeReceipt, dest);
 						break;
-					case Schema.Enums.Error.Code.Already_CheckedIn:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Already_CheckedIn, dest);
+					case Schema.Enums.Error.Code.WrongReceipt:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongReceipt, dest);
 						break;
-					case Schema.Enums.Error.Code.EmptyBase64String:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.EmptyBase64String, dest);
+					case Schema.Enums.Error.Code.FriendFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.FriendFull, dest);
 						break;
-					case Schema.Enums.Error.Code.BufferSizeOver1MB:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BufferSizeOver1MB, dest);
+					case Schema.Enums.Error.Code.DeleteFriendFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeleteFriendFull, dest);
 						break;
-					case Schema.Enums.Error.Code.MaintenanceInProgress:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.MaintenanceInProgress, dest);
+					case Schema.Enums.Error.Code.GiveBattleStoneFull:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.GiveBattleStoneFull, dest);
 						break;
-					case Schema.Enums.Error.Code.InvalidToken:
-						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InvalidToken, dest);
+					case Schema.Enums.Error.Code.Fail:
+						ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Fail, dest);
 						break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -637,24 +637,24 @@ namespace Magi.Client.Unity
 							var value = source.ReadInt32();
 							switch(value)
 							{
-								case (int)Schema.Enums.Error.Code.OK: tmp.Error = Schema.Enums.Error.Code.OK; break;
-								case (int)Schema.Enums.Error.Code.SignedOut: tmp.Error = Schema.Enums.Error.Code.SignedOut; break;
-								case (int)Schema.Enums.Error.Code.NoParameter: tmp.Error = Schema.Enums.Error.Code.NoParameter; break;
-								case (int)Schema.Enums.Error.Code.WrongParameter: tmp.Error = Schema.Enums.Error.Code.WrongParameter; break;
-								case (int)Schema.Enums.Error.Code.NoData: tmp.Error = Schema.Enums.Error.Code.NoData; break;
-								case (int)Schema.Enums.Error.Code.Unknown: tmp.Error = Schema.Enums.Error.Code.Unknown; break;
-								case (int)Schema.Enums.Error.Code.AlreadyLoggedIn: tmp.Error = Schema.Enums.Error.Code.AlreadyLoggedIn; break;
-								case (int)Schema.Enums.Error.Code.AlreadyLoggedOut: tmp.Error = Schema.Enums.Error.Code.AlreadyLoggedOut; break;
-								case (int)Schema.Enums.Error.Code.AlreadySignedOut: tmp.Error = Schema.Enums.Error.Code.AlreadySignedOut; break;
-								case (int)Schema.Enums.Error.Code.CharacterFull: tmp.Error = Schema.Enums.Error.Code.CharacterFull; break;
-								case (int)Schema.Enums.Error.Code.TooManyCharacter: tmp.Error = Schema.Enums.Error.Code.TooManyCharacter; break;
-								case (int)Schema.Enums.Error.Code.ID_Abusing: tmp.Error = Schema.Enums.Error.Code.ID_Abusing; break;
-								case (int)Schema.Enums.Error.Code.Empty_CheckinInfo: tmp.Error = Schema.Enums.Error.Code.Empty_CheckinInfo; break;
-								case (int)Schema.Enums.Error.Code.Already_CheckedIn: tmp.Error = Schema.Enums.Error.Code.Already_CheckedIn; break;
-								case (int)Schema.Enums.Error.Code.EmptyBase64String: tmp.Error = Schema.Enums.Error.Code.EmptyBase64String; break;
-								case (int)Schema.Enums.Error.Code.BufferSizeOver1MB: tmp.Error = Schema.Enums.Error.Code.BufferSizeOver1MB; break;
-								case (int)Schema.Enums.Error.Code.MaintenanceInProgress: tmp.Error = Schema.Enums.Error.Code.MaintenanceInProgress; break;
-								case (int)Schema.Enums.Error.Code.InvalidToken: tmp.Error = Schema.Enums.Error.Code.InvalidToken; break;
+								case (int)Schema.Enums.Error.Code.Success: tmp.Error = Schema.Enums.Error.Code.Success; break;
+								case (int)Schema.Enums.Error.Code.BlockedAccount: tmp.Error = Schema.Enums.Error.Code.BlockedAccount; break;
+								case (int)Schema.Enums.Error.Code.DeletedAccount: tmp.Error = Schema.Enums.Error.Code.DeletedAccount; break;
+								case (int)Schema.Enums.Error.Code.WrongPassword: tmp.Error = Schema.Enums.Error.Code.WrongPassword; break;
+								case (int)Schema.Enums.Error.Code.DupeNickName: tmp.Error = Schema.Enums.Error.Code.DupeNickName; break;
+								case (int)Schema.Enums.Error.Code.OldVersion: tmp.Error = Schema.Enums.Error.Code.OldVersion; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughOpera: tmp.Error = Schema.Enums.Error.Code.NotEnoughOpera; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughGold: tmp.Error = Schema.Enums.Error.Code.NotEnoughGold; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughBattleStone: tmp.Error = Schema.Enums.Error.Code.NotEnoughBattleStone; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughJewel: tmp.Error = Schema.Enums.Error.Code.NotEnoughJewel; break;
+								case (int)Schema.Enums.Error.Code.NotEnoughLevel: tmp.Error = Schema.Enums.Error.Code.NotEnoughLevel; break;
+								case (int)Schema.Enums.Error.Code.InventoryFull: tmp.Error = Schema.Enums.Error.Code.InventoryFull; break;
+								case (int)Schema.Enums.Error.Code.DupeReceipt: tmp.Error = Schema.Enums.Error.Code.DupeReceipt; break;
+								case (int)Schema.Enums.Error.Code.WrongReceipt: tmp.Error = Schema.Enums.Error.Code.WrongReceipt; break;
+								case (int)Schema.Enums.Error.Code.FriendFull: tmp.Error = Schema.Enums.Error.Code.FriendFull; break;
+								case (int)Schema.Enums.Error.Code.DeleteFriendFull: tmp.Error = Schema.Enums.Error.Code.DeleteFriendFull; break;
+								case (int)Schema.Enums.Error.Code.GiveBattleStoneFull: tmp.Error = Schema.Enums.Error.Code.GiveBattleStoneFull; break;
+								case (int)Schema.Enums.Error.Code.Fail: tmp.Error = Schema.Enums.Error.Code.Fail; break;
 								default: source.ThrowEnumException(typeof(Schema.Enums.Error.Code), value); break;
 							}
 						}

@@ -34,24 +34,24 @@ namespace Magi.Client.Unity
             {
                 // These wire numbers must stay identical to the cases in the matching Read switch.
                 // IsNotOpen's 99999 takes a three-byte varint: 0x9F 0x8D 0x06.
-                case global::Schema.Enums.Error.Code.Unknown: { ProtoWriter.WriteInt32(00, writer); break; }
-                case global::Schema.Enums.Error.Code.InvalidArgument: { ProtoWriter.WriteInt32(01, writer); break; }
-                case global::Schema.Enums.Error.Code.NotFound: { ProtoWriter.WriteInt32(02, writer); break; }
-                case global::Schema.Enums.Error.Code.Muted: { ProtoWriter.WriteInt32(03, writer); break; }
-                case global::Schema.Enums.Error.Code.Duplicated: { ProtoWriter.WriteInt32(04, writer); break; }
-                case global::Schema.Enums.Error.Code.RateLimited: { ProtoWriter.WriteInt32(05, writer); break; }
-                case global::Schema.Enums.Error.Code.Authenticate: { ProtoWriter.WriteInt32(100, writer); break; }
-                case global::Schema.Enums.Error.Code.MartReject: { ProtoWriter.WriteInt32(101, writer); break; }
-                case global::Schema.Enums.Error.Code.NotEnoughJewel: { ProtoWriter.WriteInt32(102, writer); break; }
-                case global::Schema.Enums.Error.Code.BuyLimitExceeded: { ProtoWriter.WriteInt32(103, writer); break; }
-                case global::Schema.Enums.Error.Code.PeriodInvalid: { ProtoWriter.WriteInt32(104, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidNotJoined: { ProtoWriter.WriteInt32(200, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidParticipate: { ProtoWriter.WriteInt32(300, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidFriendshipPointNotEnough: { ProtoWriter.WriteInt32(301, writer); break; }
-                case global::Schema.Enums.Error.Code.NetworkMaintenance: { ProtoWriter.WriteInt32(400, writer); break; }
-                case global::Schema.Enums.Error.Code.NetworkTimeout: { ProtoWriter.WriteInt32(401, writer); break; }
-                case global::Schema.Enums.Error.Code.ExtraServer: { ProtoWriter.WriteInt32(500, writer); break; }
-                case global::Schema.Enums.Error.Code.IsNotOpen: { ProtoWriter.WriteInt32(99999, writer); break; }
+                case global::Schema.Enums.Error.Code.Success: { ProtoWriter.WriteInt32(00, writer); break; }
+                case global::Schema.Enums.Error.Code.BlockedAccount: { ProtoWriter.WriteInt32(01, writer); break; }
+                case global::Schema.Enums.Error.Code.DeletedAccount: { ProtoWriter.WriteInt32(02, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongPassword: { ProtoWriter.WriteInt32(03, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeNickName: { ProtoWriter.WriteInt32(04, writer); break; }
+                case global::Schema.Enums.Error.Code.OldVersion: { ProtoWriter.WriteInt32(05, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: { ProtoWriter.WriteInt32(100, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughGold: { ProtoWriter.WriteInt32(101, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: { ProtoWriter.WriteInt32(102, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: { ProtoWriter.WriteInt32(103, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: { ProtoWriter.WriteInt32(104, writer); break; }
+                case global::Schema.Enums.Error.Code.InventoryFull: { ProtoWriter.WriteInt32(200, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeReceipt: { ProtoWriter.WriteInt32(300, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongReceipt: { ProtoWriter.WriteInt32(301, writer); break; }
+                case global::Schema.Enums.Error.Code.FriendFull: { ProtoWriter.WriteInt32(400, writer); break; }
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: { ProtoWriter.WriteInt32(401, writer); break; }
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: { ProtoWriter.WriteInt32(500, writer); break; }
+                case global::Schema.Enums.Error.Code.Fail: { ProtoWriter.WriteInt32(99999, writer); break; }
                 // An enum value outside the listed members throws here. Adding a member to
                 // Error.Code needs a case in every writer and reader switch.
                 default: ProtoWriter.ThrowEnumException(writer, f2); break;
@@ -60,10 +60,10 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch (f1)
             {
-                case global::Schema.Enums.Market.Type.Test: { ProtoWriter.WriteInt32(1, writer); break; }
-                case global::Schema.Enums.Market.Type.Google: { ProtoWriter.WriteInt32(2, writer); break; }
-                case global::Schema.Enums.Market.Type.Apple: { ProtoWriter.WriteInt32(3, writer); break; }
-                case global::Schema.Enums.Market.Type.OnStore: { ProtoWriter.WriteInt32(4, writer); break; }
+                case global::Schema.Enums.Market.Type.GooglePlay: { ProtoWriter.WriteInt32(1, writer); break; }
+                case global::Schema.Enums.Market.Type.TStore: { ProtoWriter.WriteInt32(2, writer); break; }
+                case global::Schema.Enums.Market.Type.Naver: { ProtoWriter.WriteInt32(3, writer); break; }
+                case global::Schema.Enums.Market.Type.AxoXPlay: { ProtoWriter.WriteInt32(4, writer); break; }
                 // Only these four Type members can be written. Any other value throws, including
                 // one left at the enum's default if that is not among them.
                 default: ProtoWriter.ThrowEnumException(writer, f1); break;
@@ -113,24 +113,24 @@ namespace Magi.Client.Unity
                             var n0 = reader.ReadInt32();
                             switch (n0)
                             {
-                                case 00: { r1 = global::Schema.Enums.Error.Code.Unknown; break; }
-                                case 01: { r1 = global::Schema.Enums.Error.Code.InvalidArgument; break; }
-                                case 02: { r1 = global::Schema.Enums.Error.Code.NotFound; break; }
-                                case 03: { r1 = global::Schema.Enums.Error.Code.Muted; break; }
-                                case 04: { r1 = global::Schema.Enums.Error.Code.Duplicated; break; }
-                                case 05: { r1 = global::Schema.Enums.Error.Code.RateLimited; break; }
-                                case 100: { r1 = global::Schema.Enums.Error.Code.Authenticate; break; }
-                                case 101: { r1 = global::Schema.Enums.Error.Code.MartReject; break; }
-                                case 102: { r1 = global::Schema.Enums.Error.Code.NotEnoughJewel; break; }
-                                case 103: { r1 = global::Schema.Enums.Error.Code.BuyLimitExceeded; break; }
-                                case 104: { r1 = global::Schema.Enums.Error.Code.PeriodInvalid; break; }
-                                case 200: { r1 = global::Schema.Enums.Error.Code.RaidNotJoined; break; }
-                                case 300: { r1 = global::Schema.Enums.Error.Code.RaidParticipate; break; }
-                                case 301: { r1 = global::Schema.Enums.Error.Code.RaidFriendshipPointNotEnough; break; }
-                                case 400: { r1 = global::Schema.Enums.Error.Code.NetworkMaintenance; break; }
-                                case 401: { r1 = global::Schema.Enums.Error.Code.NetworkTimeout; break; }
-                                case 500: { r1 = global::Schema.Enums.Error.Code.ExtraServer; break; }
-                                case 99999: { r1 = global::Schema.Enums.Error.Code.IsNotOpen; break; }
+                                case 00: { r1 = global::Schema.Enums.Error.Code.Success; break; }
+                                case 01: { r1 = global::Schema.Enums.Error.Code.BlockedAccount; break; }
+                                case 02: { r1 = global::Schema.Enums.Error.Code.DeletedAccount; break; }
+                                case 03: { r1 = global::Schema.Enums.Error.Code.WrongPassword; break; }
+                                case 04: { r1 = global::Schema.Enums.Error.Code.DupeNickName; break; }
+                                case 05: { r1 = global::Schema.Enums.Error.Code.OldVersion; break; }
+                                case 100: { r1 = global::Schema.Enums.Error.Code.NotEnoughOpera; break; }
+                                case 101: { r1 = global::Schema.Enums.Error.Code.NotEnoughGold; break; }
+                                case 102: { r1 = global::Schema.Enums.Error.Code.NotEnoughBattleStone; break; }
+                                case 103: { r1 = global::Schema.Enums.Error.Code.NotEnoughJewel; break; }
+                                case 104: { r1 = global::Schema.Enums.Error.Code.NotEnoughLevel; break; }
+                                case 200: { r1 = global::Schema.Enums.Error.Code.InventoryFull; break; }
+                                case 300: { r1 = global::Schema.Enums.Error.Code.DupeReceipt; break; }
+                                case 301: { r1 = global::Schema.Enums.Error.Code.WrongReceipt; break; }
+                                case 400: { r1 = global::Schema.Enums.Error.Code.FriendFull; break; }
+                                case 401: { r1 = global::Schema.Enums.Error.Code.DeleteFriendFull; break; }
+                                case 500: { r1 = global::Schema.Enums.Error.Code.GiveBattleStoneFull; break; }
+                                case 99999: { r1 = global::Schema.Enums.Error.Code.Fail; break; }
                                 // Wire values with no matching member throw instead of being cast.
                                 // The continue skips the assignment below, so r1 is never read
                                 // unassigned.
@@ -150,10 +150,10 @@ namespace Magi.Client.Unity
                                 // There is no case for 0, so a zero or absent-but-sent Type value
                                 // on the wire throws. This matches the writer, which has no zero
                                 // case either.
-                                case 01: { r1 = global::Schema.Enums.Market.Type.Test; break; }
-                                case 02: { r1 = global::Schema.Enums.Market.Type.Google; break; }
-                                case 03: { r1 = global::Schema.Enums.Market.Type.Apple; break; }
-                                case 04: { r1 = global::Schema.Enums.Market.Type.OnStore; break; }
+                                case 01: { r1 = global::Schema.Enums.Market.Type.GooglePlay; break; }
+                                case 02: { r1 = global::Schema.Enums.Market.Type.TStore; break; }
+                                case 03: { r1 = global::Schema.Enums.Market.Type.Naver; break; }
+                                case 04: { r1 = global::Schema.Enums.Market.Type.AxoXPlay; break; }
                                 default: reader.ThrowEnumException(typeof(Schema.Enums.Market.Type), n0); continue;
                             }
                             r0.Type = r1;
@@ -221,24 +221,24 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             switch (f0)
             {
-                case global::Schema.Enums.Error.Code.Unknown: { ProtoWriter.WriteInt32(00, writer); break; }
-                case global::Schema.Enums.Error.Code.InvalidArgument: { ProtoWriter.WriteInt32(01, writer); break; }
-                case global::Schema.Enums.Error.Code.NotFound: { ProtoWriter.WriteInt32(02, writer); break; }
-                case global::Schema.Enums.Error.Code.Muted: { ProtoWriter.WriteInt32(03, writer); break; }
-                case global::Schema.Enums.Error.Code.Duplicated: { ProtoWriter.WriteInt32(04, writer); break; }
-                case global::Schema.Enums.Error.Code.RateLimited: { ProtoWriter.WriteInt32(05, writer); break; }
-                case global::Schema.Enums.Error.Code.Authenticate: { ProtoWriter.WriteInt32(100, writer); break; }
-                case global::Schema.Enums.Error.Code.MartReject: { ProtoWriter.WriteInt32(101, writer); break; }
-                case global::Schema.Enums.Error.Code.NotEnoughJewel: { ProtoWriter.WriteInt32(102, writer); break; }
-                case global::Schema.Enums.Error.Code.BuyLimitExceeded: { ProtoWriter.WriteInt32(103, writer); break; }
-                case global::Schema.Enums.Error.Code.PeriodInvalid: { ProtoWriter.WriteInt32(104, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidNotJoined: { ProtoWriter.WriteInt32(200, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidParticipate: { ProtoWriter.WriteInt32(300, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidFriendshipPointNotEnough: { ProtoWriter.WriteInt32(301, writer); break; }
-                case global::Schema.Enums.Error.Code.NetworkMaintenance: { ProtoWriter.WriteInt32(400, writer); break; }
-                case global::Schema.Enums.Error.Code.NetworkTimeout: { ProtoWriter.WriteInt32(401, writer); break; }
-                case global::Schema.Enums.Error.Code.ExtraServer: { ProtoWriter.WriteInt32(500, writer); break; }
-                case global::Schema.Enums.Error.Code.IsNotOpen: { ProtoWriter.WriteInt32(99999, writer); break; }
+                case global::Schema.Enums.Error.Code.Success: { ProtoWriter.WriteInt32(00, writer); break; }
+                case global::Schema.Enums.Error.Code.BlockedAccount: { ProtoWriter.WriteInt32(01, writer); break; }
+                case global::Schema.Enums.Error.Code.DeletedAccount: { ProtoWriter.WriteInt32(02, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongPassword: { ProtoWriter.WriteInt32(03, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeNickName: { ProtoWriter.WriteInt32(04, writer); break; }
+                case global::Schema.Enums.Error.Code.OldVersion: { ProtoWriter.WriteInt32(05, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: { ProtoWriter.WriteInt32(100, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughGold: { ProtoWriter.WriteInt32(101, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: { ProtoWriter.WriteInt32(102, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: { ProtoWriter.WriteInt32(103, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: { ProtoWriter.WriteInt32(104, writer); break; }
+                case global::Schema.Enums.Error.Code.InventoryFull: { ProtoWriter.WriteInt32(200, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeReceipt: { ProtoWriter.WriteInt32(300, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongReceipt: { ProtoWriter.WriteInt32(301, writer); break; }
+                case global::Schema.Enums.Error.Code.FriendFull: { ProtoWriter.WriteInt32(400, writer); break; }
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: { ProtoWriter.WriteInt32(401, writer); break; }
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: { ProtoWriter.WriteInt32(500, writer); break; }
+                case global::Schema.Enums.Error.Code.Fail: { ProtoWriter.WriteInt32(99999, writer); break; }
                 default: ProtoWriter.ThrowEnumException(writer, f0); break;
             }
             ProtoWriter.AppendExtensionData(instance, writer);
@@ -273,24 +273,24 @@ namespace Magi.Client.Unity
                             var n0 = reader.ReadInt32();
                             switch (n0)
                             {
-                                case 00: { r1 = global::Schema.Enums.Error.Code.Unknown; break; }
-                                case 01: { r1 = global::Schema.Enums.Error.Code.InvalidArgument; break; }
-                                case 02: { r1 = global::Schema.Enums.Error.Code.NotFound; break; }
-                                case 03: { r1 = global::Schema.Enums.Error.Code.Muted; break; }
-                                case 04: { r1 = global::Schema.Enums.Error.Code.Duplicated; break; }
-                                case 05: { r1 = global::Schema.Enums.Error.Code.RateLimited; break; }
-                                case 100: { r1 = global::Schema.Enums.Error.Code.Authenticate; break; }
-                                case 101: { r1 = global::Schema.Enums.Error.Code.MartReject; break; }
-                                case 102: { r1 = global::Schema.Enums.Error.Code.NotEnoughJewel; break; }
-                                case 103: { r1 = global::Schema.Enums.Error.Code.BuyLimitExceeded; break; }
-                                case 104: { r1 = global::Schema.Enums.Error.Code.PeriodInvalid; break; }
-                                case 200: { r1 = global::Schema.Enums.Error.Code.RaidNotJoined; break; }
-                                case 300: { r1 = global::Schema.Enums.Error.Code.RaidParticipate; break; }
-                                case 301: { r1 = global::Schema.Enums.Error.Code.RaidFriendshipPointNotEnough; break; }
-                                case 400: { r1 = global::Schema.Enums.Error.Code.NetworkMaintenance; break; }
-                                case 401: { r1 = global::Schema.Enums.Error.Code.NetworkTimeout; break; }
-                                case 500: { r1 = global::Schema.Enums.Error.Code.ExtraServer; break; }
-                                case 99999: { r1 = global::Schema.Enums.Error.Code.IsNotOpen; break; }
+                                case 00: { r1 = global::Schema.Enums.Error.Code.Success; break; }
+                                case 01: { r1 = global::Schema.Enums.Error.Code.BlockedAccount; break; }
+                                case 02: { r1 = global::Schema.Enums.Error.Code.DeletedAccount; break; }
+                                case 03: { r1 = global::Schema.Enums.Error.Code.WrongPassword; break; }
+                                case 04: { r1 = global::Schema.Enums.Error.Code.DupeNickName; break; }
+                                case 05: { r1 = global::Schema.Enums.Error.Code.OldVersion; break; }
+                                case 100: { r1 = global::Schema.Enums.Error.Code.NotEnoughOpera; break; }
+                                case 101: { r1 = global::Schema.Enums.Error.Code.NotEnoughGold; break; }
+                                case 102: { r1 = global::Schema.Enums.Error.Code.NotEnoughBattleStone; break; }
+                                case 103: { r1 = global::Schema.Enums.Error.Code.NotEnoughJewel; break; }
+                                case 104: { r1 = global::Schema.Enums.Error.Code.NotEnoughLevel; break; }
+                                case 200: { r1 = global::Schema.Enums.Error.Code.InventoryFull; break; }
+                                case 300: { r1 = global::Schema.Enums.Error.Code.DupeReceipt; break; }
+                                case 301: { r1 = global::Schema.Enums.Error.Code.WrongReceipt; break; }
+                                case 400: { r1 = global::Schema.Enums.Error.Code.FriendFull; break; }
+                                case 401: { r1 = global::Schema.Enums.Error.Code.DeleteFriendFull; break; }
+                                case 500: { r1 = global::Schema.Enums.Error.Code.GiveBattleStoneFull; break; }
+                                case 99999: { r1 = global::Schema.Enums.Error.Code.Fail; break; }
                                 default: reader.ThrowEnumException(typeof(Schema.Enums.Error.Code), n0); continue;
                             }
                             r0.Error = r1;
@@ -321,24 +321,24 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (f0)
             {
-                case global::Schema.Enums.Error.Code.Unknown: { ProtoWriter.WriteInt32(00, writer); break; }
-                case global::Schema.Enums.Error.Code.InvalidArgument: { ProtoWriter.WriteInt32(01, writer); break; }
-                case global::Schema.Enums.Error.Code.NotFound: { ProtoWriter.WriteInt32(02, writer); break; }
-                case global::Schema.Enums.Error.Code.Muted: { ProtoWriter.WriteInt32(03, writer); break; }
-                case global::Schema.Enums.Error.Code.Duplicated: { ProtoWriter.WriteInt32(04, writer); break; }
-                case global::Schema.Enums.Error.Code.RateLimited: { ProtoWriter.WriteInt32(05, writer); break; }
-                case global::Schema.Enums.Error.Code.Authenticate: { ProtoWriter.WriteInt32(100, writer); break; }
-                case global::Schema.Enums.Error.Code.MartReject: { ProtoWriter.WriteInt32(101, writer); break; }
-                case global::Schema.Enums.Error.Code.NotEnoughJewel: { ProtoWriter.WriteInt32(102, writer); break; }
-                case global::Schema.Enums.Error.Code.BuyLimitExceeded: { ProtoWriter.WriteInt32(103, writer); break; }
-                case global::Schema.Enums.Error.Code.PeriodInvalid: { ProtoWriter.WriteInt32(104, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidNotJoined: { ProtoWriter.WriteInt32(200, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidParticipate: { ProtoWriter.WriteInt32(300, writer); break; }
-                case global::Schema.Enums.Error.Code.RaidFriendshipPointNotEnough: { ProtoWriter.WriteInt32(301, writer); break; }
-                case global::Schema.Enums.Error.Code.NetworkMaintenance: { ProtoWriter.WriteInt32(400, writer); break; }
-                case global::Schema.Enums.Error.Code.NetworkTimeout: { ProtoWriter.WriteInt32(401, writer); break; }
-                case global::Schema.Enums.Error.Code.ExtraServer: { ProtoWriter.WriteInt32(500, writer); break; }
-                case global::Schema.Enums.Error.Code.IsNotOpen: { ProtoWriter.WriteInt32(99999, writer); break; }
+                case global::Schema.Enums.Error.Code.Success: { ProtoWriter.WriteInt32(00, writer); break; }
+                case global::Schema.Enums.Error.Code.BlockedAccount: { ProtoWriter.WriteInt32(01, writer); break; }
+                case global::Schema.Enums.Error.Code.DeletedAccount: { ProtoWriter.WriteInt32(02, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongPassword: { ProtoWriter.WriteInt32(03, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeNickName: { ProtoWriter.WriteInt32(04, writer); break; }
+                case global::Schema.Enums.Error.Code.OldVersion: { ProtoWriter.WriteInt32(05, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: { ProtoWriter.WriteInt32(100, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughGold: { ProtoWriter.WriteInt32(101, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: { ProtoWriter.WriteInt32(102, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: { ProtoWriter.WriteInt32(103, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: { ProtoWriter.WriteInt32(104, writer); break; }
+                case global::Schema.Enums.Error.Code.InventoryFull: { ProtoWriter.WriteInt32(200, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeReceipt: { ProtoWriter.WriteInt32(300, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongReceipt: { ProtoWriter.WriteInt32(301, writer); break; }
+                case global::Schema.Enums.Error.Code.FriendFull: { ProtoWriter.WriteInt32(400, writer); break; }
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: { ProtoWriter.WriteInt32(401, writer); break; }
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: { ProtoWriter.WriteInt32(500, writer); break; }
+                case global::Schema.Enums.Error.Code.Fail: { ProtoWriter.WriteInt32(99999, writer); break; }
                 // An unlisted Error.Code value throws, as in the other writers.
                 default: ProtoWriter.ThrowEnumException(writer, f0); break;
             }

@@ -30,17 +30,17 @@ namespace Magi.Client.Unity
                         // types fails to parse instead of mapping to a wrong member.
                         switch (num)
                         {
-                            case 1: iv = global::Schema.Enums.Item.Type.Stamina; break;
-                            case 2: iv = global::Schema.Enums.Item.Type.Brave; break;
-                            case 3: iv = global::Schema.Enums.Item.Type.Ability; break;
-                            case 4: iv = global::Schema.Enums.Item.Type.Equipment; break;
-                            case 5: iv = global::Schema.Enums.Item.Type.Monster; break;
-                            case 6: iv = global::Schema.Enums.Item.Type.Companion; break;
-                            case 7: iv = global::Schema.Enums.Item.Type.Material; break;
-                            case 8: iv = global::Schema.Enums.Item.Type.Expedition; break;
-                            case 9: iv = global::Schema.Enums.Item.Type.AwakeStoneFire; break;
-                            case 10: iv = global::Schema.Enums.Item.Type.AwakeStoneWater; break;
-                            case 11: iv = global::Schema.Enums.Item.Type.AwakeStoneWood; break;
+                            case 1: iv = global::Schema.Enums.Item.Type.UnknownItem1; break;
+                            case 2: iv = global::Schema.Enums.Item.Type.UnknownItem2; break;
+                            case 3: iv = global::Schema.Enums.Item.Type.UnknownItem3; break;
+                            case 4: iv = global::Schema.Enums.Item.Type.UnknownItem4; break;
+                            case 5: iv = global::Schema.Enums.Item.Type.HpPotion; break;
+                            case 6: iv = global::Schema.Enums.Item.Type.UnknownItem6; break;
+                            case 7: iv = global::Schema.Enums.Item.Type.MonsterStone; break;
+                            case 8: iv = global::Schema.Enums.Item.Type.UnknownItem8; break;
+                            case 9: iv = global::Schema.Enums.Item.Type.Costume; break;
+                            case 10: iv = global::Schema.Enums.Item.Type.NormalTicket; break;
+                            case 11: iv = global::Schema.Enums.Item.Type.SpecialTicket; break;
                             default: reader.ThrowEnumException(typeof(global::Schema.Enums.Item.Type), num); break;
                         }
                         obj.Type = iv;
@@ -67,24 +67,24 @@ namespace Magi.Client.Unity
                         // is a valid value and must stay in both maps.
                         switch (num_)
                         {
-                            case 0: iv_ = global::Schema.Enums.Error.Code.NONE; break;
-                            case 1: iv_ = global::Schema.Enums.Error.Code.Exception; break;
-                            case 2: iv_ = global::Schema.Enums.Error.Code.TimeOut; break;
-                            case 3: iv_ = global::Schema.Enums.Error.Code.Crypt; break;
-                            case 4: iv_ = global::Schema.Enums.Error.Code.User_Invaild; break;
-                            case 5: iv_ = global::Schema.Enums.Error.Code.Duplicated_Login; break;
-                            case 100: iv_ = global::Schema.Enums.Error.Code.CreateUserError; break;
-                            case 101: iv_ = global::Schema.Enums.Error.Code.RewardedAdsViewError; break;
-                            case 102: iv_ = global::Schema.Enums.Error.Code.TicketIsNotEnough; break;
-                            case 103: iv_ = global::Schema.Enums.Error.Code.NoMonsterType; break;
-                            case 104: iv_ = global::Schema.Enums.Error.Code.DupleNickname; break;
-                            case 200: iv_ = global::Schema.Enums.Error.Code.TutorialIsNotDone; break;
-                            case 300: iv_ = global::Schema.Enums.Error.Code.DB_Failed; break;
-                            case 301: iv_ = global::Schema.Enums.Error.Code.DB_RetryOver; break;
-                            case 400: iv_ = global::Schema.Enums.Error.Code.Table_Key_NotFound; break;
-                            case 401: iv_ = global::Schema.Enums.Error.Code.Table_Wrong_Version; break;
-                            case 500: iv_ = global::Schema.Enums.Error.Code.NotPayment; break;
-                            case 99999: iv_ = global::Schema.Enums.Error.Code.UnknownError; break;
+                            case 0: iv_ = global::Schema.Enums.Error.Code.Success; break;
+                            case 1: iv_ = global::Schema.Enums.Error.Code.BlockedAccount; break;
+                            case 2: iv_ = global::Schema.Enums.Error.Code.DeletedAccount; break;
+                            case 3: iv_ = global::Schema.Enums.Error.Code.WrongPassword; break;
+                            case 4: iv_ = global::Schema.Enums.Error.Code.DupeNickName; break;
+                            case 5: iv_ = global::Schema.Enums.Error.Code.OldVersion; break;
+                            case 100: iv_ = global::Schema.Enums.Error.Code.NotEnoughOpera; break;
+                            case 101: iv_ = global::Schema.Enums.Error.Code.NotEnoughGold; break;
+                            case 102: iv_ = global::Schema.Enums.Error.Code.NotEnoughBattleStone; break;
+                            case 103: iv_ = global::Schema.Enums.Error.Code.NotEnoughJewel; break;
+                            case 104: iv_ = global::Schema.Enums.Error.Code.NotEnoughLevel; break;
+                            case 200: iv_ = global::Schema.Enums.Error.Code.InventoryFull; break;
+                            case 300: iv_ = global::Schema.Enums.Error.Code.DupeReceipt; break;
+                            case 301: iv_ = global::Schema.Enums.Error.Code.WrongReceipt; break;
+                            case 400: iv_ = global::Schema.Enums.Error.Code.FriendFull; break;
+                            case 401: iv_ = global::Schema.Enums.Error.Code.DeleteFriendFull; break;
+                            case 500: iv_ = global::Schema.Enums.Error.Code.GiveBattleStoneFull; break;
+                            case 99999: iv_ = global::Schema.Enums.Error.Code.Fail; break;
                             default: reader.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), num_); break;
                         }
                         obj.Error = iv_;
@@ -127,24 +127,24 @@ namespace Magi.Client.Unity
             // reject the message.
             switch (iv)
             {
-                case global::Schema.Enums.Error.Code.NONE: ProtoWriter.WriteInt32(0, writer); break;
-                case global::Schema.Enums.Error.Code.Exception: ProtoWriter.WriteInt32(1, writer); break;
-                case global::Schema.Enums.Error.Code.TimeOut: ProtoWriter.WriteInt32(2, writer); break;
-                case global::Schema.Enums.Error.Code.Crypt: ProtoWriter.WriteInt32(3, writer); break;
-                case global::Schema.Enums.Error.Code.User_Invaild: ProtoWriter.WriteInt32(4, writer); break;
-                case global::Schema.Enums.Error.Code.Duplicated_Login: ProtoWriter.WriteInt32(5, writer); break;
-                case global::Schema.Enums.Error.Code.CreateUserError: ProtoWriter.WriteInt32(100, writer); break;
-                case global::Schema.Enums.Error.Code.RewardedAdsViewError: ProtoWriter.WriteInt32(101, writer); break;
-                case global::Schema.Enums.Error.Code.TicketIsNotEnough: ProtoWriter.WriteInt32(102, writer); break;
-                case global::Schema.Enums.Error.Code.NoMonsterType: ProtoWriter.WriteInt32(103, writer); break;
-                case global::Schema.Enums.Error.Code.DupleNickname: ProtoWriter.WriteInt32(104, writer); break;
-                case global::Schema.Enums.Error.Code.TutorialIsNotDone: ProtoWriter.WriteInt32(200, writer); break;
-                case global::Schema.Enums.Error.Code.DB_Failed: ProtoWriter.WriteInt32(300, writer); break;
-                case global::Schema.Enums.Error.Code.DB_RetryOver: ProtoWriter.WriteInt32(301, writer); break;
-                case global::Schema.Enums.Error.Code.Table_Key_NotFound: ProtoWriter.WriteInt32(400, writer); break;
-                case global::Schema.Enums.Error.Code.Table_Wrong_Version: ProtoWriter.WriteInt32(401, writer); break;
-                case global::Schema.Enums.Error.Code.NotPayment: ProtoWriter.WriteInt32(500, writer); break;
-                case global::Schema.Enums.Error.Code.UnknownError: ProtoWriter.WriteInt32(99999, writer); break;
+                case global::Schema.Enums.Error.Code.Success: ProtoWriter.WriteInt32(0, writer); break;
+                case global::Schema.Enums.Error.Code.BlockedAccount: ProtoWriter.WriteInt32(1, writer); break;
+                case global::Schema.Enums.Error.Code.DeletedAccount: ProtoWriter.WriteInt32(2, writer); break;
+                case global::Schema.Enums.Error.Code.WrongPassword: ProtoWriter.WriteInt32(3, writer); break;
+                case global::Schema.Enums.Error.Code.DupeNickName: ProtoWriter.WriteInt32(4, writer); break;
+                case global::Schema.Enums.Error.Code.OldVersion: ProtoWriter.WriteInt32(5, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: ProtoWriter.WriteInt32(100, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughGold: ProtoWriter.WriteInt32(101, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: ProtoWriter.WriteInt32(102, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: ProtoWriter.WriteInt32(103, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: ProtoWriter.WriteInt32(104, writer); break;
+                case global::Schema.Enums.Error.Code.InventoryFull: ProtoWriter.WriteInt32(200, writer); break;
+                case global::Schema.Enums.Error.Code.DupeReceipt: ProtoWriter.WriteInt32(300, writer); break;
+                case global::Schema.Enums.Error.Code.WrongReceipt: ProtoWriter.WriteInt32(301, writer); break;
+                case global::Schema.Enums.Error.Code.FriendFull: ProtoWriter.WriteInt32(400, writer); break;
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: ProtoWriter.WriteInt32(401, writer); break;
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: ProtoWriter.WriteInt32(500, writer); break;
+                case global::Schema.Enums.Error.Code.Fail: ProtoWriter.WriteInt32(99999, writer); break;
                 // An Error value outside the listed members, for example one produced by a cast
                 // from an int, throws instead of being written as its raw number.
                 default: ProtoWriter.ThrowEnumException(writer, iv); break;
@@ -179,24 +179,24 @@ namespace Magi.Client.Unity
                         int num = reader.ReadInt32();
                         switch (num)
                         {
-                            case 0: iv = global::Schema.Enums.Error.Code.NONE; break;
-                            case 1: iv = global::Schema.Enums.Error.Code.Exception; break;
-                            case 2: iv = global::Schema.Enums.Error.Code.TimeOut; break;
-                            case 3: iv = global::Schema.Enums.Error.Code.Crypt; break;
-                            case 4: iv = global::Schema.Enums.Error.Code.User_Invaild; break;
-                            case 5: iv = global::Schema.Enums.Error.Code.Duplicated_Login; break;
-                            case 100: iv = global::Schema.Enums.Error.Code.CreateUserError; break;
-                            case 101: iv = global::Schema.Enums.Error.Code.RewardedAdsViewError; break;
-                            case 102: iv = global::Schema.Enums.Error.Code.TicketIsNotEnough; break;
-                            case 103: iv = global::Schema.Enums.Error.Code.NoMonsterType; break;
-                            case 104: iv = global::Schema.Enums.Error.Code.DupleNickname; break;
-                            case 200: iv = global::Schema.Enums.Error.Code.TutorialIsNotDone; break;
-                            case 300: iv = global::Schema.Enums.Error.Code.DB_Failed; break;
-                            case 301: iv = global::Schema.Enums.Error.Code.DB_RetryOver; break;
-                            case 400: iv = global::Schema.Enums.Error.Code.Table_Key_NotFound; break;
-                            case 401: iv = global::Schema.Enums.Error.Code.Table_Wrong_Version; break;
-                            case 500: iv = global::Schema.Enums.Error.Code.NotPayment; break;
-                            case 99999: iv = global::Schema.Enums.Error.Code.UnknownError; break;
+                            case 0: iv = global::Schema.Enums.Error.Code.Success; break;
+                            case 1: iv = global::Schema.Enums.Error.Code.BlockedAccount; break;
+                            case 2: iv = global::Schema.Enums.Error.Code.DeletedAccount; break;
+                            case 3: iv = global::Schema.Enums.Error.Code.WrongPassword; break;
+                            case 4: iv = global::Schema.Enums.Error.Code.DupeNickName; break;
+                            case 5: iv = global::Schema.Enums.Error.Code.OldVersion; break;
+                            case 100: iv = global::Schema.Enums.Error.Code.NotEnoughOpera; break;
+                            case 101: iv = global::Schema.Enums.Error.Code.NotEnoughGold; break;
+                            case 102: iv = global::Schema.Enums.Error.Code.NotEnoughBattleStone; break;
+                            case 103: iv = global::Schema.Enums.Error.Code.NotEnoughJewel; break;
+                            case 104: iv = global::Schema.Enums.Error.Code.NotEnoughLevel; break;
+                            case 200: iv = global::Schema.Enums.Error.Code.InventoryFull; break;
+                            case 300: iv = global::Schema.Enums.Error.Code.DupeReceipt; break;
+                            case 301: iv = global::Schema.Enums.Error.Code.WrongReceipt; break;
+                            case 400: iv = global::Schema.Enums.Error.Code.FriendFull; break;
+                            case 401: iv = global::Schema.Enums.Error.Code.DeleteFriendFull; break;
+                            case 500: iv = global::Schema.Enums.Error.Code.GiveBattleStoneFull; break;
+                            case 99999: iv = global::Schema.Enums.Error.Code.Fail; break;
                             default: reader.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), num); break;
                         }
                         obj.Error = iv;
@@ -234,24 +234,24 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             switch (iv)
             {
-                case global::Schema.Enums.Error.Code.NONE: ProtoWriter.WriteInt32(0, writer); break;
-                case global::Schema.Enums.Error.Code.Exception: ProtoWriter.WriteInt32(1, writer); break;
-                case global::Schema.Enums.Error.Code.TimeOut: ProtoWriter.WriteInt32(2, writer); break;
-                case global::Schema.Enums.Error.Code.Crypt: ProtoWriter.WriteInt32(3, writer); break;
-                case global::Schema.Enums.Error.Code.User_Invaild: ProtoWriter.WriteInt32(4, writer); break;
-                case global::Schema.Enums.Error.Code.Duplicated_Login: ProtoWriter.WriteInt32(5, writer); break;
-                case global::Schema.Enums.Error.Code.CreateUserError: ProtoWriter.WriteInt32(100, writer); break;
-                case global::Schema.Enums.Error.Code.RewardedAdsViewError: ProtoWriter.WriteInt32(101, writer); break;
-                case global::Schema.Enums.Error.Code.TicketIsNotEnough: ProtoWriter.WriteInt32(102, writer); break;
-                case global::Schema.Enums.Error.Code.NoMonsterType: ProtoWriter.WriteInt32(103, writer); break;
-                case global::Schema.Enums.Error.Code.DupleNickname: ProtoWriter.WriteInt32(104, writer); break;
-                case global::Schema.Enums.Error.Code.TutorialIsNotDone: ProtoWriter.WriteInt32(200, writer); break;
-                case global::Schema.Enums.Error.Code.DB_Failed: ProtoWriter.WriteInt32(300, writer); break;
-                case global::Schema.Enums.Error.Code.DB_RetryOver: ProtoWriter.WriteInt32(301, writer); break;
-                case global::Schema.Enums.Error.Code.Table_Key_NotFound: ProtoWriter.WriteInt32(400, writer); break;
-                case global::Schema.Enums.Error.Code.Table_Wrong_Version: ProtoWriter.WriteInt32(401, writer); break;
-                case global::Schema.Enums.Error.Code.NotPayment: ProtoWriter.WriteInt32(500, writer); break;
-                case global::Schema.Enums.Error.Code.UnknownError: ProtoWriter.WriteInt32(99999, writer); break;
+                case global::Schema.Enums.Error.Code.Success: ProtoWriter.WriteInt32(0, writer); break;
+                case global::Schema.Enums.Error.Code.BlockedAccount: ProtoWriter.WriteInt32(1, writer); break;
+                case global::Schema.Enums.Error.Code.DeletedAccount: ProtoWriter.WriteInt32(2, writer); break;
+                case global::Schema.Enums.Error.Code.WrongPassword: ProtoWriter.WriteInt32(3, writer); break;
+                case global::Schema.Enums.Error.Code.DupeNickName: ProtoWriter.WriteInt32(4, writer); break;
+                case global::Schema.Enums.Error.Code.OldVersion: ProtoWriter.WriteInt32(5, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: ProtoWriter.WriteInt32(100, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughGold: ProtoWriter.WriteInt32(101, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: ProtoWriter.WriteInt32(102, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: ProtoWriter.WriteInt32(103, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: ProtoWriter.WriteInt32(104, writer); break;
+                case global::Schema.Enums.Error.Code.InventoryFull: ProtoWriter.WriteInt32(200, writer); break;
+                case global::Schema.Enums.Error.Code.DupeReceipt: ProtoWriter.WriteInt32(300, writer); break;
+                case global::Schema.Enums.Error.Code.WrongReceipt: ProtoWriter.WriteInt32(301, writer); break;
+                case global::Schema.Enums.Error.Code.FriendFull: ProtoWriter.WriteInt32(400, writer); break;
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: ProtoWriter.WriteInt32(401, writer); break;
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: ProtoWriter.WriteInt32(500, writer); break;
+                case global::Schema.Enums.Error.Code.Fail: ProtoWriter.WriteInt32(99999, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, iv); break;
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -284,24 +284,24 @@ namespace Magi.Client.Unity
                         int num = reader.ReadInt32();
                         switch (num)
                         {
-                            case 0: iv = global::Schema.Enums.Error.Code.NONE; break;
-                            case 1: iv = global::Schema.Enums.Error.Code.Exception; break;
-                            case 2: iv = global::Schema.Enums.Error.Code.TimeOut; break;
-                            case 3: iv = global::Schema.Enums.Error.Code.Crypt; break;
-                            case 4: iv = global::Schema.Enums.Error.Code.User_Invaild; break;
-                            case 5: iv = global::Schema.Enums.Error.Code.Duplicated_Login; break;
-                            case 100: iv = global::Schema.Enums.Error.Code.CreateUserError; break;
-                            case 101: iv = global::Schema.Enums.Error.Code.RewardedAdsViewError; break;
-                            case 102: iv = global::Schema.Enums.Error.Code.TicketIsNotEnough; break;
-                            case 103: iv = global::Schema.Enums.Error.Code.NoMonsterType; break;
-                            case 104: iv = global::Schema.Enums.Error.Code.DupleNickname; break;
-                            case 200: iv = global::Schema.Enums.Error.Code.TutorialIsNotDone; break;
-                            case 300: iv = global::Schema.Enums.Error.Code.DB_Failed; break;
-                            case 301: iv = global::Schema.Enums.Error.Code.DB_RetryOver; break;
-                            case 400: iv = global::Schema.Enums.Error.Code.Table_Key_NotFound; break;
-                            case 401: iv = global::Schema.Enums.Error.Code.Table_Wrong_Version; break;
-                            case 500: iv = global::Schema.Enums.Error.Code.NotPayment; break;
-                            case 99999: iv = global::Schema.Enums.Error.Code.UnknownError; break;
+                            case 0: iv = global::Schema.Enums.Error.Code.Success; break;
+                            case 1: iv = global::Schema.Enums.Error.Code.BlockedAccount; break;
+                            case 2: iv = global::Schema.Enums.Error.Code.DeletedAccount; break;
+                            case 3: iv = global::Schema.Enums.Error.Code.WrongPassword; break;
+                            case 4: iv = global::Schema.Enums.Error.Code.DupeNickName; break;
+                            case 5: iv = global::Schema.Enums.Error.Code.OldVersion; break;
+                            case 100: iv = global::Schema.Enums.Error.Code.NotEnoughOpera; break;
+                            case 101: iv = global::Schema.Enums.Error.Code.NotEnoughGold; break;
+                            case 102: iv = global::Schema.Enums.Error.Code.NotEnoughBattleStone; break;
+                            case 103: iv = global::Schema.Enums.Error.Code.NotEnoughJewel; break;
+                            case 104: iv = global::Schema.Enums.Error.Code.NotEnoughLevel; break;
+                            case 200: iv = global::Schema.Enums.Error.Code.InventoryFull; break;
+                            case 300: iv = global::Schema.Enums.Error.Code.DupeReceipt; break;
+                            case 301: iv = global::Schema.Enums.Error.Code.WrongReceipt; break;
+                            case 400: iv = global::Schema.Enums.Error.Code.FriendFull; break;
+                            case 401: iv = global::Schema.Enums.Error.Code.DeleteFriendFull; break;
+                            case 500: iv = global::Schema.Enums.Error.Code.GiveBattleStoneFull; break;
+                            case 99999: iv = global::Schema.Enums.Error.Code.Fail; break;
                             default: reader.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), num); break;
                         }
                         obj.Error = iv;
@@ -350,24 +350,24 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch (iv)
             {
-                case global::Schema.Enums.Error.Code.NONE: ProtoWriter.WriteInt32(0, writer); break;
-                case global::Schema.Enums.Error.Code.Exception: ProtoWriter.WriteInt32(1, writer); break;
-                case global::Schema.Enums.Error.Code.TimeOut: ProtoWriter.WriteInt32(2, writer); break;
-                case global::Schema.Enums.Error.Code.Crypt: ProtoWriter.WriteInt32(3, writer); break;
-                case global::Schema.Enums.Error.Code.User_Invaild: ProtoWriter.WriteInt32(4, writer); break;
-                case global::Schema.Enums.Error.Code.Duplicated_Login: ProtoWriter.WriteInt32(5, writer); break;
-                case global::Schema.Enums.Error.Code.CreateUserError: ProtoWriter.WriteInt32(100, writer); break;
-                case global::Schema.Enums.Error.Code.RewardedAdsViewError: ProtoWriter.WriteInt32(101, writer); break;
-                case global::Schema.Enums.Error.Code.TicketIsNotEnough: ProtoWriter.WriteInt32(102, writer); break;
-                case global::Schema.Enums.Error.Code.NoMonsterType: ProtoWriter.WriteInt32(103, writer); break;
-                case global::Schema.Enums.Error.Code.DupleNickname: ProtoWriter.WriteInt32(104, writer); break;
-                case global::Schema.Enums.Error.Code.TutorialIsNotDone: ProtoWriter.WriteInt32(200, writer); break;
-                case global::Schema.Enums.Error.Code.DB_Failed: ProtoWriter.WriteInt32(300, writer); break;
-                case global::Schema.Enums.Error.Code.DB_RetryOver: ProtoWriter.WriteInt32(301, writer); break;
-                case global::Schema.Enums.Error.Code.Table_Key_NotFound: ProtoWriter.WriteInt32(400, writer); break;
-                case global::Schema.Enums.Error.Code.Table_Wrong_Version: ProtoWriter.WriteInt32(401, writer); break;
-                case global::Schema.Enums.Error.Code.NotPayment: ProtoWriter.WriteInt32(500, writer); break;
-                case global::Schema.Enums.Error.Code.UnknownError: ProtoWriter.WriteInt32(99999, writer); break;
+                case global::Schema.Enums.Error.Code.Success: ProtoWriter.WriteInt32(0, writer); break;
+                case global::Schema.Enums.Error.Code.BlockedAccount: ProtoWriter.WriteInt32(1, writer); break;
+                case global::Schema.Enums.Error.Code.DeletedAccount: ProtoWriter.WriteInt32(2, writer); break;
+                case global::Schema.Enums.Error.Code.WrongPassword: ProtoWriter.WriteInt32(3, writer); break;
+                case global::Schema.Enums.Error.Code.DupeNickName: ProtoWriter.WriteInt32(4, writer); break;
+                case global::Schema.Enums.Error.Code.OldVersion: ProtoWriter.WriteInt32(5, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: ProtoWriter.WriteInt32(100, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughGold: ProtoWriter.WriteInt32(101, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: ProtoWriter.WriteInt32(102, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: ProtoWriter.WriteInt32(103, writer); break;
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: ProtoWriter.WriteInt32(104, writer); break;
+                case global::Schema.Enums.Error.Code.InventoryFull: ProtoWriter.WriteInt32(200, writer); break;
+                case global::Schema.Enums.Error.Code.DupeReceipt: ProtoWriter.WriteInt32(300, writer); break;
+                case global::Schema.Enums.Error.Code.WrongReceipt: ProtoWriter.WriteInt32(301, writer); break;
+                case global::Schema.Enums.Error.Code.FriendFull: ProtoWriter.WriteInt32(400, writer); break;
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: ProtoWriter.WriteInt32(401, writer); break;
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: ProtoWriter.WriteInt32(500, writer); break;
+                case global::Schema.Enums.Error.Code.Fail: ProtoWriter.WriteInt32(99999, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, iv); break;
             }
             ProtoWriter.AppendExtensionData(obj, writer);

@@ -75,55 +75,55 @@ namespace Magi.Client.Unity {
 						e = global::Schema.Enums.Error.Code.Success;
 						break;
 					case 1:
-						e = global::Schema.Enums.Error.Code.DontNeedYet;
+						e = global::Schema.Enums.Error.Code.BlockedAccount;
 						break;
 					case 2:
-						e = global::Schema.Enums.Error.Code.ServerError;
+						e = global::Schema.Enums.Error.Code.DeletedAccount;
 						break;
 					case 3:
-						e = global::Schema.Enums.Error.Code.InsufficientPrivileges;
+						e = global::Schema.Enums.Error.Code.WrongPassword;
 						break;
 					case 4:
-						e = global::Schema.Enums.Error.Code.InvaildSchema;
+						e = global::Schema.Enums.Error.Code.DupeNickName;
 						break;
 					case 5:
-						e = global::Schema.Enums.Error.Code.NotExistsData;
+						e = global::Schema.Enums.Error.Code.OldVersion;
 						break;
 					case 100:
-						e = global::Schema.Enums.Error.Code.WrongPwd;
+						e = global::Schema.Enums.Error.Code.NotEnoughOpera;
 						break;
 					case 101:
-						e = global::Schema.Enums.Error.Code.NotFoundId;
+						e = global::Schema.Enums.Error.Code.NotEnoughGold;
 						break;
 					case 102:
-						e = global::Schema.Enums.Error.Code.UsedNickname;
+						e = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
 						break;
 					case 103:
-						e = global::Schema.Enums.Error.Code.InjusticeNickname;
+						e = global::Schema.Enums.Error.Code.NotEnoughJewel;
 						break;
 					case 104:
-						e = global::Schema.Enums.Error.Code.AccessingCustomerService;
+						e = global::Schema.Enums.Error.Code.NotEnoughLevel;
 						break;
 					case 200:
-						e = global::Schema.Enums.Error.Code.GoodsLimitCount;
+						e = global::Schema.Enums.Error.Code.InventoryFull;
 						break;
 					case 300:
-						e = global::Schema.Enums.Error.Code.WrongPath;
+						e = global::Schema.Enums.Error.Code.DupeReceipt;
 						break;
 					case 301:
-						e = global::Schema.Enums.Error.Code.ExistPath;
+						e = global::Schema.Enums.Error.Code.WrongReceipt;
 						break;
 					case 400:
-						e = global::Schema.Enums.Error.Code.PlayedStageEber;
+						e = global::Schema.Enums.Error.Code.FriendFull;
 						break;
 					case 401:
-						e = global::Schema.Enums.Error.Code.PlayedStageLowStar;
+						e = global::Schema.Enums.Error.Code.DeleteFriendFull;
 						break;
 					case 500:
-						e = global::Schema.Enums.Error.Code.LackFreebie;
+						e = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
 						break;
 					case 99999:
-						e = global::Schema.Enums.Error.Code.Unknown;
+						e = global::Schema.Enums.Error.Code.Fail;
 						break;
 					default:
 						// Any wire number outside the listed cases makes protobuf-net throw, so a
@@ -270,55 +270,55 @@ namespace Magi.Client.Unity {
 			case global::Schema.Enums.Error.Code.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::Schema.Enums.Error.Code.DontNeedYet:
+			case global::Schema.Enums.Error.Code.BlockedAccount:
 				ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::Schema.Enums.Error.Code.ServerError:
+			case global::Schema.Enums.Error.Code.DeletedAccount:
 				ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::Schema.Enums.Error.Code.InsufficientPrivileges:
+			case global::Schema.Enums.Error.Code.WrongPassword:
 				ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::Schema.Enums.Error.Code.InvaildSchema:
+			case global::Schema.Enums.Error.Code.DupeNickName:
 				ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case global::Schema.Enums.Error.Code.NotExistsData:
+			case global::Schema.Enums.Error.Code.OldVersion:
 				ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-			case global::Schema.Enums.Error.Code.WrongPwd:
+			case global::Schema.Enums.Error.Code.NotEnoughOpera:
 				ProtoBuf.ProtoWriter.WriteInt32(100, b);
 				break;
-			case global::Schema.Enums.Error.Code.NotFoundId:
+			case global::Schema.Enums.Error.Code.NotEnoughGold:
 				ProtoBuf.ProtoWriter.WriteInt32(101, b);
 				break;
-			case global::Schema.Enums.Error.Code.UsedNickname:
+			case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
 				ProtoBuf.ProtoWriter.WriteInt32(102, b);
 				break;
-			case global::Schema.Enums.Error.Code.InjusticeNickname:
+			case global::Schema.Enums.Error.Code.NotEnoughJewel:
 				ProtoBuf.ProtoWriter.WriteInt32(103, b);
 				break;
-			case global::Schema.Enums.Error.Code.AccessingCustomerService:
+			case global::Schema.Enums.Error.Code.NotEnoughLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(104, b);
 				break;
-			case global::Schema.Enums.Error.Code.GoodsLimitCount:
+			case global::Schema.Enums.Error.Code.InventoryFull:
 				ProtoBuf.ProtoWriter.WriteInt32(200, b);
 				break;
-			case global::Schema.Enums.Error.Code.WrongPath:
+			case global::Schema.Enums.Error.Code.DupeReceipt:
 				ProtoBuf.ProtoWriter.WriteInt32(300, b);
 				break;
-			case global::Schema.Enums.Error.Code.ExistPath:
+			case global::Schema.Enums.Error.Code.WrongReceipt:
 				ProtoBuf.ProtoWriter.WriteInt32(301, b);
 				break;
-			case global::Schema.Enums.Error.Code.PlayedStageEber:
+			case global::Schema.Enums.Error.Code.FriendFull:
 				ProtoBuf.ProtoWriter.WriteInt32(400, b);
 				break;
-			case global::Schema.Enums.Error.Code.PlayedStageLowStar:
+			case global::Schema.Enums.Error.Code.DeleteFriendFull:
 				ProtoBuf.ProtoWriter.WriteInt32(401, b);
 				break;
-			case global::Schema.Enums.Error.Code.LackFreebie:
+			case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
 				ProtoBuf.ProtoWriter.WriteInt32(500, b);
 				break;
-			case global::Schema.Enums.Error.Code.Unknown:
+			case global::Schema.Enums.Error.Code.Fail:
 				ProtoBuf.ProtoWriter.WriteInt32(99999, b);
 				break;
 			default:
@@ -372,55 +372,55 @@ namespace Magi.Client.Unity {
 						e = global::Schema.Enums.Error.Code.Success;
 						break;
 					case 1:
-						e = global::Schema.Enums.Error.Code.DontNeedYet;
+						e = global::Schema.Enums.Error.Code.BlockedAccount;
 						break;
 					case 2:
-						e = global::Schema.Enums.Error.Code.ServerError;
+						e = global::Schema.Enums.Error.Code.DeletedAccount;
 						break;
 					case 3:
-						e = global::Schema.Enums.Error.Code.InsufficientPrivileges;
+						e = global::Schema.Enums.Error.Code.WrongPassword;
 						break;
 					case 4:
-						e = global::Schema.Enums.Error.Code.InvaildSchema;
+						e = global::Schema.Enums.Error.Code.DupeNickName;
 						break;
 					case 5:
-						e = global::Schema.Enums.Error.Code.NotExistsData;
+						e = global::Schema.Enums.Error.Code.OldVersion;
 						break;
 					case 100:
-						e = global::Schema.Enums.Error.Code.WrongPwd;
+						e = global::Schema.Enums.Error.Code.NotEnoughOpera;
 						break;
 					case 101:
-						e = global::Schema.Enums.Error.Code.NotFoundId;
+						e = global::Schema.Enums.Error.Code.NotEnoughGold;
 						break;
 					case 102:
-						e = global::Schema.Enums.Error.Code.UsedNickname;
+						e = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
 						break;
 					case 103:
-						e = global::Schema.Enums.Error.Code.InjusticeNickname;
+						e = global::Schema.Enums.Error.Code.NotEnoughJewel;
 						break;
 					case 104:
-						e = global::Schema.Enums.Error.Code.AccessingCustomerService;
+						e = global::Schema.Enums.Error.Code.NotEnoughLevel;
 						break;
 					case 200:
-						e = global::Schema.Enums.Error.Code.GoodsLimitCount;
+						e = global::Schema.Enums.Error.Code.InventoryFull;
 						break;
 					case 300:
-						e = global::Schema.Enums.Error.Code.WrongPath;
+						e = global::Schema.Enums.Error.Code.DupeReceipt;
 						break;
 					case 301:
-						e = global::Schema.Enums.Error.Code.ExistPath;
+						e = global::Schema.Enums.Error.Code.WrongReceipt;
 						break;
 					case 400:
-						e = global::Schema.Enums.Error.Code.PlayedStageEber;
+						e = global::Schema.Enums.Error.Code.FriendFull;
 						break;
 					case 401:
-						e = global::Schema.Enums.Error.Code.PlayedStageLowStar;
+						e = global::Schema.Enums.Error.Code.DeleteFriendFull;
 						break;
 					case 500:
-						e = global::Schema.Enums.Error.Code.LackFreebie;
+						e = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
 						break;
 					case 99999:
-						e = global::Schema.Enums.Error.Code.Unknown;
+						e = global::Schema.Enums.Error.Code.Fail;
 						break;
 					default:
 						// Unknown wire numbers throw. Both switches must list the same pairs, for
@@ -470,55 +470,55 @@ namespace Magi.Client.Unity {
 			case global::Schema.Enums.Error.Code.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::Schema.Enums.Error.Code.DontNeedYet:
+			case global::Schema.Enums.Error.Code.BlockedAccount:
 				ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::Schema.Enums.Error.Code.ServerError:
+			case global::Schema.Enums.Error.Code.DeletedAccount:
 				ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::Schema.Enums.Error.Code.InsufficientPrivileges:
+			case global::Schema.Enums.Error.Code.WrongPassword:
 				ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::Schema.Enums.Error.Code.InvaildSchema:
+			case global::Schema.Enums.Error.Code.DupeNickName:
 				ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case global::Schema.Enums.Error.Code.NotExistsData:
+			case global::Schema.Enums.Error.Code.OldVersion:
 				ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-			case global::Schema.Enums.Error.Code.WrongPwd:
+			case global::Schema.Enums.Error.Code.NotEnoughOpera:
 				ProtoBuf.ProtoWriter.WriteInt32(100, b);
 				break;
-			case global::Schema.Enums.Error.Code.NotFoundId:
+			case global::Schema.Enums.Error.Code.NotEnoughGold:
 				ProtoBuf.ProtoWriter.WriteInt32(101, b);
 				break;
-			case global::Schema.Enums.Error.Code.UsedNickname:
+			case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
 				ProtoBuf.ProtoWriter.WriteInt32(102, b);
 				break;
-			case global::Schema.Enums.Error.Code.InjusticeNickname:
+			case global::Schema.Enums.Error.Code.NotEnoughJewel:
 				ProtoBuf.ProtoWriter.WriteInt32(103, b);
 				break;
-			case global::Schema.Enums.Error.Code.AccessingCustomerService:
+			case global::Schema.Enums.Error.Code.NotEnoughLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(104, b);
 				break;
-			case global::Schema.Enums.Error.Code.GoodsLimitCount:
+			case global::Schema.Enums.Error.Code.InventoryFull:
 				ProtoBuf.ProtoWriter.WriteInt32(200, b);
 				break;
-			case global::Schema.Enums.Error.Code.WrongPath:
+			case global::Schema.Enums.Error.Code.DupeReceipt:
 				ProtoBuf.ProtoWriter.WriteInt32(300, b);
 				break;
-			case global::Schema.Enums.Error.Code.ExistPath:
+			case global::Schema.Enums.Error.Code.WrongReceipt:
 				ProtoBuf.ProtoWriter.WriteInt32(301, b);
 				break;
-			case global::Schema.Enums.Error.Code.PlayedStageEber:
+			case global::Schema.Enums.Error.Code.FriendFull:
 				ProtoBuf.ProtoWriter.WriteInt32(400, b);
 				break;
-			case global::Schema.Enums.Error.Code.PlayedStageLowStar:
+			case global::Schema.Enums.Error.Code.DeleteFriendFull:
 				ProtoBuf.ProtoWriter.WriteInt32(401, b);
 				break;
-			case global::Schema.Enums.Error.Code.LackFreebie:
+			case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
 				ProtoBuf.ProtoWriter.WriteInt32(500, b);
 				break;
-			case global::Schema.Enums.Error.Code.Unknown:
+			case global::Schema.Enums.Error.Code.Fail:
 				ProtoBuf.ProtoWriter.WriteInt32(99999, b);
 				break;
 			default:
@@ -568,55 +568,55 @@ namespace Magi.Client.Unity {
 						e = global::Schema.Enums.Error.Code.Success;
 						break;
 					case 1:
-						e = global::Schema.Enums.Error.Code.DontNeedYet;
+						e = global::Schema.Enums.Error.Code.BlockedAccount;
 						break;
 					case 2:
-						e = global::Schema.Enums.Error.Code.ServerError;
+						e = global::Schema.Enums.Error.Code.DeletedAccount;
 						break;
 					case 3:
-						e = global::Schema.Enums.Error.Code.InsufficientPrivileges;
+						e = global::Schema.Enums.Error.Code.WrongPassword;
 						break;
 					case 4:
-						e = global::Schema.Enums.Error.Code.InvaildSchema;
+						e = global::Schema.Enums.Error.Code.DupeNickName;
 						break;
 					case 5:
-						e = global::Schema.Enums.Error.Code.NotExistsData;
+						e = global::Schema.Enums.Error.Code.OldVersion;
 						break;
 					case 100:
-						e = global::Schema.Enums.Error.Code.WrongPwd;
+						e = global::Schema.Enums.Error.Code.NotEnoughOpera;
 						break;
 					case 101:
-						e = global::Schema.Enums.Error.Code.NotFoundId;
+						e = global::Schema.Enums.Error.Code.NotEnoughGold;
 						break;
 					case 102:
-						e = global::Schema.Enums.Error.Code.UsedNickname;
+						e = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
 						break;
 					case 103:
-						e = global::Schema.Enums.Error.Code.InjusticeNickname;
+						e = global::Schema.Enums.Error.Code.NotEnoughJewel;
 						break;
 					case 104:
-						e = global::Schema.Enums.Error.Code.AccessingCustomerService;
+						e = global::Schema.Enums.Error.Code.NotEnoughLevel;
 						break;
 					case 200:
-						e = global::Schema.Enums.Error.Code.GoodsLimitCount;
+						e = global::Schema.Enums.Error.Code.InventoryFull;
 						break;
 					case 300:
-						e = global::Schema.Enums.Error.Code.WrongPath;
+						e = global::Schema.Enums.Error.Code.DupeReceipt;
 						break;
 					case 301:
-						e = global::Schema.Enums.Error.Code.ExistPath;
+						e = global::Schema.Enums.Error.Code.WrongReceipt;
 						break;
 					case 400:
-						e = global::Schema.Enums.Error.Code.PlayedStageEber;
+						e = global::Schema.Enums.Error.Code.FriendFull;
 						break;
 					case 401:
-						e = global::Schema.Enums.Error.Code.PlayedStageLowStar;
+						e = global::Schema.Enums.Error.Code.DeleteFriendFull;
 						break;
 					case 500:
-						e = global::Schema.Enums.Error.Code.LackFreebie;
+						e = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
 						break;
 					case 99999:
-						e = global::Schema.Enums.Error.Code.Unknown;
+						e = global::Schema.Enums.Error.Code.Fail;
 						break;
 					default:
 						b.ThrowEnumException(typeof(Schema.Enums.Error.Code), k);
@@ -661,55 +661,55 @@ namespace Magi.Client.Unity {
 			case global::Schema.Enums.Error.Code.Success:
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
 				break;
-			case global::Schema.Enums.Error.Code.DontNeedYet:
+			case global::Schema.Enums.Error.Code.BlockedAccount:
 				ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case global::Schema.Enums.Error.Code.ServerError:
+			case global::Schema.Enums.Error.Code.DeletedAccount:
 				ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case global::Schema.Enums.Error.Code.InsufficientPrivileges:
+			case global::Schema.Enums.Error.Code.WrongPassword:
 				ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case global::Schema.Enums.Error.Code.InvaildSchema:
+			case global::Schema.Enums.Error.Code.DupeNickName:
 				ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case global::Schema.Enums.Error.Code.NotExistsData:
+			case global::Schema.Enums.Error.Code.OldVersion:
 				ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-			case global::Schema.Enums.Error.Code.WrongPwd:
+			case global::Schema.Enums.Error.Code.NotEnoughOpera:
 				ProtoBuf.ProtoWriter.WriteInt32(100, b);
 				break;
-			case global::Schema.Enums.Error.Code.NotFoundId:
+			case global::Schema.Enums.Error.Code.NotEnoughGold:
 				ProtoBuf.ProtoWriter.WriteInt32(101, b);
 				break;
-			case global::Schema.Enums.Error.Code.UsedNickname:
+			case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
 				ProtoBuf.ProtoWriter.WriteInt32(102, b);
 				break;
-			case global::Schema.Enums.Error.Code.InjusticeNickname:
+			case global::Schema.Enums.Error.Code.NotEnoughJewel:
 				ProtoBuf.ProtoWriter.WriteInt32(103, b);
 				break;
-			case global::Schema.Enums.Error.Code.AccessingCustomerService:
+			case global::Schema.Enums.Error.Code.NotEnoughLevel:
 				ProtoBuf.ProtoWriter.WriteInt32(104, b);
 				break;
-			case global::Schema.Enums.Error.Code.GoodsLimitCount:
+			case global::Schema.Enums.Error.Code.InventoryFull:
 				ProtoBuf.ProtoWriter.WriteInt32(200, b);
 				break;
-			case global::Schema.Enums.Error.Code.WrongPath:
+			case global::Schema.Enums.Error.Code.DupeReceipt:
 				ProtoBuf.ProtoWriter.WriteInt32(300, b);
 				break;
-			case global::Schema.Enums.Error.Code.ExistPath:
+			case global::Schema.Enums.Error.Code.WrongReceipt:
 				ProtoBuf.ProtoWriter.WriteInt32(301, b);
 				break;
-			case global::Schema.Enums.Error.Code.PlayedStageEber:
+			case global::Schema.Enums.Error.Code.FriendFull:
 				ProtoBuf.ProtoWriter.WriteInt32(400, b);
 				break;
-			case global::Schema.Enums.Error.Code.PlayedStageLowStar:
+			case global::Schema.Enums.Error.Code.DeleteFriendFull:
 				ProtoBuf.ProtoWriter.WriteInt32(401, b);
 				break;
-			case global::Schema.Enums.Error.Code.LackFreebie:
+			case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
 				ProtoBuf.ProtoWriter.WriteInt32(500, b);
 				break;
-			case global::Schema.Enums.Error.Code.Unknown:
+			case global::Schema.Enums.Error.Code.Fail:
 				ProtoBuf.ProtoWriter.WriteInt32(99999, b);
 				break;
 			default:

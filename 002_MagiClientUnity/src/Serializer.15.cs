@@ -86,10 +86,10 @@ namespace Magi.Client.Unity
 			// Idx and myCharLevel are written even when zero, so their headers are always present
 			// on the wire. Field 1 as a varint starts with the header byte 0x08.
 			int idx=((instance).Idx);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((idx), writer);
 			int myCharLevel=((instance).myCharLevel);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((myCharLevel), writer);
 			global::System.Collections.Generic.List<global::Schema.Datas.PvPFriend> pvpFriends = ((instance).PvPFriends);
 			// A null list writes nothing at all, and an empty list also writes nothing. A reader
@@ -112,80 +112,80 @@ namespace Magi.Client.Unity
 			// This table must stay identical to the one in the matching Read, or codes will be
 			// misread.
 			global::Schema.Enums.Error.Code Error=((instance).Error);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			// The numbers are grouped in hundreds and take more bytes as they grow. Codes 0 to 5
 			// fit in one varint byte, 100 to 500 take two, and 99999 takes three (it is below
 			// 2^21).
 			switch (Error) {
-				case global::Schema.Enums.Error.Code.None: {
+				case global::Schema.Enums.Error.Code.Success: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.Invalid: {
+				case global::Schema.Enums.Error.Code.BlockedAccount: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.EmptyCharName: {
+				case global::Schema.Enums.Error.Code.DeletedAccount: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.NotFoundUser: {
+				case global::Schema.Enums.Error.Code.WrongPassword: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.AlreadyApplied: {
+				case global::Schema.Enums.Error.Code.DupeNickName: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.Maximum10: {
+				case global::Schema.Enums.Error.Code.OldVersion: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.AlreadyFriend: {
+				case global::Schema.Enums.Error.Code.NotEnoughOpera: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.FBIgnoreFriend: {
+				case global::Schema.Enums.Error.Code.NotEnoughGold: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.FBNotFriendsYet: {
+				case global::Schema.Enums.Error.Code.NotEnoughBattleStone: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.MaxWishCount: {
+				case global::Schema.Enums.Error.Code.NotEnoughJewel: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(103, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.Fail: {
+				case global::Schema.Enums.Error.Code.NotEnoughLevel: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(104, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.CharStepIsLow: {
+				case global::Schema.Enums.Error.Code.InventoryFull: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.AlreadyGaveYet: {
+				case global::Schema.Enums.Error.Code.DupeReceipt: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(300, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.FullItemInventory: {
+				case global::Schema.Enums.Error.Code.WrongReceipt: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.NotSelected: {
+				case global::Schema.Enums.Error.Code.FriendFull: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(400, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.BlockedByTheUser: {
+				case global::Schema.Enums.Error.Code.DeleteFriendFull: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(401, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.NotFoundPostinOrSendUser: {
+				case global::Schema.Enums.Error.Code.GiveBattleStoneFull: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(500, writer);
 						break;
 					}
-				case global::Schema.Enums.Error.Code.Force: {
+				case global::Schema.Enums.Error.Code.Fail: {
 						global::ProtoBuf.ProtoWriter.WriteInt32(99999, writer);
 						break;
 					}
@@ -264,75 +264,75 @@ namespace Magi.Client.Unity
 							int code = reader.ReadInt32();
 							switch (code) {
 								case (int)0: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.None));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.Success));
 										break;
 									}
 								case (int)1: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.Invalid));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.BlockedAccount));
 										break;
 									}
 								case (int)2: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.EmptyCharName));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.DeletedAccount));
 										break;
 									}
 								case (int)3: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotFoundUser));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.WrongPassword));
 										break;
 									}
 								case (int)4: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.AlreadyApplied));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.DupeNickName));
 										break;
 									}
 								case (int)5: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.Maximum10));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.OldVersion));
 										break;
 									}
 								case (int)100: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.AlreadyFriend));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotEnoughOpera));
 										break;
 									}
 								case (int)101: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.FBIgnoreFriend));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotEnoughGold));
 										break;
 									}
 								case (int)102: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.FBNotFriendsYet));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotEnoughBattleStone));
 										break;
 									}
 								case (int)103: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.MaxWishCount));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotEnoughJewel));
 										break;
 									}
 								case (int)104: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.Fail));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotEnoughLevel));
 										break;
 									}
 								case (int)200: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.CharStepIsLow));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.InventoryFull));
 										break;
 									}
 								case (int)300: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.AlreadyGaveYet));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.DupeReceipt));
 										break;
 									}
 								case (int)301: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.FullItemInventory));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.WrongReceipt));
 										break;
 									}
 								case (int)400: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotSelected));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.FriendFull));
 										break;
 									}
 								case (int)401: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.BlockedByTheUser));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.DeleteFriendFull));
 										break;
 									}
 								case (int)500: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.NotFoundPostinOrSendUser));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.GiveBattleStoneFull));
 										break;
 									}
 								case (int)99999: {
-										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.Force));
+										((Error))=((global::Schema.Enums.Error.Code)(global::Schema.Enums.Error.Code.Fail));
 										break;
 									}
 								// An unknown wire number throws. It is not stored as a raw cast,
@@ -370,7 +370,7 @@ namespace Magi.Client.Unity
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Modules.Social.RandomFriendList), ((instance).GetType()));
 			}
 			int idx=((instance).Idx);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((idx), writer);
 			global::System.Collections.Generic.List<global::Schema.Datas.Friend> friends = ((instance).Friends);
 			// A null or empty Friends list produces no field-2 entries.
@@ -469,7 +469,7 @@ namespace Magi.Client.Unity
 			// Only zero is skipped. Negative scores are still written, and as int32 varints they
 			// take ten bytes each.
 			if (((int)((myScore))) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((myScore), writer);
 			} else {
 			}
@@ -535,7 +535,7 @@ namespace Magi.Client.Unity
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Modules.Social.Rank.Info), ((instance).GetType()));
 			}
 			int score=((instance).Score);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((score), writer);
 			// A null Name is omitted entirely. An empty string is still written, as a zero-length
 			// field.
@@ -546,32 +546,32 @@ namespace Magi.Client.Unity
 				global::ProtoBuf.ProtoWriter.WriteString((name), writer);
 			}
 			int type=((instance).Type);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((type), writer);
 			int level=((instance).Level);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((level), writer);
 			int costume=((instance).Costume);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((costume), writer);
 			int monster=((instance).Monster);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((monster), writer);
 			int monsterLevel=((instance).MonsterLevel);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((monsterLevel), writer);
 			int evolution=((instance).Evolution);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((evolution), writer);
 			// RefreshTime is the only 64-bit field here. It must be read back with ReadInt64, or
 			// large values will fail to fit.
 			long refreshTime=((instance).RefreshTime);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64((refreshTime), writer);
 			// idx is omitted when zero, matching the rule for Rank.MyScore.
 			int idx=((instance).idx);
 			if (((int)((idx))) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((idx), writer);
 			} else {
 			}
@@ -720,13 +720,13 @@ namespace Magi.Client.Unity
 				}
 			}
 			int myBattleCount=((instance).MyBattleCount);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((myBattleCount), writer);
 			int myWin=((instance).MyWin);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((myWin), writer);
 			int myDefeat=((instance).MyDefeat);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((myDefeat), writer);
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)(instance), writer);
 		}
@@ -809,13 +809,13 @@ namespace Magi.Client.Unity
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Modules.Social.RankPvP.InfoPvP), ((instance).GetType()));
 			}
 			int battleCount=((instance).BattleCount);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((battleCount), writer);
 			int win=((instance).Win);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((win), writer);
 			int defeat=((instance).Defeat);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((defeat), writer);
 			// An empty Nick is still written, so only null is lost on the round trip.
 			string nick = ((instance).Nick);
@@ -826,13 +826,13 @@ namespace Magi.Client.Unity
 			}
 			// FirstMonID is always written, even when zero.
 			int firstMonId=((instance).FirstMonID);
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32((firstMonId), writer);
 			// Idx uses field 6 here, whereas on Rank.Info the same kind of value uses field 10.
 			// Each type's numbers are independent.
 			int idx=((instance).Idx);
 			if (((int)((idx))) != 0) {
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32((idx), writer);
 			} else {
 			}

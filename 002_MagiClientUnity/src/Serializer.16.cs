@@ -173,55 +173,55 @@ namespace Magi.Client.Unity
                 case Schema.Enums.Error.Code.Success:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.MailUnknown:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceived:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceiveRejectByFullInven:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceiveRejectByPSP:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.MailNotExpired:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.CashChanged:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.CashTax:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoBuf.ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.GameMoneyProtectStatus:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoBuf.ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.CashProtectStatus:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoBuf.ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.CashTransferWait:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoBuf.ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.ChatNotExist:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.SaleMaximum:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.SaleMinimum:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_ReportMaximum:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_RequestMaximum:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_CutConnect:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoBuf.ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.Unknown:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -277,55 +277,55 @@ namespace Magi.Client.Unity
                                     value = Schema.Enums.Error.Code.Success;
                                     break;
                                 case 1:
-                                    value = Schema.Enums.Error.Code.MailUnknown;
+                                    value = Schema.Enums.Error.Code.BlockedAccount;
                                     break;
                                 case 2:
-                                    value = Schema.Enums.Error.Code.MailItemReceived;
+                                    value = Schema.Enums.Error.Code.DeletedAccount;
                                     break;
                                 case 3:
-                                    value = Schema.Enums.Error.Code.MailItemReceiveRejectByFullInven;
+                                    value = Schema.Enums.Error.Code.WrongPassword;
                                     break;
                                 case 4:
-                                    value = Schema.Enums.Error.Code.MailItemReceiveRejectByPSP;
+                                    value = Schema.Enums.Error.Code.DupeNickName;
                                     break;
                                 case 5:
-                                    value = Schema.Enums.Error.Code.MailNotExpired;
+                                    value = Schema.Enums.Error.Code.OldVersion;
                                     break;
                                 case 100:
-                                    value = Schema.Enums.Error.Code.CashChanged;
+                                    value = Schema.Enums.Error.Code.NotEnoughOpera;
                                     break;
                                 case 101:
-                                    value = Schema.Enums.Error.Code.CashTax;
+                                    value = Schema.Enums.Error.Code.NotEnoughGold;
                                     break;
                                 case 102:
-                                    value = Schema.Enums.Error.Code.GameMoneyProtectStatus;
+                                    value = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                     break;
                                 case 103:
-                                    value = Schema.Enums.Error.Code.CashProtectStatus;
+                                    value = Schema.Enums.Error.Code.NotEnoughJewel;
                                     break;
                                 case 104:
-                                    value = Schema.Enums.Error.Code.CashTransferWait;
+                                    value = Schema.Enums.Error.Code.NotEnoughLevel;
                                     break;
                                 case 200:
-                                    value = Schema.Enums.Error.Code.ChatNotExist;
+                                    value = Schema.Enums.Error.Code.InventoryFull;
                                     break;
                                 case 300:
-                                    value = Schema.Enums.Error.Code.SaleMaximum;
+                                    value = Schema.Enums.Error.Code.DupeReceipt;
                                     break;
                                 case 301:
-                                    value = Schema.Enums.Error.Code.SaleMinimum;
+                                    value = Schema.Enums.Error.Code.WrongReceipt;
                                     break;
                                 case 400:
-                                    value = Schema.Enums.Error.Code.Crystle_ReportMaximum;
+                                    value = Schema.Enums.Error.Code.FriendFull;
                                     break;
                                 case 401:
-                                    value = Schema.Enums.Error.Code.Crystle_RequestMaximum;
+                                    value = Schema.Enums.Error.Code.DeleteFriendFull;
                                     break;
                                 case 500:
-                                    value = Schema.Enums.Error.Code.Crystle_CutConnect;
+                                    value = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                     break;
                                 case 99999:
-                                    value = Schema.Enums.Error.Code.Unknown;
+                                    value = Schema.Enums.Error.Code.Fail;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(Schema.Enums.Error.Code), rawError);
@@ -400,55 +400,55 @@ namespace Magi.Client.Unity
                 case Schema.Enums.Error.Code.Success:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.MailUnknown:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceived:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceiveRejectByFullInven:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceiveRejectByPSP:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.MailNotExpired:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.CashChanged:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.CashTax:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoBuf.ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.GameMoneyProtectStatus:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoBuf.ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.CashProtectStatus:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoBuf.ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.CashTransferWait:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoBuf.ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.ChatNotExist:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.SaleMaximum:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.SaleMinimum:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_ReportMaximum:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_RequestMaximum:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_CutConnect:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoBuf.ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.Unknown:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -502,55 +502,55 @@ namespace Magi.Client.Unity
                                     value = Schema.Enums.Error.Code.Success;
                                     break;
                                 case 1:
-                                    value = Schema.Enums.Error.Code.MailUnknown;
+                                    value = Schema.Enums.Error.Code.BlockedAccount;
                                     break;
                                 case 2:
-                                    value = Schema.Enums.Error.Code.MailItemReceived;
+                                    value = Schema.Enums.Error.Code.DeletedAccount;
                                     break;
                                 case 3:
-                                    value = Schema.Enums.Error.Code.MailItemReceiveRejectByFullInven;
+                                    value = Schema.Enums.Error.Code.WrongPassword;
                                     break;
                                 case 4:
-                                    value = Schema.Enums.Error.Code.MailItemReceiveRejectByPSP;
+                                    value = Schema.Enums.Error.Code.DupeNickName;
                                     break;
                                 case 5:
-                                    value = Schema.Enums.Error.Code.MailNotExpired;
+                                    value = Schema.Enums.Error.Code.OldVersion;
                                     break;
                                 case 100:
-                                    value = Schema.Enums.Error.Code.CashChanged;
+                                    value = Schema.Enums.Error.Code.NotEnoughOpera;
                                     break;
                                 case 101:
-                                    value = Schema.Enums.Error.Code.CashTax;
+                                    value = Schema.Enums.Error.Code.NotEnoughGold;
                                     break;
                                 case 102:
-                                    value = Schema.Enums.Error.Code.GameMoneyProtectStatus;
+                                    value = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                     break;
                                 case 103:
-                                    value = Schema.Enums.Error.Code.CashProtectStatus;
+                                    value = Schema.Enums.Error.Code.NotEnoughJewel;
                                     break;
                                 case 104:
-                                    value = Schema.Enums.Error.Code.CashTransferWait;
+                                    value = Schema.Enums.Error.Code.NotEnoughLevel;
                                     break;
                                 case 200:
-                                    value = Schema.Enums.Error.Code.ChatNotExist;
+                                    value = Schema.Enums.Error.Code.InventoryFull;
                                     break;
                                 case 300:
-                                    value = Schema.Enums.Error.Code.SaleMaximum;
+                                    value = Schema.Enums.Error.Code.DupeReceipt;
                                     break;
                                 case 301:
-                                    value = Schema.Enums.Error.Code.SaleMinimum;
+                                    value = Schema.Enums.Error.Code.WrongReceipt;
                                     break;
                                 case 400:
-                                    value = Schema.Enums.Error.Code.Crystle_ReportMaximum;
+                                    value = Schema.Enums.Error.Code.FriendFull;
                                     break;
                                 case 401:
-                                    value = Schema.Enums.Error.Code.Crystle_RequestMaximum;
+                                    value = Schema.Enums.Error.Code.DeleteFriendFull;
                                     break;
                                 case 500:
-                                    value = Schema.Enums.Error.Code.Crystle_CutConnect;
+                                    value = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                     break;
                                 case 99999:
-                                    value = Schema.Enums.Error.Code.Unknown;
+                                    value = Schema.Enums.Error.Code.Fail;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(Schema.Enums.Error.Code), rawError);
@@ -661,55 +661,55 @@ namespace Magi.Client.Unity
                 case Schema.Enums.Error.Code.Success:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.MailUnknown:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceived:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceiveRejectByFullInven:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.MailItemReceiveRejectByPSP:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.MailNotExpired:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.CashChanged:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.CashTax:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoBuf.ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.GameMoneyProtectStatus:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoBuf.ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.CashProtectStatus:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoBuf.ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.CashTransferWait:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoBuf.ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.ChatNotExist:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.SaleMaximum:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.SaleMinimum:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_ReportMaximum:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_RequestMaximum:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.Crystle_CutConnect:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoBuf.ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.Unknown:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:

@@ -1,8 +1,8 @@
 namespace Magi.Client.Unity
 {
     using Magi.Client.Unity;
-    using Magi.Message.Modules.Synchronize;
-    using Magi.Schema.Datas;
+    using Message.Modules.Synchronize;
+    using Schema.Datas;
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -109,18 +109,18 @@ namespace Magi.Client.Unity
         /// entry. A null Infos writes no entries, which a reader cannot tell apart from an empty
         /// list.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Collection instance, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Collection instance, ProtoWriter writer)
         {
             // Only the exact type is accepted. A subclass would have members this serializer has
             // no fields for, so it is rejected by throwing instead of being silently trimmed. The
             // same check opens every Write below.
-            if (instance.GetType() != typeof(Magi.Message.Modules.Synchronize.Collection))
+            if (instance.GetType() != typeof(Message.Modules.Synchronize.Collection))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Collection), instance.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Collection), instance.GetType());
             }
             if (instance.Infos != null)
             {
-                foreach (Magi.Schema.Datas.Collection collection in instance.Infos)
+                foreach (Schema.Datas.Collection collection in instance.Infos)
                 {
                     // WireType.String here means length-delimited, which is how nested messages
                     // are framed. For field 1 the header byte is (1 << 3) | 2 = 10.
@@ -138,7 +138,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(instance, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Collection Read(Magi.Message.Modules.Synchronize.Collection value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Collection Read(Message.Modules.Synchronize.Collection value, ProtoReader reader)
         {
             while (true)
             {
@@ -147,14 +147,14 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Collection instance = new Magi.Message.Modules.Synchronize.Collection();
+                        Message.Modules.Synchronize.Collection instance = new Message.Modules.Synchronize.Collection();
                         ProtoReader.NoteObject(instance, reader);
                         value = instance;
                     }
-                    List<Magi.Schema.Datas.Collection> infos = value.Infos;
+                    List<Schema.Datas.Collection> infos = value.Infos;
                     if (infos == null)
                     {
-                        infos = new List<Magi.Schema.Datas.Collection>();
+                        infos = new List<Schema.Datas.Collection>();
                     }
                     int item = reader.FieldNumber;
                     do
@@ -163,7 +163,7 @@ namespace Magi.Client.Unity
                         // Each list entry is read into a new object by passing null, so entries
                         // never share state. The reader stops at the sub-item boundary and
                         // EndSubItem checks that the whole sub-item was consumed.
-                        Magi.Schema.Datas.Collection collection = Read((Magi.Schema.Datas.Collection)null, reader);
+                        Schema.Datas.Collection collection = Read((Schema.Datas.Collection)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         infos.Add(collection);
                     }
@@ -174,7 +174,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Collection instance2 = new Magi.Message.Modules.Synchronize.Collection();
+                        Message.Modules.Synchronize.Collection instance2 = new Message.Modules.Synchronize.Collection();
                         ProtoReader.NoteObject(instance2, reader);
                         value = instance2;
                     }
@@ -182,7 +182,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Collection instance3 = new Magi.Message.Modules.Synchronize.Collection();
+                    Message.Modules.Synchronize.Collection instance3 = new Message.Modules.Synchronize.Collection();
                     ProtoReader.NoteObject(instance3, reader);
                     value = instance3;
                 }
@@ -194,15 +194,15 @@ namespace Magi.Client.Unity
         /// Writes Currency as a single optional sub-message in field 1. When Info is null the field
         /// is left out entirely.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Currency value, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Currency value, ProtoWriter writer)
         {
-            if (value.GetType() != typeof(Magi.Message.Modules.Synchronize.Currency))
+            if (value.GetType() != typeof(Message.Modules.Synchronize.Currency))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Currency), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Currency), value.GetType());
             }
             if (value.Info != null)
             {
-                Magi.Schema.Datas.Currency info = value.Info;
+                Schema.Datas.Currency info = value.Info;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(info, writer);
                 Write(info, writer);
@@ -211,7 +211,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Currency Read(Magi.Message.Modules.Synchronize.Currency value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Currency Read(Message.Modules.Synchronize.Currency value, ProtoReader reader)
         {
             while (true)
             {
@@ -220,17 +220,17 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Currency instance = new Magi.Message.Modules.Synchronize.Currency();
+                        Message.Modules.Synchronize.Currency instance = new Message.Modules.Synchronize.Currency();
                         ProtoReader.NoteObject(instance, reader);
                         value = instance;
                     }
                     // The existing Info is passed into the nested Read, so a second occurrence of
                     // field 1 merges into the same object instead of replacing it. This follows
                     // the protocol-buffer rule for repeated singular message fields.
-                    Magi.Message.Modules.Synchronize.Currency info = value;
-                    Magi.Schema.Datas.Currency currency = value.Info;
+                    Message.Modules.Synchronize.Currency info = value;
+                    Schema.Datas.Currency currency = value.Info;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    Magi.Schema.Datas.Currency currency2 = Read(currency, reader);
+                    Schema.Datas.Currency currency2 = Read(currency, reader);
                     ProtoReader.EndSubItem(token, reader);
                     // Info is only assigned when the nested Read produced an object, so a
                     // previously set Info is never cleared by this branch.
@@ -244,7 +244,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Currency component = new Magi.Message.Modules.Synchronize.Currency();
+                        Message.Modules.Synchronize.Currency component = new Message.Modules.Synchronize.Currency();
                         ProtoReader.NoteObject(component, reader);
                         value = component;
                     }
@@ -252,7 +252,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Currency comp = new Magi.Message.Modules.Synchronize.Currency();
+                    Message.Modules.Synchronize.Currency comp = new Message.Modules.Synchronize.Currency();
                     ProtoReader.NoteObject(comp, reader);
                     value = comp;
                 }
@@ -535,15 +535,15 @@ namespace Magi.Client.Unity
         /// Item entries use field number 2, not 1. Write and Read must keep the same number, or
         /// entries would land in the other side's extension data instead of Infos.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Item value, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Item value, ProtoWriter writer)
         {
-            if (value.GetType() != typeof(Magi.Message.Modules.Synchronize.Item))
+            if (value.GetType() != typeof(Message.Modules.Synchronize.Item))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Item), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Item), value.GetType());
             }
             if (value.Infos != null)
             {
-                foreach (Magi.Schema.Datas.Item item in value.Infos)
+                foreach (Schema.Datas.Item item in value.Infos)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -554,7 +554,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Item Read(Magi.Message.Modules.Synchronize.Item value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Item Read(Message.Modules.Synchronize.Item value, ProtoReader reader)
         {
             while (true)
             {
@@ -565,14 +565,14 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Item instance = new Magi.Message.Modules.Synchronize.Item();
+                        Message.Modules.Synchronize.Item instance = new Message.Modules.Synchronize.Item();
                         ProtoReader.NoteObject(instance, reader);
                         value = instance;
                     }
-                    List<Magi.Schema.Datas.Item> infos = value.Infos;
+                    List<Schema.Datas.Item> infos = value.Infos;
                     if (infos == null)
                     {
-                        infos = new List<Magi.Schema.Datas.Item>();
+                        infos = new List<Schema.Datas.Item>();
                     }
                     int item = reader.FieldNumber;
                     do
@@ -580,7 +580,7 @@ namespace Magi.Client.Unity
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // As in Collection, each entry starts from null so that every element is
                         // an independent object.
-                        Magi.Schema.Datas.Item item2 = Read((Magi.Schema.Datas.Item)null, reader);
+                        Schema.Datas.Item item2 = Read((Schema.Datas.Item)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         infos.Add(item2);
                     }
@@ -591,7 +591,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Item instance2 = new Magi.Message.Modules.Synchronize.Item();
+                        Message.Modules.Synchronize.Item instance2 = new Message.Modules.Synchronize.Item();
                         ProtoReader.NoteObject(instance2, reader);
                         value = instance2;
                     }
@@ -599,7 +599,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Item instance3 = new Magi.Message.Modules.Synchronize.Item();
+                    Message.Modules.Synchronize.Item instance3 = new Message.Modules.Synchronize.Item();
                     ProtoReader.NoteObject(instance3, reader);
                     value = instance3;
                 }
@@ -611,15 +611,15 @@ namespace Magi.Client.Unity
         /// Writes Jewel in the same shape as Currency: one optional sub-message in field 1, omitted
         /// when Info is null.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Jewel value, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Jewel value, ProtoWriter writer)
         {
-            if (value.GetType() != typeof(Magi.Message.Modules.Synchronize.Jewel))
+            if (value.GetType() != typeof(Message.Modules.Synchronize.Jewel))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Jewel), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Jewel), value.GetType());
             }
             if (value.Info != null)
             {
-                Magi.Schema.Datas.Jewel info = value.Info;
+                Schema.Datas.Jewel info = value.Info;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(info, writer);
                 Write(info, writer);
@@ -628,7 +628,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Jewel Read(Magi.Message.Modules.Synchronize.Jewel value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Jewel Read(Message.Modules.Synchronize.Jewel value, ProtoReader reader)
         {
             while (true)
             {
@@ -637,16 +637,16 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Jewel instance = new Magi.Message.Modules.Synchronize.Jewel();
+                        Message.Modules.Synchronize.Jewel instance = new Message.Modules.Synchronize.Jewel();
                         ProtoReader.NoteObject(instance, reader);
                         value = instance;
                     }
-                    Magi.Message.Modules.Synchronize.Jewel info = value;
+                    Message.Modules.Synchronize.Jewel info = value;
                     // The current Info is passed in so that repeated occurrences of field 1 merge
                     // into one object. A null result leaves the existing Info in place.
-                    Magi.Schema.Datas.Jewel jewel = value.Info;
+                    Schema.Datas.Jewel jewel = value.Info;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    Magi.Schema.Datas.Jewel jewel2 = Read(jewel, reader);
+                    Schema.Datas.Jewel jewel2 = Read(jewel, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (jewel2 != null)
                     {
@@ -658,7 +658,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Jewel instance2 = new Magi.Message.Modules.Synchronize.Jewel();
+                        Message.Modules.Synchronize.Jewel instance2 = new Message.Modules.Synchronize.Jewel();
                         ProtoReader.NoteObject(instance2, reader);
                         value = instance2;
                     }
@@ -666,7 +666,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Jewel comp = new Magi.Message.Modules.Synchronize.Jewel();
+                    Message.Modules.Synchronize.Jewel comp = new Message.Modules.Synchronize.Jewel();
                     ProtoReader.NoteObject(comp, reader);
                     value = comp;
                 }
@@ -732,11 +732,11 @@ namespace Magi.Client.Unity
         /// The three menu flags are always written, false included, in order 1, 2, 3. This makes
         /// the known part a fixed 6 bytes ahead of any extension data.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Menu value, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Menu value, ProtoWriter writer)
         {
-            if (value.GetType() != typeof(Magi.Message.Modules.Synchronize.Menu))
+            if (value.GetType() != typeof(Message.Modules.Synchronize.Menu))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Menu), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Menu), value.GetType());
             }
             bool achievement = value.Achievement;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -750,7 +750,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Menu Read(Magi.Message.Modules.Synchronize.Menu value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Menu Read(Message.Modules.Synchronize.Menu value, ProtoReader reader)
         {
             while (true)
             {
@@ -761,7 +761,7 @@ namespace Magi.Client.Unity
                     {
                         if (value == null)
                         {
-                            Magi.Message.Modules.Synchronize.Menu instance = new Magi.Message.Modules.Synchronize.Menu();
+                            Message.Modules.Synchronize.Menu instance = new Message.Modules.Synchronize.Menu();
                             ProtoReader.NoteObject(instance, reader);
                             value = instance;
                         }
@@ -774,7 +774,7 @@ namespace Magi.Client.Unity
                     {
                         if (value == null)
                         {
-                            Magi.Message.Modules.Synchronize.Menu instance2 = new Magi.Message.Modules.Synchronize.Menu();
+                            Message.Modules.Synchronize.Menu instance2 = new Message.Modules.Synchronize.Menu();
                             ProtoReader.NoteObject(instance2, reader);
                             value = instance2;
                         }
@@ -785,7 +785,7 @@ namespace Magi.Client.Unity
                     {
                         if (value == null)
                         {
-                            Magi.Message.Modules.Synchronize.Menu instance3 = new Magi.Message.Modules.Synchronize.Menu();
+                            Message.Modules.Synchronize.Menu instance3 = new Message.Modules.Synchronize.Menu();
                             ProtoReader.NoteObject(instance3, reader);
                             value = instance3;
                         }
@@ -797,7 +797,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Menu instance4 = new Magi.Message.Modules.Synchronize.Menu();
+                        Message.Modules.Synchronize.Menu instance4 = new Message.Modules.Synchronize.Menu();
                         ProtoReader.NoteObject(instance4, reader);
                         value = instance4;
                     }
@@ -805,7 +805,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Menu instance5 = new Magi.Message.Modules.Synchronize.Menu();
+                    Message.Modules.Synchronize.Menu instance5 = new Message.Modules.Synchronize.Menu();
                     ProtoReader.NoteObject(instance5, reader);
                     value = instance5;
                 }
@@ -818,15 +818,15 @@ namespace Magi.Client.Unity
         /// to the nested Info writer. Entries are emitted in list order, and a null list writes
         /// nothing.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Notice value, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Notice value, ProtoWriter writer)
         {
-            if (value.GetType() != typeof(Magi.Message.Modules.Synchronize.Notice))
+            if (value.GetType() != typeof(Message.Modules.Synchronize.Notice))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Notice), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Notice), value.GetType());
             }
             if (value.Infos != null)
             {
-                foreach (Magi.Message.Modules.Synchronize.Notice.Info info in value.Infos)
+                foreach (Message.Modules.Synchronize.Notice.Info info in value.Infos)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                     SubItemToken token = ProtoWriter.StartSubItem(info, writer);
@@ -837,7 +837,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Notice Read(Magi.Message.Modules.Synchronize.Notice value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Notice Read(Message.Modules.Synchronize.Notice value, ProtoReader reader)
         {
             while (true)
             {
@@ -846,14 +846,14 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Notice instance = new Magi.Message.Modules.Synchronize.Notice();
+                        Message.Modules.Synchronize.Notice instance = new Message.Modules.Synchronize.Notice();
                         ProtoReader.NoteObject(instance, reader);
                         value = instance;
                     }
-                    List<Magi.Message.Modules.Synchronize.Notice.Info> infos = value.Infos;
+                    List<Message.Modules.Synchronize.Notice.Info> infos = value.Infos;
                     if (infos == null)
                     {
-                        infos = new List<Magi.Message.Modules.Synchronize.Notice.Info>();
+                        infos = new List<Message.Modules.Synchronize.Notice.Info>();
                     }
                     int item = reader.FieldNumber;
                     do
@@ -861,7 +861,7 @@ namespace Magi.Client.Unity
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each banner entry is read fresh from null, then EndSubItem closes its
                         // length-prefixed span before the next header is tried.
-                        Magi.Message.Modules.Synchronize.Notice.Info info = Read((Magi.Message.Modules.Synchronize.Notice.Info)null, reader);
+                        Message.Modules.Synchronize.Notice.Info info = Read((Message.Modules.Synchronize.Notice.Info)null, reader);
                         ProtoReader.EndSubItem(token, reader);
                         infos.Add(info);
                     }
@@ -872,7 +872,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Notice instance2 = new Magi.Message.Modules.Synchronize.Notice();
+                        Message.Modules.Synchronize.Notice instance2 = new Message.Modules.Synchronize.Notice();
                         ProtoReader.NoteObject(instance2, reader);
                         value = instance2;
                     }
@@ -880,7 +880,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Notice instance3 = new Magi.Message.Modules.Synchronize.Notice();
+                    Message.Modules.Synchronize.Notice instance3 = new Message.Modules.Synchronize.Notice();
                     ProtoReader.NoteObject(instance3, reader);
                     value = instance3;
                 }
@@ -892,11 +892,11 @@ namespace Magi.Client.Unity
         /// HyperLink and Image are optional, written only when not null, in field order 1 then 2.
         /// Either can be missing independently.
         /// </summary>
-        private static void Write(Magi.Message.Modules.Synchronize.Notice.Info value, ProtoWriter writer)
+        private static void Write(Message.Modules.Synchronize.Notice.Info value, ProtoWriter writer)
         {
-            if (value.GetType() != typeof(Magi.Message.Modules.Synchronize.Notice.Info))
+            if (value.GetType() != typeof(Message.Modules.Synchronize.Notice.Info))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Magi.Message.Modules.Synchronize.Notice.Info), value.GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Synchronize.Notice.Info), value.GetType());
             }
             if (value.HyperLink != null)
             {
@@ -913,7 +913,7 @@ namespace Magi.Client.Unity
             ProtoWriter.AppendExtensionData(value, writer);
         }
 
-        private static Magi.Message.Modules.Synchronize.Notice.Info Read(Magi.Message.Modules.Synchronize.Notice.Info value, ProtoReader reader)
+        private static Message.Modules.Synchronize.Notice.Info Read(Message.Modules.Synchronize.Notice.Info value, ProtoReader reader)
         {
             while (true)
             {
@@ -924,11 +924,11 @@ namespace Magi.Client.Unity
                     {
                         if (value == null)
                         {
-                            Magi.Message.Modules.Synchronize.Notice.Info instance = new Magi.Message.Modules.Synchronize.Notice.Info();
+                            Message.Modules.Synchronize.Notice.Info instance = new Message.Modules.Synchronize.Notice.Info();
                             ProtoReader.NoteObject(instance, reader);
                             value = instance;
                         }
-                        Magi.Message.Modules.Synchronize.Notice.Info info = value;
+                        Message.Modules.Synchronize.Notice.Info info = value;
                         // A null read result leaves HyperLink untouched, so merging into an
                         // existing Info keeps the old link. Image in field 2 follows the same
                         // rule.
@@ -943,11 +943,11 @@ namespace Magi.Client.Unity
                     {
                         if (value == null)
                         {
-                            Magi.Message.Modules.Synchronize.Notice.Info instance = new Magi.Message.Modules.Synchronize.Notice.Info();
+                            Message.Modules.Synchronize.Notice.Info instance = new Message.Modules.Synchronize.Notice.Info();
                             ProtoReader.NoteObject(instance, reader);
                             value = instance;
                         }
-                        Magi.Message.Modules.Synchronize.Notice.Info info2 = value;
+                        Message.Modules.Synchronize.Notice.Info info2 = value;
                         string str2 = reader.ReadString();
                         if (str2 != null)
                         {
@@ -960,7 +960,7 @@ namespace Magi.Client.Unity
                 {
                     if (value == null)
                     {
-                        Magi.Message.Modules.Synchronize.Notice.Info instance = new Magi.Message.Modules.Synchronize.Notice.Info();
+                        Message.Modules.Synchronize.Notice.Info instance = new Message.Modules.Synchronize.Notice.Info();
                         ProtoReader.NoteObject(instance, reader);
                         value = instance;
                     }
@@ -968,7 +968,7 @@ namespace Magi.Client.Unity
                 }
                 if (value == null)
                 {
-                    Magi.Message.Modules.Synchronize.Notice.Info instance2 = new Magi.Message.Modules.Synchronize.Notice.Info();
+                    Message.Modules.Synchronize.Notice.Info instance2 = new Message.Modules.Synchronize.Notice.Info();
                     ProtoReader.NoteObject(instance2, reader);
                     value = instance2;
                 }

@@ -40,58 +40,58 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             // must stay in step with this one.
             switch(e)
             {
-                case global::Schema.Enums.Error.Code.SUCCESS:
+                case global::Schema.Enums.Error.Code.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case global::Schema.Enums.Error.Code.FAILURE:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Schema.Enums.Error.Code.CREDDENTIALIZE_FAILURE:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Schema.Enums.Error.Code.AUTHENTICATION_FAILURE:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_PARAMETER:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Schema.Enums.Error.Code.MODULE_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Schema.Enums.Error.Code.LOGIN_USER_LOGIN_FAILURE:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
-                case global::Schema.Enums.Error.Code.DELETED_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
                     break;
-                case global::Schema.Enums.Error.Code.BANNED_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
                     break;
-                case global::Schema.Enums.Error.Code.BLOCK_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
                     break;
-                case global::Schema.Enums.Error.Code.RETIRE_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
                     break;
-                case global::Schema.Enums.Error.Code.RETIREATED_USER:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_KEYVALUE_TYPE:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, b);
                     break;
-                case global::Schema.Enums.Error.Code.KEYVALUE_MAXIMUM_COUNT_EXCEED:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, b);
                     break;
-                case global::Schema.Enums.Error.Code.MENU_SERVER_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, b);
                     break;
-                case global::Schema.Enums.Error.Code.TRADE_SERVER_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVISIBLE_GAME_SERVER:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(500, b);
                     break;
-                case global::Schema.Enums.Error.Code.ETC_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                     break;
                 // A value with no case here, such as an integer cast to the enum, makes the writer
@@ -170,58 +170,58 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
                         switch(h)
                         {
                             case 0:
-                                f = global::Schema.Enums.Error.Code.SUCCESS;
+                                f = global::Schema.Enums.Error.Code.Success;
                                 break;
                             case 1:
-                                f = global::Schema.Enums.Error.Code.FAILURE;
+                                f = global::Schema.Enums.Error.Code.BlockedAccount;
                                 break;
                             case 2:
-                                f = global::Schema.Enums.Error.Code.CREDDENTIALIZE_FAILURE;
+                                f = global::Schema.Enums.Error.Code.DeletedAccount;
                                 break;
                             case 3:
-                                f = global::Schema.Enums.Error.Code.AUTHENTICATION_FAILURE;
+                                f = global::Schema.Enums.Error.Code.WrongPassword;
                                 break;
                             case 4:
-                                f = global::Schema.Enums.Error.Code.INVALID_PARAMETER;
+                                f = global::Schema.Enums.Error.Code.DupeNickName;
                                 break;
                             case 5:
-                                f = global::Schema.Enums.Error.Code.MODULE_NOT_FOUND;
+                                f = global::Schema.Enums.Error.Code.OldVersion;
                                 break;
                             case 100:
-                                f = global::Schema.Enums.Error.Code.LOGIN_USER_LOGIN_FAILURE;
+                                f = global::Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
                             case 101:
-                                f = global::Schema.Enums.Error.Code.DELETED_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
                             case 102:
-                                f = global::Schema.Enums.Error.Code.BANNED_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
                             case 103:
-                                f = global::Schema.Enums.Error.Code.BLOCK_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
                             case 104:
-                                f = global::Schema.Enums.Error.Code.RETIRE_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
                             case 200:
-                                f = global::Schema.Enums.Error.Code.RETIREATED_USER;
+                                f = global::Schema.Enums.Error.Code.InventoryFull;
                                 break;
                             case 300:
-                                f = global::Schema.Enums.Error.Code.INVALID_KEYVALUE_TYPE;
+                                f = global::Schema.Enums.Error.Code.DupeReceipt;
                                 break;
                             case 301:
-                                f = global::Schema.Enums.Error.Code.KEYVALUE_MAXIMUM_COUNT_EXCEED;
+                                f = global::Schema.Enums.Error.Code.WrongReceipt;
                                 break;
                             case 400:
-                                f = global::Schema.Enums.Error.Code.MENU_SERVER_NOT_FOUND;
+                                f = global::Schema.Enums.Error.Code.FriendFull;
                                 break;
                             case 401:
-                                f = global::Schema.Enums.Error.Code.TRADE_SERVER_NOT_FOUND;
+                                f = global::Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
                             case 500:
-                                f = global::Schema.Enums.Error.Code.INVISIBLE_GAME_SERVER;
+                                f = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
                             case 99999:
-                                f = global::Schema.Enums.Error.Code.ETC_ERROR;
+                                f = global::Schema.Enums.Error.Code.Fail;
                                 break;
                             // An incoming number missing from this table throws. A newer peer that
                             // adds an error code will fail here until both tables gain the case.
@@ -528,58 +528,58 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             switch(e)
             {
-                case global::Schema.Enums.Error.Code.SUCCESS:
+                case global::Schema.Enums.Error.Code.Success:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case global::Schema.Enums.Error.Code.FAILURE:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Schema.Enums.Error.Code.CREDDENTIALIZE_FAILURE:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Schema.Enums.Error.Code.AUTHENTICATION_FAILURE:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_PARAMETER:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Schema.Enums.Error.Code.MODULE_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Schema.Enums.Error.Code.LOGIN_USER_LOGIN_FAILURE:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
-                case global::Schema.Enums.Error.Code.DELETED_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
                     break;
-                case global::Schema.Enums.Error.Code.BANNED_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
                     break;
-                case global::Schema.Enums.Error.Code.BLOCK_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
                     break;
-                case global::Schema.Enums.Error.Code.RETIRE_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
                     break;
-                case global::Schema.Enums.Error.Code.RETIREATED_USER:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_KEYVALUE_TYPE:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, b);
                     break;
-                case global::Schema.Enums.Error.Code.KEYVALUE_MAXIMUM_COUNT_EXCEED:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     global::ProtoBuf.ProtoWriter.WriteInt32(301, b);
                     break;
-                case global::Schema.Enums.Error.Code.MENU_SERVER_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, b);
                     break;
-                case global::Schema.Enums.Error.Code.TRADE_SERVER_NOT_FOUND:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(401, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVISIBLE_GAME_SERVER:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     global::ProtoBuf.ProtoWriter.WriteInt32(500, b);
                     break;
-                case global::Schema.Enums.Error.Code.ETC_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -634,58 +634,58 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
                         switch(h)
                         {
                             case 0:
-                                f = global::Schema.Enums.Error.Code.SUCCESS;
+                                f = global::Schema.Enums.Error.Code.Success;
                                 break;
                             case 1:
-                                f = global::Schema.Enums.Error.Code.FAILURE;
+                                f = global::Schema.Enums.Error.Code.BlockedAccount;
                                 break;
                             case 2:
-                                f = global::Schema.Enums.Error.Code.CREDDENTIALIZE_FAILURE;
+                                f = global::Schema.Enums.Error.Code.DeletedAccount;
                                 break;
                             case 3:
-                                f = global::Schema.Enums.Error.Code.AUTHENTICATION_FAILURE;
+                                f = global::Schema.Enums.Error.Code.WrongPassword;
                                 break;
                             case 4:
-                                f = global::Schema.Enums.Error.Code.INVALID_PARAMETER;
+                                f = global::Schema.Enums.Error.Code.DupeNickName;
                                 break;
                             case 5:
-                                f = global::Schema.Enums.Error.Code.MODULE_NOT_FOUND;
+                                f = global::Schema.Enums.Error.Code.OldVersion;
                                 break;
                             case 100:
-                                f = global::Schema.Enums.Error.Code.LOGIN_USER_LOGIN_FAILURE;
+                                f = global::Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
                             case 101:
-                                f = global::Schema.Enums.Error.Code.DELETED_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
                             case 102:
-                                f = global::Schema.Enums.Error.Code.BANNED_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
                             case 103:
-                                f = global::Schema.Enums.Error.Code.BLOCK_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
                             case 104:
-                                f = global::Schema.Enums.Error.Code.RETIRE_USER;
+                                f = global::Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
                             case 200:
-                                f = global::Schema.Enums.Error.Code.RETIREATED_USER;
+                                f = global::Schema.Enums.Error.Code.InventoryFull;
                                 break;
                             case 300:
-                                f = global::Schema.Enums.Error.Code.INVALID_KEYVALUE_TYPE;
+                                f = global::Schema.Enums.Error.Code.DupeReceipt;
                                 break;
                             case 301:
-                                f = global::Schema.Enums.Error.Code.KEYVALUE_MAXIMUM_COUNT_EXCEED;
+                                f = global::Schema.Enums.Error.Code.WrongReceipt;
                                 break;
                             case 400:
-                                f = global::Schema.Enums.Error.Code.MENU_SERVER_NOT_FOUND;
+                                f = global::Schema.Enums.Error.Code.FriendFull;
                                 break;
                             case 401:
-                                f = global::Schema.Enums.Error.Code.TRADE_SERVER_NOT_FOUND;
+                                f = global::Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
                             case 500:
-                                f = global::Schema.Enums.Error.Code.INVISIBLE_GAME_SERVER;
+                                f = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
                             case 99999:
-                                f = global::Schema.Enums.Error.Code.ETC_ERROR;
+                                f = global::Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), h);
@@ -730,34 +730,34 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch(c)
             {
-                case global::Schema.Enums.Post.Attach.ITEM:
+                case global::Schema.Enums.Post.Attach.BattleStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
                     break;
-                case global::Schema.Enums.Post.Attach.STAMINA:
+                case global::Schema.Enums.Post.Attach.Gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
                     break;
-                case global::Schema.Enums.Post.Attach.MAGI:
+                case global::Schema.Enums.Post.Attach.HPPotion:
                     global::ProtoBuf.ProtoWriter.WriteInt32(300, b);
                     break;
-                case global::Schema.Enums.Post.Attach.MEDAL:
+                case global::Schema.Enums.Post.Attach.NormalTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(400, b);
                     break;
-                case global::Schema.Enums.Post.Attach.PASS:
+                case global::Schema.Enums.Post.Attach.Opera:
                     global::ProtoBuf.ProtoWriter.WriteInt32(500, b);
                     break;
-                case global::Schema.Enums.Post.Attach.COSTUMEPIECE:
+                case global::Schema.Enums.Post.Attach.AllJewel:
                     global::ProtoBuf.ProtoWriter.WriteInt32(600, b);
                     break;
-                case global::Schema.Enums.Post.Attach.EXP:
+                case global::Schema.Enums.Post.Attach.SpecialTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(700, b);
                     break;
-                case global::Schema.Enums.Post.Attach.UPGRADEPOINT:
+                case global::Schema.Enums.Post.Attach.MonsterStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(800, b);
                     break;
-                case global::Schema.Enums.Post.Attach.MEMBER:
+                case global::Schema.Enums.Post.Attach.Monster:
                     global::ProtoBuf.ProtoWriter.WriteInt32(900, b);
                     break;
-                case global::Schema.Enums.Post.Attach.TICKET:
+                case global::Schema.Enums.Post.Attach.Costume:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000, b);
                     break;
                 // An Attach value with no case here throws. No wire number 0 exists in this table.

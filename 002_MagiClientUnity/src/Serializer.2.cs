@@ -36,58 +36,58 @@ namespace Magi.Client.Unity
 					switch(__raw1)
 					{
 						case 0:
-							__val1 = global::Schema.Enums.Error.Code.SUCCESS;
+							__val1 = global::Schema.Enums.Error.Code.Success;
 							break;
 						case 1:
-							__val1 = global::Schema.Enums.Error.Code.INTERNAL_SERVER_ERROR;
+							__val1 = global::Schema.Enums.Error.Code.BlockedAccount;
 							break;
 						case 2:
-							__val1 = global::Schema.Enums.Error.Code.AUTHENTICATION;
+							__val1 = global::Schema.Enums.Error.Code.DeletedAccount;
 							break;
 						case 3:
-							__val1 = global::Schema.Enums.Error.Code.INVALID_REQUEST;
+							__val1 = global::Schema.Enums.Error.Code.WrongPassword;
 							break;
 						case 4:
-							__val1 = global::Schema.Enums.Error.Code.INVALID_PARAMETER;
+							__val1 = global::Schema.Enums.Error.Code.DupeNickName;
 							break;
 						case 5:
-							__val1 = global::Schema.Enums.Error.Code.NOT_FOUND;
+							__val1 = global::Schema.Enums.Error.Code.OldVersion;
 							break;
 						case 100:
-							__val1 = global::Schema.Enums.Error.Code.INSUFFICIENT_ARGUMENT;
+							__val1 = global::Schema.Enums.Error.Code.NotEnoughOpera;
 							break;
 						case 101:
-							__val1 = global::Schema.Enums.Error.Code.INSUFFICIENT_AMOUNT;
+							__val1 = global::Schema.Enums.Error.Code.NotEnoughGold;
 							break;
 						case 102:
-							__val1 = global::Schema.Enums.Error.Code.INSUFFICIENT_LIQUID;
+							__val1 = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
 							break;
 						case 103:
-							__val1 = global::Schema.Enums.Error.Code.INSUFFICIENT_ENIGMA_POINT;
+							__val1 = global::Schema.Enums.Error.Code.NotEnoughJewel;
 							break;
 						case 104:
-							__val1 = global::Schema.Enums.Error.Code.INSUFFICIENT_CAGE_POINT;
+							__val1 = global::Schema.Enums.Error.Code.NotEnoughLevel;
 							break;
 						case 200:
-							__val1 = global::Schema.Enums.Error.Code.DELETED;
+							__val1 = global::Schema.Enums.Error.Code.InventoryFull;
 							break;
 						case 300:
-							__val1 = global::Schema.Enums.Error.Code.DECK_IS_EMPTY;
+							__val1 = global::Schema.Enums.Error.Code.DupeReceipt;
 							break;
 						case 301:
-							__val1 = global::Schema.Enums.Error.Code.DATA_IS_EMPTY;
+							__val1 = global::Schema.Enums.Error.Code.WrongReceipt;
 							break;
 						case 400:
-							__val1 = global::Schema.Enums.Error.Code.OPEN_TIME;
+							__val1 = global::Schema.Enums.Error.Code.FriendFull;
 							break;
 						case 401:
-							__val1 = global::Schema.Enums.Error.Code.CLOSE_TIME;
+							__val1 = global::Schema.Enums.Error.Code.DeleteFriendFull;
 							break;
 						case 500:
-							__val1 = global::Schema.Enums.Error.Code.CREATE_LIMIT;
+							__val1 = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
 							break;
 						case 99999:
-							__val1 = global::Schema.Enums.Error.Code.UNKNOWN;
+							__val1 = global::Schema.Enums.Error.Code.Fail;
 							break;
 						default:
 							source.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), __raw1);

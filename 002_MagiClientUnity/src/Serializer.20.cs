@@ -83,7 +83,7 @@ namespace Magi.Client.Unity
             // and absent look the same on the wire.
             if (idx != 0)
             {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
               ProtoBuf.ProtoWriter.WriteInt32(idx, writer);
             }
             // Extension data goes last so that unknown fields from an earlier read survive a round
@@ -114,6 +114,7 @@ namespace Magi.Client.Unity
                 ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
                 value = instance;
               }
+              reader.Hint(ProtoBuf.WireType.SignedVariant);
               value.Idx = reader.ReadInt32();
             }
           }
@@ -143,10 +144,10 @@ namespace Magi.Client.Unity
             }
             long beginDate = value.BeginDate;
             // The dates are written even when zero, unlike Id.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(beginDate, writer);
             long endDate = value.EndDate;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(endDate, writer);
             System.Collections.Generic.List<Message.Modules.Tool.BillingLog.Log> logs = value.Logs;
             // A null list and an empty list both write nothing. Each entry gets its own field-4
@@ -192,11 +193,13 @@ namespace Magi.Client.Unity
                     case 2:
                         if (value == null)
                             ProtoBuf.ProtoReader.NoteObject((object)(value = new Message.Modules.Tool.BillingLog()), reader);
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
                         value.BeginDate = reader.ReadInt64();
                         continue;
                     case 3:
                         if (value == null)
                             ProtoBuf.ProtoReader.NoteObject((object)(value = new Message.Modules.Tool.BillingLog()), reader);
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
                         value.EndDate = reader.ReadInt64();
                         continue;
                     case 4:
@@ -240,12 +243,12 @@ namespace Magi.Client.Unity
             if (value.GetType() != typeof (Message.Modules.Tool.BillingLog.Log))
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Modules.Tool.BillingLog.Log), value.GetType());
             int no = value.No;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
-            // WriteInt32 sign-extends negatives as a varint. For example, -1 takes 10 bytes while
-            // 1 takes 1.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
+            // Under the SignedVariant header WriteInt32 writes a zigzag varint. For example, -1 and
+            // 1 take 1 byte each.
             ProtoBuf.ProtoWriter.WriteInt32(no, writer);
             int idx = value.Idx;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(idx, writer);
             string id = value.Id;
             if (id != null)
@@ -266,8 +269,8 @@ namespace Magi.Client.Unity
               ProtoBuf.ProtoWriter.WriteString(product, writer);
             }
             int price = value.Price;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
-            // Price uses the same encoding, so a negative price costs 10 bytes on the wire.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.SignedVariant, writer);
+            // Price uses the same zigzag encoding, so a small negative price stays short on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(price, writer);
             string currency = value.Currency;
             if (currency != null)
@@ -288,8 +291,8 @@ namespace Magi.Client.Unity
               ProtoBuf.ProtoWriter.WriteString(market, writer);
             }
             long timestamp = value.Timestamp;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
-            // Timestamp is a 64-bit varint. Values near 2^35 take 6 bytes.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.SignedVariant, writer);
+            // Timestamp is a 64-bit zigzag varint. Values near 2^35 take 6 bytes.
             ProtoBuf.ProtoWriter.WriteInt64(timestamp, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) value, writer);
         }
@@ -308,12 +311,14 @@ namespace Magi.Client.Unity
                     case 1:
                         if (value == null)
                             ProtoBuf.ProtoReader.NoteObject((object)(value = new Message.Modules.Tool.BillingLog.Log()), reader);
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
                         int no = reader.ReadInt32();
                         value.No = no;
                         continue;
                     case 2:
                         if (value == null)
                             ProtoBuf.ProtoReader.NoteObject((object)(value = new Message.Modules.Tool.BillingLog.Log()), reader);
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
                         int idx = reader.ReadInt32();
                         value.Idx = idx;
                         continue;
@@ -349,6 +354,7 @@ namespace Magi.Client.Unity
                     case 6:
                         if (value == null)
                             ProtoBuf.ProtoReader.NoteObject((object)(value = new Message.Modules.Tool.BillingLog.Log()), reader);
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
                         int price = reader.ReadInt32();
                         value.Price = price;
                         continue;
@@ -382,6 +388,7 @@ namespace Magi.Client.Unity
                     case 10:
                         if (value == null)
                             ProtoBuf.ProtoReader.NoteObject((object)(value = new Message.Modules.Tool.BillingLog.Log()), reader);
+                        reader.Hint(ProtoBuf.WireType.SignedVariant);
                         long timestamp = reader.ReadInt64();
                         value.Timestamp = timestamp;
                         continue;
@@ -407,7 +414,7 @@ namespace Magi.Client.Unity
             if (value.GetType() != typeof (Message.Modules.Tool.BlockUser))
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Modules.Tool.BlockUser), value.GetType());
             int idx = value.Idx;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(idx, writer);
             string id = value.Id;
             if (id != null)
@@ -416,69 +423,69 @@ namespace Magi.Client.Unity
               ProtoBuf.ProtoWriter.WriteString(id, writer);
             }
             long until = value.Until;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(until, writer);
             Schema.Enums.Error.Code error = value.Error;
             // The header for field 4 as a varint is (4 << 3) | 0 = 0x20. SUCCESS is then sent as
             // 0x20 0x00.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             Schema.Enums.Error.Code code = error;
             // Each enum member maps to a fixed wire number. The numbers are not contiguous, so
             // this table and the one in Read must change together.
             switch (code)
             {
-                case Schema.Enums.Error.Code.SUCCESS:
+                case Schema.Enums.Error.Code.Success:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Schema.Enums.Error.Code.FAIL:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case Schema.Enums.Error.Code.INVALID_ID:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case Schema.Enums.Error.Code.INVALID_PASSWORD:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Schema.Enums.Error.Code.INVALID_TIME:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
-                case Schema.Enums.Error.Code.IN_BLACK_LIST:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case Schema.Enums.Error.Code.IN_WHITE_LIST:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
-                case Schema.Enums.Error.Code.WRONG_DEVICE:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
-                case Schema.Enums.Error.Code.PLEASE_REQ_USER_SESS:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
-                case Schema.Enums.Error.Code.CREATED_QUEUE:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoBuf.ProtoWriter.WriteInt32(103, writer);
                     break;
-                case Schema.Enums.Error.Code.DISCONNECT_BY_DUPLICATE_LOGIN:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoBuf.ProtoWriter.WriteInt32(104, writer);
                     break;
-                case Schema.Enums.Error.Code.NOT_ENOUGH_DIAMOND:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                     break;
-                case Schema.Enums.Error.Code.NOT_CONNECTED_ACCOUNT:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(300, writer);
                     break;
-                case Schema.Enums.Error.Code.INVALID_ATTACK:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                     break;
-                case Schema.Enums.Error.Code.FULL_CONNECT:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                     break;
-                case Schema.Enums.Error.Code.NOT_ENOUGH_TROPHY:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                     break;
-                case Schema.Enums.Error.Code.NOT_ENOUGH_ITEM_COUNT:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                     break;
-                case Schema.Enums.Error.Code.UNRESOLVED:
+                case Schema.Enums.Error.Code.Fail:
                     // 99999 lies between 2^14 and 2^21, so it needs 3 varint bytes.
                     ProtoBuf.ProtoWriter.WriteInt32(99999, writer);
                     break;
@@ -534,58 +541,58 @@ namespace Magi.Client.Unity
                 switch (raw)
                 {
                     case 0:
-                        code = Schema.Enums.Error.Code.SUCCESS;
+                        code = Schema.Enums.Error.Code.Success;
                         break;
                     case 1:
-                        code = Schema.Enums.Error.Code.FAIL;
+                        code = Schema.Enums.Error.Code.BlockedAccount;
                         break;
                     case 2:
-                        code = Schema.Enums.Error.Code.INVALID_ID;
+                        code = Schema.Enums.Error.Code.DeletedAccount;
                         break;
                     case 3:
-                        code = Schema.Enums.Error.Code.INVALID_PASSWORD;
+                        code = Schema.Enums.Error.Code.WrongPassword;
                         break;
                     case 4:
-                        code = Schema.Enums.Error.Code.INVALID_TIME;
+                        code = Schema.Enums.Error.Code.DupeNickName;
                         break;
                     case 5:
-                        code = Schema.Enums.Error.Code.IN_BLACK_LIST;
+                        code = Schema.Enums.Error.Code.OldVersion;
                         break;
                     case 100:
-                        code = Schema.Enums.Error.Code.IN_WHITE_LIST;
+                        code = Schema.Enums.Error.Code.NotEnoughOpera;
                         break;
                     case 101:
-                        code = Schema.Enums.Error.Code.WRONG_DEVICE;
+                        code = Schema.Enums.Error.Code.NotEnoughGold;
                         break;
                     case 102:
-                        code = Schema.Enums.Error.Code.PLEASE_REQ_USER_SESS;
+                        code = Schema.Enums.Error.Code.NotEnoughBattleStone;
                         break;
                     case 103:
-                        code = Schema.Enums.Error.Code.CREATED_QUEUE;
+                        code = Schema.Enums.Error.Code.NotEnoughJewel;
                         break;
                     case 104:
-                        code = Schema.Enums.Error.Code.DISCONNECT_BY_DUPLICATE_LOGIN;
+                        code = Schema.Enums.Error.Code.NotEnoughLevel;
                         break;
                     case 200:
-                        code = Schema.Enums.Error.Code.NOT_ENOUGH_DIAMOND;
+                        code = Schema.Enums.Error.Code.InventoryFull;
                         break;
                     case 300:
-                        code = Schema.Enums.Error.Code.NOT_CONNECTED_ACCOUNT;
+                        code = Schema.Enums.Error.Code.DupeReceipt;
                         break;
                     case 301:
-                        code = Schema.Enums.Error.Code.INVALID_ATTACK;
+                        code = Schema.Enums.Error.Code.WrongReceipt;
                         break;
                     case 400:
-                        code = Schema.Enums.Error.Code.FULL_CONNECT;
+                        code = Schema.Enums.Error.Code.FriendFull;
                         break;
                     case 401:
-                        code = Schema.Enums.Error.Code.NOT_ENOUGH_TROPHY;
+                        code = Schema.Enums.Error.Code.DeleteFriendFull;
                         break;
                     case 500:
-                        code = Schema.Enums.Error.Code.NOT_ENOUGH_ITEM_COUNT;
+                        code = Schema.Enums.Error.Code.GiveBattleStoneFull;
                         break;
                     case 99999:
-                        code = Schema.Enums.Error.Code.UNRESOLVED;
+                        code = Schema.Enums.Error.Code.Fail;
                         break;
                     default:
                         // Unknown numbers throw here instead of going to extension data, so a code
@@ -695,7 +702,7 @@ namespace Magi.Client.Unity
             if (value.GetType() != typeof (Message.Modules.Tool.ChangePassword))
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Modules.Tool.ChangePassword), value.GetType());
             int idx = value.Idx;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(idx, writer);
             string pw = value.Pw;
             if (pw != null)
@@ -770,7 +777,7 @@ namespace Magi.Client.Unity
             if (value.GetType() != typeof (Message.Modules.Tool.Chat))
               ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Message.Modules.Tool.Chat), value.GetType());
             int idx = value.Idx;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(idx, writer);
             string msg = value.Msg;
             // An empty Msg is still written, as a zero-length string.

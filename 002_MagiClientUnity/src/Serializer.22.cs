@@ -1,7 +1,7 @@
 namespace Magi.Client.Unity {
     #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     using global::System;
-    public sealed class Serializer : global::ProtoBuf.Meta.TypeModel {
+    public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
         private static global::Message.Modules.Tool.GetUserLogPrev Read(global::Message.Modules.Tool.GetUserLogPrev obj, global::ProtoBuf.ProtoReader reader) {
             int fieldNumber;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -112,23 +112,23 @@ namespace Magi.Client.Unity {
             // rather than being sent as UndefinedCode.
             switch ((global::Schema.Enums.Error.Code)obj.Error) {
                 case global::Schema.Enums.Error.Code.Success: { global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break; }
-                case global::Schema.Enums.Error.Code.WrongIDPassword: { global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
-                case global::Schema.Enums.Error.Code.WrongPassword: { global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
-                case global::Schema.Enums.Error.Code.WrongID: { global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
-                case global::Schema.Enums.Error.Code.NoPermission: { global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
-                case global::Schema.Enums.Error.Code.Connected: { global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
-                case global::Schema.Enums.Error.Code.TerminatedConnection: { global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break; }
-                case global::Schema.Enums.Error.Code.DisconnectedNetwork: { global::ProtoBuf.ProtoWriter.WriteInt32(101, writer); break; }
-                case global::Schema.Enums.Error.Code.LogoutRoom: { global::ProtoBuf.ProtoWriter.WriteInt32(102, writer); break; }
-                case global::Schema.Enums.Error.Code.LogoutGame: { global::ProtoBuf.ProtoWriter.WriteInt32(103, writer); break; }
-                case global::Schema.Enums.Error.Code.QuitGame: { global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break; }
-                case global::Schema.Enums.Error.Code.TechnicalInspection: { global::ProtoBuf.ProtoWriter.WriteInt32(200, writer); break; }
-                case global::Schema.Enums.Error.Code.Prevention: { global::ProtoBuf.ProtoWriter.WriteInt32(300, writer); break; }
-                case global::Schema.Enums.Error.Code.BlockIP: { global::ProtoBuf.ProtoWriter.WriteInt32(301, writer); break; }
-                case global::Schema.Enums.Error.Code.BlockAccount: { global::ProtoBuf.ProtoWriter.WriteInt32(400, writer); break; }
-                case global::Schema.Enums.Error.Code.DeleteAccount: { global::ProtoBuf.ProtoWriter.WriteInt32(401, writer); break; }
-                case global::Schema.Enums.Error.Code.SessionTimeout: { global::ProtoBuf.ProtoWriter.WriteInt32(500, writer); break; }
-                case global::Schema.Enums.Error.Code.UndefinedCode: { global::ProtoBuf.ProtoWriter.WriteInt32(99999, writer); break; }
+                case global::Schema.Enums.Error.Code.BlockedAccount: { global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
+                case global::Schema.Enums.Error.Code.DeletedAccount: { global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongPassword: { global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeNickName: { global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; }
+                case global::Schema.Enums.Error.Code.OldVersion: { global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughOpera: { global::ProtoBuf.ProtoWriter.WriteInt32(100, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughGold: { global::ProtoBuf.ProtoWriter.WriteInt32(101, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone: { global::ProtoBuf.ProtoWriter.WriteInt32(102, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughJewel: { global::ProtoBuf.ProtoWriter.WriteInt32(103, writer); break; }
+                case global::Schema.Enums.Error.Code.NotEnoughLevel: { global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break; }
+                case global::Schema.Enums.Error.Code.InventoryFull: { global::ProtoBuf.ProtoWriter.WriteInt32(200, writer); break; }
+                case global::Schema.Enums.Error.Code.DupeReceipt: { global::ProtoBuf.ProtoWriter.WriteInt32(300, writer); break; }
+                case global::Schema.Enums.Error.Code.WrongReceipt: { global::ProtoBuf.ProtoWriter.WriteInt32(301, writer); break; }
+                case global::Schema.Enums.Error.Code.FriendFull: { global::ProtoBuf.ProtoWriter.WriteInt32(400, writer); break; }
+                case global::Schema.Enums.Error.Code.DeleteFriendFull: { global::ProtoBuf.ProtoWriter.WriteInt32(401, writer); break; }
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull: { global::ProtoBuf.ProtoWriter.WriteInt32(500, writer); break; }
+                case global::Schema.Enums.Error.Code.Fail: { global::ProtoBuf.ProtoWriter.WriteInt32(99999, writer); break; }
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.Error); break;
             }
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
@@ -137,10 +137,10 @@ namespace Magi.Client.Unity {
             // including a bitwise combination such as 1 | 16 = 17, reaches the default branch and
             // throws, so a Login must carry exactly one of them before it is written.
             switch ((global::Schema.Enums.Permission.Type)obj.Permission) {
-                case global::Schema.Enums.Permission.Type.ADMIN: { global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
-                case global::Schema.Enums.Permission.Type.MODERATOR: { global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break; }
-                case global::Schema.Enums.Permission.Type.SUB_ADMIN: { global::ProtoBuf.ProtoWriter.WriteInt32(1048576, writer); break; }
-                case global::Schema.Enums.Permission.Type.PROVIDER: { global::ProtoBuf.ProtoWriter.WriteInt32(16777216, writer); break; }
+                case global::Schema.Enums.Permission.Type.User: { global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; }
+                case global::Schema.Enums.Permission.Type.GM: { global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break; }
+                case global::Schema.Enums.Permission.Type.Admin: { global::ProtoBuf.ProtoWriter.WriteInt32(1048576, writer); break; }
+                case global::Schema.Enums.Permission.Type.Root: { global::ProtoBuf.ProtoWriter.WriteInt32(16777216, writer); break; }
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.Permission); break;
             }
             // Extension data collected by Read is written last. Unknown fields kept from an
@@ -182,23 +182,23 @@ namespace Magi.Client.Unity {
                         // Write.
                         switch (errorValue) {
                             case 0: { Error = global::Schema.Enums.Error.Code.Success; break; }
-                            case 1: { Error = global::Schema.Enums.Error.Code.WrongIDPassword; break; }
-                            case 2: { Error = global::Schema.Enums.Error.Code.WrongPassword; break; }
-                            case 3: { Error = global::Schema.Enums.Error.Code.WrongID; break; }
-                            case 4: { Error = global::Schema.Enums.Error.Code.NoPermission; break; }
-                            case 5: { Error = global::Schema.Enums.Error.Code.Connected; break; }
-                            case 100: { Error = global::Schema.Enums.Error.Code.TerminatedConnection; break; }
-                            case 101: { Error = global::Schema.Enums.Error.Code.DisconnectedNetwork; break; }
-                            case 102: { Error = global::Schema.Enums.Error.Code.LogoutRoom; break; }
-                            case 103: { Error = global::Schema.Enums.Error.Code.LogoutGame; break; }
-                            case 104: { Error = global::Schema.Enums.Error.Code.QuitGame; break; }
-                            case 200: { Error = global::Schema.Enums.Error.Code.TechnicalInspection; break; }
-                            case 300: { Error = global::Schema.Enums.Error.Code.Prevention; break; }
-                            case 301: { Error = global::Schema.Enums.Error.Code.BlockIP; break; }
-                            case 400: { Error = global::Schema.Enums.Error.Code.BlockAccount; break; }
-                            case 401: { Error = global::Schema.Enums.Error.Code.DeleteAccount; break; }
-                            case 500: { Error = global::Schema.Enums.Error.Code.SessionTimeout; break; }
-                            case 99999: { Error = global::Schema.Enums.Error.Code.UndefinedCode; break; }
+                            case 1: { Error = global::Schema.Enums.Error.Code.BlockedAccount; break; }
+                            case 2: { Error = global::Schema.Enums.Error.Code.DeletedAccount; break; }
+                            case 3: { Error = global::Schema.Enums.Error.Code.WrongPassword; break; }
+                            case 4: { Error = global::Schema.Enums.Error.Code.DupeNickName; break; }
+                            case 5: { Error = global::Schema.Enums.Error.Code.OldVersion; break; }
+                            case 100: { Error = global::Schema.Enums.Error.Code.NotEnoughOpera; break; }
+                            case 101: { Error = global::Schema.Enums.Error.Code.NotEnoughGold; break; }
+                            case 102: { Error = global::Schema.Enums.Error.Code.NotEnoughBattleStone; break; }
+                            case 103: { Error = global::Schema.Enums.Error.Code.NotEnoughJewel; break; }
+                            case 104: { Error = global::Schema.Enums.Error.Code.NotEnoughLevel; break; }
+                            case 200: { Error = global::Schema.Enums.Error.Code.InventoryFull; break; }
+                            case 300: { Error = global::Schema.Enums.Error.Code.DupeReceipt; break; }
+                            case 301: { Error = global::Schema.Enums.Error.Code.WrongReceipt; break; }
+                            case 400: { Error = global::Schema.Enums.Error.Code.FriendFull; break; }
+                            case 401: { Error = global::Schema.Enums.Error.Code.DeleteFriendFull; break; }
+                            case 500: { Error = global::Schema.Enums.Error.Code.GiveBattleStoneFull; break; }
+                            case 99999: { Error = global::Schema.Enums.Error.Code.Fail; break; }
                             default: reader.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), errorValue); break;
                         }
                         obj.Error = Error;
@@ -211,10 +211,10 @@ namespace Magi.Client.Unity {
                         // unknown value throws here instead of being kept, so a new permission
                         // needs matching cases in both methods.
                         switch (permissionValue) {
-                            case 1: { Permission = global::Schema.Enums.Permission.Type.ADMIN; break; }
-                            case 16: { Permission = global::Schema.Enums.Permission.Type.MODERATOR; break; }
-                            case 1048576: { Permission = global::Schema.Enums.Permission.Type.SUB_ADMIN; break; }
-                            case 16777216: { Permission = global::Schema.Enums.Permission.Type.PROVIDER; break; }
+                            case 1: { Permission = global::Schema.Enums.Permission.Type.User; break; }
+                            case 16: { Permission = global::Schema.Enums.Permission.Type.GM; break; }
+                            case 1048576: { Permission = global::Schema.Enums.Permission.Type.Admin; break; }
+                            case 16777216: { Permission = global::Schema.Enums.Permission.Type.Root; break; }
                             default: reader.ThrowEnumException(typeof(global::Schema.Enums.Permission.Type), permissionValue); break;
                         }
                         obj.Permission = Permission;
@@ -393,7 +393,7 @@ namespace Magi.Client.Unity {
         private static void Write(global::Message.Modules.Tool.RemoveNoticeURL obj, global::ProtoBuf.ProtoWriter writer) {
             if (obj.GetType() != typeof(global::Message.Modules.Tool.RemoveNoticeURL)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Message.Modules.Tool.RemoveNoticeURL), obj.GetType());
             var id = obj.Id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -403,6 +403,7 @@ namespace Magi.Client.Unity {
                 switch (fieldNumber) {
                     case 1: {
                         if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Message.Modules.Tool.RemoveNoticeURL(), reader);
+                        reader.Hint(global::ProtoBuf.WireType.SignedVariant);
                         obj.Id = reader.ReadInt32();
                         break;
                     }

@@ -1,6 +1,6 @@
 using Schema.Datas;
-using Schema.Enums.Post;
-using Schema.Enums.Boon;
+using static Schema.Enums.Post;
+using static Schema.Enums.Boon;
 
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -13,17 +13,17 @@ if(obj.GetType() != typeof(Schema.Datas.Currency)) ProtoBuf.Meta.TypeModel.Throw
 int num;
 if((num = obj.Gold) != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Opera) != 0)
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.BattleStone) != 0)
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 // Unknown fields captured during Read are written back after the known fields, so data from a
@@ -72,7 +72,7 @@ if(obj.GetType() != typeof(Schema.Datas.EDungeonRecord)) ProtoBuf.Meta.TypeModel
 int num;
 if((num = obj.stage_idx) != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 string str;
@@ -117,7 +117,7 @@ return obj;
 private static void Write(Schema.Datas.Friend obj, ProtoWriter writer){
 if(obj.GetType() != typeof(Schema.Datas.Friend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Schema.Datas.Friend), obj.GetType());
 int num = obj.Idx;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 string str;
 // Name is skipped only when null; an empty Name is still written as field 2 with zero length, so
@@ -128,48 +128,48 @@ ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 ProtoWriter.WriteString(str, writer);
 }
 num = obj.Type;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 num = obj.Level;
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 num = obj.Costume;
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 num = obj.Monster;
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 num = obj.MonsterLevel;
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 num = obj.Evolution;
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 // RefreshTime is always written, even when zero, so a reader merging into an existing Friend
 // always has it overwritten.
 long num2 = obj.RefreshTime;
-ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 ProtoWriter.WriteInt64(num2, writer);
 // The lastAccessTime fields are written only when non-zero; merging a zero into an existing object
 // leaves its earlier value untouched.
 if((num2 = obj.lastAccessTime) != 0L)
 {
-ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 ProtoWriter.WriteInt64(num2, writer);
 }
 if((num2 = obj.lastAccessTimeDD) != 0L)
 {
-ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 ProtoWriter.WriteInt64(num2, writer);
 }
 if((num2 = obj.lastAccessTimeHH) != 0L)
 {
-ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 ProtoWriter.WriteInt64(num2, writer);
 }
 if((num2 = obj.lastAccessTimeMM) != 0L)
 {
-ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 ProtoWriter.WriteInt64(num2, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
@@ -260,12 +260,12 @@ int num;
 // all-zero item encodes as an empty message.
 if((num = obj.Id) != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Count) != 0)
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
@@ -301,37 +301,37 @@ if(obj.GetType() != typeof(Schema.Datas.Jewel)) ProtoBuf.Meta.TypeModel.ThrowUne
 int num;
 if((num = obj.Mana) != 0)
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Ruby) != 0)
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Topaz) != 0)
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Emerald) != 0)
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Sapphire) != 0)
 {
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Onyx) != 0)
 {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.Garnett) != 0)
 {
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
@@ -390,42 +390,42 @@ return obj;
 private static void Write(Schema.Datas.Log obj, ProtoWriter writer){
 if(obj.GetType() != typeof(Schema.Datas.Log)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Schema.Datas.Log), obj.GetType());
 int num = obj.Strand;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(num, writer);
 // Category is written through an explicit mapping, so the wire number is fixed by this switch
 // rather than by the enum's underlying value. Renumbering the enum does not change the format, but
 // a new member needs a case here.
 Schema.Enums.Log.Category _enum = obj.Category;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 switch(_enum) {
-    case Schema.Enums.Log.Category.Unknown:
+    case Schema.Enums.Log.Category.AllCategory:
         ProtoWriter.WriteInt32((int)0, writer);
         break;
-    case Schema.Enums.Log.Category.Message:
+    case Schema.Enums.Log.Category.Monster:
         ProtoWriter.WriteInt32((int)1, writer);
         break;
-    case Schema.Enums.Log.Category.Debug:
+    case Schema.Enums.Log.Category.Jewel:
         ProtoWriter.WriteInt32((int)2, writer);
         break;
-    case Schema.Enums.Log.Category.Chat:
+    case Schema.Enums.Log.Category.Currency:
         ProtoWriter.WriteInt32((int)3, writer);
         break;
-    case Schema.Enums.Log.Category.Achievement:
+    case Schema.Enums.Log.Category.Opera:
         ProtoWriter.WriteInt32((int)4, writer);
         break;
-    case Schema.Enums.Log.Category.Todo:
+    case Schema.Enums.Log.Category.Gold:
         ProtoWriter.WriteInt32((int)5, writer);
         break;
-    case Schema.Enums.Log.Category.Battle:
+    case Schema.Enums.Log.Category.BattleStone:
         ProtoWriter.WriteInt32((int)6, writer);
         break;
-    case Schema.Enums.Log.Category.Adventure:
+    case Schema.Enums.Log.Category.Item:
         ProtoWriter.WriteInt32((int)7, writer);
         break;
-    case Schema.Enums.Log.Category.Raid:
+    case Schema.Enums.Log.Category.Costume:
         ProtoWriter.WriteInt32((int)8, writer);
         break;
-    case Schema.Enums.Log.Category.Notice:
+    case Schema.Enums.Log.Category.Post:
         ProtoWriter.WriteInt32((int)9, writer);
         break;
     // Any Category value outside the listed members throws. Because the field header was already
@@ -437,78 +437,78 @@ switch(_enum) {
 // Desc is mapped the same way as Category. Field 3 carries wire values 0 through 23 in the order
 // of the cases below.
 Schema.Enums.Log.Desc _enum1 = obj.Desc;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 switch(_enum1) {
-    case Schema.Enums.Log.Desc.Error:
+    case Schema.Enums.Log.Desc.AllDesc:
         ProtoWriter.WriteInt32((int)0, writer);
         break;
-    case Schema.Enums.Log.Desc.StandBy:
+    case Schema.Enums.Log.Desc.ClearDungeon:
         ProtoWriter.WriteInt32((int)1, writer);
         break;
-    case Schema.Enums.Log.Desc.ChangeMain:
+    case Schema.Enums.Log.Desc.TransMonster:
         ProtoWriter.WriteInt32((int)2, writer);
         break;
-    case Schema.Enums.Log.Desc.ChangePass:
+    case Schema.Enums.Log.Desc.EvolutionMonster:
         ProtoWriter.WriteInt32((int)3, writer);
         break;
-    case Schema.Enums.Log.Desc.LeftWhisper:
+    case Schema.Enums.Log.Desc.ReinforceMonster:
         ProtoWriter.WriteInt32((int)4, writer);
         break;
-    case Schema.Enums.Log.Desc.RightWhisper:
+    case Schema.Enums.Log.Desc.OpenMail:
         ProtoWriter.WriteInt32((int)5, writer);
         break;
-    case Schema.Enums.Log.Desc.AllChat:
+    case Schema.Enums.Log.Desc.Tutorial:
         ProtoWriter.WriteInt32((int)6, writer);
         break;
-    case Schema.Enums.Log.Desc.LastHunting:
+    case Schema.Enums.Log.Desc.Achievement:
         ProtoWriter.WriteInt32((int)7, writer);
         break;
-    case Schema.Enums.Log.Desc.AddFriend:
+    case Schema.Enums.Log.Desc.Coupon:
         ProtoWriter.WriteInt32((int)8, writer);
         break;
-    case Schema.Enums.Log.Desc.DeleteFriend:
+    case Schema.Enums.Log.Desc.Sell:
         ProtoWriter.WriteInt32((int)9, writer);
         break;
-    case Schema.Enums.Log.Desc.KeepingFriend:
+    case Schema.Enums.Log.Desc.Boost:
         ProtoWriter.WriteInt32((int)10, writer);
         break;
-    case Schema.Enums.Log.Desc.KeepFriend:
+    case Schema.Enums.Log.Desc.BuyGold:
         ProtoWriter.WriteInt32((int)11, writer);
         break;
-    case Schema.Enums.Log.Desc.RealTime:
+    case Schema.Enums.Log.Desc.BuyItem:
         ProtoWriter.WriteInt32((int)12, writer);
         break;
-    case Schema.Enums.Log.Desc.Disconnect:
+    case Schema.Enums.Log.Desc.BuyBattleStone:
         ProtoWriter.WriteInt32((int)13, writer);
         break;
-    case Schema.Enums.Log.Desc.SettingFail:
+    case Schema.Enums.Log.Desc.ExpandCapacity:
         ProtoWriter.WriteInt32((int)14, writer);
         break;
-    case Schema.Enums.Log.Desc.Failer:
+    case Schema.Enums.Log.Desc.InviteKakao:
         ProtoWriter.WriteInt32((int)15, writer);
         break;
-    case Schema.Enums.Log.Desc.DeadlineFinish:
+    case Schema.Enums.Log.Desc.Connect:
         ProtoWriter.WriteInt32((int)16, writer);
         break;
-    case Schema.Enums.Log.Desc.BonusTimeStart:
+    case Schema.Enums.Log.Desc.DeleteMail:
         ProtoWriter.WriteInt32((int)17, writer);
         break;
-    case Schema.Enums.Log.Desc.BonusTimeEnd:
+    case Schema.Enums.Log.Desc.BuyOpera:
         ProtoWriter.WriteInt32((int)18, writer);
         break;
-    case Schema.Enums.Log.Desc.TimeExtended:
+    case Schema.Enums.Log.Desc.Tool:
         ProtoWriter.WriteInt32((int)19, writer);
         break;
-    case Schema.Enums.Log.Desc.FollowSuccessful:
+    case Schema.Enums.Log.Desc.EventConnect:
         ProtoWriter.WriteInt32((int)20, writer);
         break;
-    case Schema.Enums.Log.Desc.FollowFailed:
+    case Schema.Enums.Log.Desc.Reply:
         ProtoWriter.WriteInt32((int)21, writer);
         break;
-    case Schema.Enums.Log.Desc.TodoComplete:
+    case Schema.Enums.Log.Desc.BuyRandomBox:
         ProtoWriter.WriteInt32((int)22, writer);
         break;
-    case Schema.Enums.Log.Desc.BattleStartingSoon:
+    case Schema.Enums.Log.Desc.BuyCostume:
         ProtoWriter.WriteInt32((int)23, writer);
         break;
     // An undefined Desc value, such as a cast integer, throws here rather than being written as
@@ -526,7 +526,7 @@ ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 ProtoWriter.WriteString(str, writer);
 }
 long num2 = obj.Timestamp;
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 ProtoWriter.WriteInt64(num2, writer);
 ProtoWriter.AppendExtensionData(obj, writer);
 }

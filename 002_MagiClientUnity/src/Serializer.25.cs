@@ -8,7 +8,7 @@ namespace Magi.Client.Unity
   /// form the wire format shared with stored and received data. Changing a number breaks
   /// compatibility with data that already exists.
   /// </summary>
-  public sealed class Serializer : ProtoBuf.Meta.TypeModel
+  public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   {
     static private Schema.Datas.Log Read (Schema.Datas.Log obj, ProtoBuf.ProtoReader reader)
     {

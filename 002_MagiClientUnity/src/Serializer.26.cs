@@ -11,7 +11,7 @@ namespace Magi.Client.Unity
         /// lastbattle_result, 17 lastbattle_time. A non-null instance passed in is merged into:
         /// only the fields present on the wire are overwritten.
         /// </summary>
-        private static global::Schema.Datas.PvPFriend Read_Schema_Datas_PvPFriend(global::Schema.Datas.PvPFriend instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Datas.PvPFriend Read(global::Schema.Datas.PvPFriend instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             // Each pass handles exactly one field. When a field number appears twice, the later
@@ -305,7 +305,7 @@ namespace Magi.Client.Unity
         /// Writes a Relic as field 1 for every Slots entry, then field 2 for Equip, then any stored
         /// extension data.
         /// </summary>
-        private static void Write_Schema_Datas_Relic(global::Schema.Datas.Relic instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Datas.Relic instance, global::ProtoBuf.ProtoWriter dest)
         {
             // Only the exact Relic type is accepted. An instance of a derived type throws here
             // instead of being written as a plain Relic.
@@ -325,7 +325,7 @@ namespace Magi.Client.Unity
                     // Slots are written unpacked, with a field-1 header before every element.
                     // Three slots become three separate field-1 entries. The reader accepts this
                     // form as well as the packed one.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(en.Current, dest);
                 }
             }
@@ -333,7 +333,7 @@ namespace Magi.Client.Unity
             // Equip is written even when it is 0, because nothing here skips default values. Field
             // 2 is therefore always present in a written Relic.
             int value2 = instance.Equip;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value2, dest);
             
             // Extension data goes last, after the known fields. Fields this model does not
@@ -345,7 +345,7 @@ namespace Magi.Client.Unity
         /// Reads a Relic. Field 1 is Slots, in packed or unpacked form. Field 2 is Equip. Every
         /// other field number is kept as extension data. Fields may arrive in any order.
         /// </summary>
-        private static global::Schema.Datas.Relic Read_Schema_Datas_Relic(global::Schema.Datas.Relic instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Datas.Relic Read(global::Schema.Datas.Relic instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -413,7 +413,7 @@ namespace Magi.Client.Unity
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Reads varints until the block is used up. An empty block adds nothing
                         // and is not an error.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             value.Add(source.ReadBoolean());
                         }
@@ -434,7 +434,7 @@ namespace Magi.Client.Unity
         /// The Achievement wrapper has no known fields in this model. Writing it emits only the
         /// extension data, which is exactly what was kept when it was read.
         /// </summary>
-        private static void Write_Schema_Enums_Achievement(global::Schema.Enums.Achievement instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Achievement instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof (global::Schema.Enums.Achievement))
             {
@@ -448,7 +448,7 @@ namespace Magi.Client.Unity
         /// Every field of the wrapper is kept as extension data and none is interpreted. Whatever
         /// was read is written back unchanged.
         /// </summary>
-        private static global::Schema.Enums.Achievement Read_Schema_Enums_Achievement(global::Schema.Enums.Achievement instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Achievement Read(global::Schema.Enums.Achievement instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -476,92 +476,92 @@ namespace Magi.Client.Unity
         /// enum's numeric value. Reordering or renumbering the C# members therefore does not change
         /// the wire format. A new member needs a case both here and in the reader, or it throws.
         /// </summary>
-        private static void Write_Schema_Enums_Achievement_Type(global::Schema.Enums.Achievement.Type value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Achievement.Type value, global::ProtoBuf.ProtoWriter dest)
         {
             
             // The field-1 varint header is written first, and the value chosen by the switch
             // follows it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
                 // Achievement.Type is the only one of these enums whose wire values start at 0.
                 // The TIME_ members are 0 to 5 and the CONDITION_ members are 6 to 15.
-                case global::Schema.Enums.Achievement.Type.TIME_NONE:
+                case global::Schema.Enums.Achievement.Type.UseHPPotion:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.TIME_DAILY:
+                case global::Schema.Enums.Achievement.Type.Boost:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.TIME_WEEKLY:
+                case global::Schema.Enums.Achievement.Type.UniqueFieldClear:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.TIME_MONTHLY:
+                case global::Schema.Enums.Achievement.Type.ClearDungeon:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.TIME_YEARLY:
+                case global::Schema.Enums.Achievement.Type.GetManaTreeJewel:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.TIME_BADGE:
+                case global::Schema.Enums.Achievement.Type.GetCostume:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_NONE:
+                case global::Schema.Enums.Achievement.Type.Evolution:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_GROWTH:
+                case global::Schema.Enums.Achievement.Type.TotalGold:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_EQIUP:
+                case global::Schema.Enums.Achievement.Type.AruceLevel:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_END_OF_CHAPTER:
+                case global::Schema.Enums.Achievement.Type.ReonaLevel:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_CLEAR_MISSION:
+                case global::Schema.Enums.Achievement.Type.LilisCostume:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_CLEAR_FINDING_SECRET_PLACE:
+                case global::Schema.Enums.Achievement.Type.MonsterStone:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_FINDING_MONSTER:
+                case global::Schema.Enums.Achievement.Type.MonsterMaxLevel:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_END_OF_PURE_MISSION:
+                case global::Schema.Enums.Achievement.Type.ManaTreeLevel:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_END_OF_BLESS_OF_MASS:
+                case global::Schema.Enums.Achievement.Type.TransMonster:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
                 }
-                case global::Schema.Enums.Achievement.Type.CONDITION_END_OF_GODS:
+                case global::Schema.Enums.Achievement.Type.AchievementCount:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
@@ -580,7 +580,7 @@ namespace Magi.Client.Unity
         /// The reverse of the writer. Wire values 0 to 15 map back to the same members, and any
         /// other number throws.
         /// </summary>
-        private static global::Schema.Enums.Achievement.Type Read_Schema_Enums_Achievement_Type(global::Schema.Enums.Achievement.Type value, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Achievement.Type Read(global::Schema.Enums.Achievement.Type value, global::ProtoBuf.ProtoReader source)
         {
             // result starts at the default value. Every listed number overwrites it, and the
             // default branch throws, so the default is never returned for an unknown number.
@@ -592,82 +592,82 @@ namespace Magi.Client.Unity
             {
                 case 0:
                 {
-                    result = global::Schema.Enums.Achievement.Type.TIME_NONE;
+                    result = global::Schema.Enums.Achievement.Type.UseHPPotion;
                     break;
                 }
                 case 1:
                 {
-                    result = global::Schema.Enums.Achievement.Type.TIME_DAILY;
+                    result = global::Schema.Enums.Achievement.Type.Boost;
                     break;
                 }
                 case 2:
                 {
-                    result = global::Schema.Enums.Achievement.Type.TIME_WEEKLY;
+                    result = global::Schema.Enums.Achievement.Type.UniqueFieldClear;
                     break;
                 }
                 case 3:
                 {
-                    result = global::Schema.Enums.Achievement.Type.TIME_MONTHLY;
+                    result = global::Schema.Enums.Achievement.Type.ClearDungeon;
                     break;
                 }
                 case 4:
                 {
-                    result = global::Schema.Enums.Achievement.Type.TIME_YEARLY;
+                    result = global::Schema.Enums.Achievement.Type.GetManaTreeJewel;
                     break;
                 }
                 case 5:
                 {
-                    result = global::Schema.Enums.Achievement.Type.TIME_BADGE;
+                    result = global::Schema.Enums.Achievement.Type.GetCostume;
                     break;
                 }
                 case 6:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_NONE;
+                    result = global::Schema.Enums.Achievement.Type.Evolution;
                     break;
                 }
                 case 7:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_GROWTH;
+                    result = global::Schema.Enums.Achievement.Type.TotalGold;
                     break;
                 }
                 case 8:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_EQIUP;
+                    result = global::Schema.Enums.Achievement.Type.AruceLevel;
                     break;
                 }
                 case 9:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_END_OF_CHAPTER;
+                    result = global::Schema.Enums.Achievement.Type.ReonaLevel;
                     break;
                 }
                 case 10:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_CLEAR_MISSION;
+                    result = global::Schema.Enums.Achievement.Type.LilisCostume;
                     break;
                 }
                 case 11:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_CLEAR_FINDING_SECRET_PLACE;
+                    result = global::Schema.Enums.Achievement.Type.MonsterStone;
                     break;
                 }
                 case 12:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_FINDING_MONSTER;
+                    result = global::Schema.Enums.Achievement.Type.MonsterMaxLevel;
                     break;
                 }
                 case 13:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_END_OF_PURE_MISSION;
+                    result = global::Schema.Enums.Achievement.Type.ManaTreeLevel;
                     break;
                 }
                 case 14:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_END_OF_BLESS_OF_MASS;
+                    result = global::Schema.Enums.Achievement.Type.TransMonster;
                     break;
                 }
                 case 15:
                 {
-                    result = global::Schema.Enums.Achievement.Type.CONDITION_END_OF_GODS;
+                    result = global::Schema.Enums.Achievement.Type.AchievementCount;
                     break;
                 }
                 default:
@@ -683,7 +683,7 @@ namespace Magi.Client.Unity
         /// Like Achievement, the Boon wrapper carries only extension data. Its writer and reader
         /// just pass that data through.
         /// </summary>
-        private static void Write_Schema_Enums_Boon(global::Schema.Enums.Boon instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Boon instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof (global::Schema.Enums.Boon))
             {
@@ -693,7 +693,7 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::Schema.Enums.Boon Read_Schema_Enums_Boon(global::Schema.Enums.Boon instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Boon Read(global::Schema.Enums.Boon instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -718,48 +718,48 @@ namespace Magi.Client.Unity
         /// Boon.Type wire values run from 1 (BOON_OF_XP) to 8 (BOON_OF_RECORD_BREAKER_DICE). Wire 0
         /// is not used.
         /// </summary>
-        private static void Write_Schema_Enums_Boon_Type(global::Schema.Enums.Boon.Type value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Boon.Type value, global::ProtoBuf.ProtoWriter dest)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::Schema.Enums.Boon.Type.BOON_OF_XP:
+                case global::Schema.Enums.Boon.Type.ExpUp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_STRONG_OPPONENT:
+                case global::Schema.Enums.Boon.Type.GoldUp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_GOLD:
+                case global::Schema.Enums.Boon.Type.MonsterStoneUp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_STRENGTH:
+                case global::Schema.Enums.Boon.Type.CharacterLevelUpReward:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_DROP_RATE:
+                case global::Schema.Enums.Boon.Type.PvpWin:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_CAPTURE_RATE:
+                case global::Schema.Enums.Boon.Type.StatusUp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_EXP_DICE:
+                case global::Schema.Enums.Boon.Type.FirstBilling:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 }
-                case global::Schema.Enums.Boon.Type.BOON_OF_RECORD_BREAKER_DICE:
+                case global::Schema.Enums.Boon.Type.OperaUp:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
@@ -775,7 +775,7 @@ namespace Magi.Client.Unity
         /// <summary>
         /// Only wire values 1 to 8 are accepted. A 0 or anything above 8 throws.
         /// </summary>
-        private static global::Schema.Enums.Boon.Type Read_Schema_Enums_Boon_Type(global::Schema.Enums.Boon.Type value, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Boon.Type Read(global::Schema.Enums.Boon.Type value, global::ProtoBuf.ProtoReader source)
         {
             global::Schema.Enums.Boon.Type result = default(global::Schema.Enums.Boon.Type);
             int num = source.ReadInt32();
@@ -783,42 +783,42 @@ namespace Magi.Client.Unity
             {
                 case 1:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_XP;
+                    result = global::Schema.Enums.Boon.Type.ExpUp;
                     break;
                 }
                 case 2:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_STRONG_OPPONENT;
+                    result = global::Schema.Enums.Boon.Type.GoldUp;
                     break;
                 }
                 case 3:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_GOLD;
+                    result = global::Schema.Enums.Boon.Type.MonsterStoneUp;
                     break;
                 }
                 case 4:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_STRENGTH;
+                    result = global::Schema.Enums.Boon.Type.CharacterLevelUpReward;
                     break;
                 }
                 case 5:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_DROP_RATE;
+                    result = global::Schema.Enums.Boon.Type.PvpWin;
                     break;
                 }
                 case 6:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_CAPTURE_RATE;
+                    result = global::Schema.Enums.Boon.Type.StatusUp;
                     break;
                 }
                 case 7:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_EXP_DICE;
+                    result = global::Schema.Enums.Boon.Type.FirstBilling;
                     break;
                 }
                 case 8:
                 {
-                    result = global::Schema.Enums.Boon.Type.BOON_OF_RECORD_BREAKER_DICE;
+                    result = global::Schema.Enums.Boon.Type.OperaUp;
                     break;
                 }
                 default:
@@ -834,7 +834,7 @@ namespace Magi.Client.Unity
         /// The ConnectEvent wrapper carries only extension data, the same as the other enum
         /// wrappers.
         /// </summary>
-        private static void Write_Schema_Enums_ConnectEvent(global::Schema.Enums.ConnectEvent instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.ConnectEvent instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof (global::Schema.Enums.ConnectEvent))
             {
@@ -844,7 +844,7 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::Schema.Enums.ConnectEvent Read_Schema_Enums_ConnectEvent(global::Schema.Enums.ConnectEvent instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.ConnectEvent Read(global::Schema.Enums.ConnectEvent instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -868,18 +868,18 @@ namespace Magi.Client.Unity
         /// <summary>
         /// ConnectEvent.Type has two wire values: LOGIN_END is 1 and LOGIN_FAILED is 2.
         /// </summary>
-        private static void Write_Schema_Enums_ConnectEvent_Type(global::Schema.Enums.ConnectEvent.Type value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.ConnectEvent.Type value, global::ProtoBuf.ProtoWriter dest)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::Schema.Enums.ConnectEvent.Type.LOGIN_END:
+                case global::Schema.Enums.ConnectEvent.Type.Item:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case global::Schema.Enums.ConnectEvent.Type.LOGIN_FAILED:
+                case global::Schema.Enums.ConnectEvent.Type.Costume:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
@@ -895,7 +895,7 @@ namespace Magi.Client.Unity
         /// <summary>
         /// Only 1 and 2 are accepted. Any other value, including 0, throws.
         /// </summary>
-        private static global::Schema.Enums.ConnectEvent.Type Read_Schema_Enums_ConnectEvent_Type(global::Schema.Enums.ConnectEvent.Type value, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.ConnectEvent.Type Read(global::Schema.Enums.ConnectEvent.Type value, global::ProtoBuf.ProtoReader source)
         {
             global::Schema.Enums.ConnectEvent.Type result = default(global::Schema.Enums.ConnectEvent.Type);
             int num = source.ReadInt32();
@@ -903,12 +903,12 @@ namespace Magi.Client.Unity
             {
                 case 1:
                 {
-                    result = global::Schema.Enums.ConnectEvent.Type.LOGIN_END;
+                    result = global::Schema.Enums.ConnectEvent.Type.Item;
                     break;
                 }
                 case 2:
                 {
-                    result = global::Schema.Enums.ConnectEvent.Type.LOGIN_FAILED;
+                    result = global::Schema.Enums.ConnectEvent.Type.Costume;
                     break;
                 }
                 default:
@@ -923,7 +923,7 @@ namespace Magi.Client.Unity
         /// <summary>
         /// The Coupon wrapper carries only extension data. Its Type is converted separately below.
         /// </summary>
-        private static void Write_Schema_Enums_Coupon(global::Schema.Enums.Coupon instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Coupon instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof (global::Schema.Enums.Coupon))
             {
@@ -933,7 +933,7 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::Schema.Enums.Coupon Read_Schema_Enums_Coupon(global::Schema.Enums.Coupon instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Coupon Read(global::Schema.Enums.Coupon instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -958,58 +958,58 @@ namespace Magi.Client.Unity
         /// Coupon.Type wire values run from 1 to 10. COUPON_NONE is 1, not 0, so a zero on the wire
         /// is rejected by the reader.
         /// </summary>
-        private static void Write_Schema_Enums_Coupon_Type(global::Schema.Enums.Coupon.Type value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Coupon.Type value, global::ProtoBuf.ProtoWriter dest)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::Schema.Enums.Coupon.Type.COUPON_NONE:
+                case global::Schema.Enums.Coupon.Type.BattleStone:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.COUPON_ITEM:
+                case global::Schema.Enums.Coupon.Type.Gold:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.COUPON_COSTUME:
+                case global::Schema.Enums.Coupon.Type.HPPotion:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.COUPON_MONSTER:
+                case global::Schema.Enums.Coupon.Type.NormalTicket:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.COUPON_BOON:
+                case global::Schema.Enums.Coupon.Type.Opera:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.COUPON_CLOSED:
+                case global::Schema.Enums.Coupon.Type.AllJewel:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.COUPON_NOT_EXIST:
+                case global::Schema.Enums.Coupon.Type.SpecialTicket:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.INVAILD_TERM:
+                case global::Schema.Enums.Coupon.Type.MonsterStone:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.ALREADY_USED:
+                case global::Schema.Enums.Coupon.Type.Monster:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 }
-                case global::Schema.Enums.Coupon.Type.ADD_MAIL:
+                case global::Schema.Enums.Coupon.Type.Costume:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
@@ -1025,7 +1025,7 @@ namespace Magi.Client.Unity
         /// <summary>
         /// Only wire values 1 to 10 are accepted. A 0 or anything above 10 throws.
         /// </summary>
-        private static global::Schema.Enums.Coupon.Type Read_Schema_Enums_Coupon_Type(global::Schema.Enums.Coupon.Type value, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Coupon.Type Read(global::Schema.Enums.Coupon.Type value, global::ProtoBuf.ProtoReader source)
         {
             global::Schema.Enums.Coupon.Type result = default(global::Schema.Enums.Coupon.Type);
             int num = source.ReadInt32();
@@ -1033,52 +1033,52 @@ namespace Magi.Client.Unity
             {
                 case 1:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_NONE;
+                    result = global::Schema.Enums.Coupon.Type.BattleStone;
                     break;
                 }
                 case 2:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_ITEM;
+                    result = global::Schema.Enums.Coupon.Type.Gold;
                     break;
                 }
                 case 3:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_COSTUME;
+                    result = global::Schema.Enums.Coupon.Type.HPPotion;
                     break;
                 }
                 case 4:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_MONSTER;
+                    result = global::Schema.Enums.Coupon.Type.NormalTicket;
                     break;
                 }
                 case 5:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_BOON;
+                    result = global::Schema.Enums.Coupon.Type.Opera;
                     break;
                 }
                 case 6:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_CLOSED;
+                    result = global::Schema.Enums.Coupon.Type.AllJewel;
                     break;
                 }
                 case 7:
                 {
-                    result = global::Schema.Enums.Coupon.Type.COUPON_NOT_EXIST;
+                    result = global::Schema.Enums.Coupon.Type.SpecialTicket;
                     break;
                 }
                 case 8:
                 {
-                    result = global::Schema.Enums.Coupon.Type.INVAILD_TERM;
+                    result = global::Schema.Enums.Coupon.Type.MonsterStone;
                     break;
                 }
                 case 9:
                 {
-                    result = global::Schema.Enums.Coupon.Type.ALREADY_USED;
+                    result = global::Schema.Enums.Coupon.Type.Monster;
                     break;
                 }
                 case 10:
                 {
-                    result = global::Schema.Enums.Coupon.Type.ADD_MAIL;
+                    result = global::Schema.Enums.Coupon.Type.Costume;
                     break;
                 }
                 default:
@@ -1094,7 +1094,7 @@ namespace Magi.Client.Unity
         /// The Currency wrapper carries only extension data. Its Type is converted separately
         /// below.
         /// </summary>
-        private static void Write_Schema_Enums_Currency(global::Schema.Enums.Currency instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Currency instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof (global::Schema.Enums.Currency))
             {
@@ -1104,7 +1104,7 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
-        private static global::Schema.Enums.Currency Read_Schema_Enums_Currency(global::Schema.Enums.Currency instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Currency Read(global::Schema.Enums.Currency instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -1128,23 +1128,23 @@ namespace Magi.Client.Unity
         /// <summary>
         /// Currency.Type wire values are ZULLY 1, BLESS 2 and On_The_Cash 3.
         /// </summary>
-        private static void Write_Schema_Enums_Currency_Type(global::Schema.Enums.Currency.Type value, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Currency.Type value, global::ProtoBuf.ProtoWriter dest)
         {
             
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case global::Schema.Enums.Currency.Type.ZULLY:
+                case global::Schema.Enums.Currency.Type.Gold:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
-                case global::Schema.Enums.Currency.Type.BLESS:
+                case global::Schema.Enums.Currency.Type.Opera:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
-                case global::Schema.Enums.Currency.Type.On_The_Cash:
+                case global::Schema.Enums.Currency.Type.BattleStone:
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
@@ -1160,7 +1160,7 @@ namespace Magi.Client.Unity
         /// <summary>
         /// Only 1 to 3 are accepted. Any other value, including 0, throws.
         /// </summary>
-        private static global::Schema.Enums.Currency.Type Read_Schema_Enums_Currency_Type(global::Schema.Enums.Currency.Type value, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Currency.Type Read(global::Schema.Enums.Currency.Type value, global::ProtoBuf.ProtoReader source)
         {
             global::Schema.Enums.Currency.Type result = default(global::Schema.Enums.Currency.Type);
             int num = source.ReadInt32();
@@ -1168,17 +1168,17 @@ namespace Magi.Client.Unity
             {
                 case 1:
                 {
-                    result = global::Schema.Enums.Currency.Type.ZULLY;
+                    result = global::Schema.Enums.Currency.Type.Gold;
                     break;
                 }
                 case 2:
                 {
-                    result = global::Schema.Enums.Currency.Type.BLESS;
+                    result = global::Schema.Enums.Currency.Type.Opera;
                     break;
                 }
                 case 3:
                 {
-                    result = global::Schema.Enums.Currency.Type.On_The_Cash;
+                    result = global::Schema.Enums.Currency.Type.BattleStone;
                     break;
                 }
                 default:
@@ -1194,7 +1194,7 @@ namespace Magi.Client.Unity
         /// The Error wrapper carries only extension data. A derived type throws here, as with the
         /// other wrappers.
         /// </summary>
-        private static void Write_Schema_Enums_Error(global::Schema.Enums.Error instance, global::ProtoBuf.ProtoWriter dest)
+        private static void Write(global::Schema.Enums.Error instance, global::ProtoBuf.ProtoWriter dest)
         {
             if (instance.GetType() != typeof (global::Schema.Enums.Error))
             {
@@ -1208,7 +1208,7 @@ namespace Magi.Client.Unity
         /// Every field is kept as extension data. An empty message still returns a new, registered
         /// Error instead of null.
         /// </summary>
-        private static global::Schema.Enums.Error Read_Schema_Enums_Error(global::Schema.Enums.Error instance, global::ProtoBuf.ProtoReader source)
+        private static global::Schema.Enums.Error Read(global::Schema.Enums.Error instance, global::ProtoBuf.ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)

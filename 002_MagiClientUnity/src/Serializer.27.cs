@@ -14,18 +14,18 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Error.Code.Unknown:
-                case Schema.Enums.Error.Code.TokenInvalid:
-                case Schema.Enums.Error.Code.TokenMissing:
-                case Schema.Enums.Error.Code.SignatureInvalid:
-                case Schema.Enums.Error.Code.SignatureMissing:
-                case Schema.Enums.Error.Code.DataMismatch:
-                case Schema.Enums.Error.Code.ResourceExpired:
-                case Schema.Enums.Error.Code.ResourceInvalid:
-                case Schema.Enums.Error.Code.ResourceMissing:
-                case Schema.Enums.Error.Code.DataIncomplete:
-                case Schema.Enums.Error.Code.DataDuplicated:
-                case Schema.Enums.Error.Code.Disconnected:
+                case Schema.Enums.Error.Code.Success:
+                case Schema.Enums.Error.Code.BlockedAccount:
+                case Schema.Enums.Error.Code.DeletedAccount:
+                case Schema.Enums.Error.Code.WrongPassword:
+                case Schema.Enums.Error.Code.DupeNickName:
+                case Schema.Enums.Error.Code.OldVersion:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
+                case Schema.Enums.Error.Code.NotEnoughGold:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
+                case Schema.Enums.Error.Code.Fail:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -60,27 +60,27 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 0:
-                    return Schema.Enums.Error.Code.Unknown;
+                    return Schema.Enums.Error.Code.Success;
                 case 1:
-                    return Schema.Enums.Error.Code.TokenInvalid;
+                    return Schema.Enums.Error.Code.BlockedAccount;
                 case 2:
-                    return Schema.Enums.Error.Code.TokenMissing;
+                    return Schema.Enums.Error.Code.DeletedAccount;
                 case 3:
-                    return Schema.Enums.Error.Code.SignatureInvalid;
+                    return Schema.Enums.Error.Code.WrongPassword;
                 case 4:
-                    return Schema.Enums.Error.Code.SignatureMissing;
+                    return Schema.Enums.Error.Code.DupeNickName;
                 case 5:
-                    return Schema.Enums.Error.Code.DataMismatch;
+                    return Schema.Enums.Error.Code.OldVersion;
                 case 100:
-                    return Schema.Enums.Error.Code.ResourceExpired;
+                    return Schema.Enums.Error.Code.NotEnoughOpera;
                 case 101:
-                    return Schema.Enums.Error.Code.ResourceInvalid;
+                    return Schema.Enums.Error.Code.NotEnoughGold;
                 case 102:
-                    return Schema.Enums.Error.Code.ResourceMissing;
+                    return Schema.Enums.Error.Code.NotEnoughBattleStone;
                 case 103:
-                    return Schema.Enums.Error.Code.DataIncomplete;
+                    return Schema.Enums.Error.Code.NotEnoughJewel;
                 case 104:
-                    return Schema.Enums.Error.Code.DataDuplicated;
+                    return Schema.Enums.Error.Code.NotEnoughLevel;
                 case 200:
                 case 300:
                 case 301:
@@ -91,7 +91,7 @@ namespace Magi.Client.Unity
                     // 300 by the second switch in Write.
                     return (Schema.Enums.Error.Code)number;
                 case 99999:
-                    return Schema.Enums.Error.Code.Disconnected;
+                    return Schema.Enums.Error.Code.Fail;
             }
 
             // ThrowEnumException is called for the exception it raises. The return below only
@@ -162,16 +162,16 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Item.Type.Normal:
-                case Schema.Enums.Item.Type.Selectable:
-                case Schema.Enums.Item.Type.Chance:
-                case Schema.Enums.Item.Type.Gift:
-                case Schema.Enums.Item.Type.Charter:
-                case Schema.Enums.Item.Type.Stuff:
-                case Schema.Enums.Item.Type.Evolve:
-                case Schema.Enums.Item.Type.Pet:
-                case Schema.Enums.Item.Type.Vehicle:
+                case Schema.Enums.Item.Type.UnknownItem1:
+                case Schema.Enums.Item.Type.UnknownItem2:
+                case Schema.Enums.Item.Type.UnknownItem3:
+                case Schema.Enums.Item.Type.UnknownItem4:
+                case Schema.Enums.Item.Type.HpPotion:
+                case Schema.Enums.Item.Type.UnknownItem6:
+                case Schema.Enums.Item.Type.MonsterStone:
+                case Schema.Enums.Item.Type.UnknownItem8:
                 case Schema.Enums.Item.Type.Costume:
+                case Schema.Enums.Item.Type.NormalTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -193,25 +193,25 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 1:
-                    return Schema.Enums.Item.Type.Normal;
+                    return Schema.Enums.Item.Type.UnknownItem1;
                 case 2:
-                    return Schema.Enums.Item.Type.Selectable;
+                    return Schema.Enums.Item.Type.UnknownItem2;
                 case 3:
-                    return Schema.Enums.Item.Type.Chance;
+                    return Schema.Enums.Item.Type.UnknownItem3;
                 case 4:
-                    return Schema.Enums.Item.Type.Gift;
+                    return Schema.Enums.Item.Type.UnknownItem4;
                 case 5:
-                    return Schema.Enums.Item.Type.Charter;
+                    return Schema.Enums.Item.Type.HpPotion;
                 case 6:
-                    return Schema.Enums.Item.Type.Stuff;
+                    return Schema.Enums.Item.Type.UnknownItem6;
                 case 7:
-                    return Schema.Enums.Item.Type.Evolve;
+                    return Schema.Enums.Item.Type.MonsterStone;
                 case 8:
-                    return Schema.Enums.Item.Type.Pet;
+                    return Schema.Enums.Item.Type.UnknownItem8;
                 case 9:
-                    return Schema.Enums.Item.Type.Vehicle;
-                case 10:
                     return Schema.Enums.Item.Type.Costume;
+                case 10:
+                    return Schema.Enums.Item.Type.NormalTicket;
                 case 11:
                     return (Schema.Enums.Item.Type)number;
             }
@@ -268,14 +268,14 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Jewel.Type.Unknown:
+                case Schema.Enums.Jewel.Type.None:
+                case Schema.Enums.Jewel.Type.Mana:
                 case Schema.Enums.Jewel.Type.Ruby:
-                case Schema.Enums.Jewel.Type.Scarlet:
-                case Schema.Enums.Jewel.Type.Magenta:
-                case Schema.Enums.Jewel.Type.Iris:
-                case Schema.Enums.Jewel.Type.Amethyst:
-                case Schema.Enums.Jewel.Type.Cobalt:
+                case Schema.Enums.Jewel.Type.Topaz:
+                case Schema.Enums.Jewel.Type.Emerald:
                 case Schema.Enums.Jewel.Type.Sapphire:
+                case Schema.Enums.Jewel.Type.Onyx:
+                case Schema.Enums.Jewel.Type.Garnett:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -289,21 +289,21 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 0:
-                    return Schema.Enums.Jewel.Type.Unknown;
+                    return Schema.Enums.Jewel.Type.None;
                 case 1:
-                    return Schema.Enums.Jewel.Type.Ruby;
+                    return Schema.Enums.Jewel.Type.Mana;
                 case 2:
-                    return Schema.Enums.Jewel.Type.Scarlet;
+                    return Schema.Enums.Jewel.Type.Ruby;
                 case 3:
-                    return Schema.Enums.Jewel.Type.Magenta;
+                    return Schema.Enums.Jewel.Type.Topaz;
                 case 4:
-                    return Schema.Enums.Jewel.Type.Iris;
+                    return Schema.Enums.Jewel.Type.Emerald;
                 case 5:
-                    return Schema.Enums.Jewel.Type.Amethyst;
-                case 6:
-                    return Schema.Enums.Jewel.Type.Cobalt;
-                case 7:
                     return Schema.Enums.Jewel.Type.Sapphire;
+                case 6:
+                    return Schema.Enums.Jewel.Type.Onyx;
+                case 7:
+                    return Schema.Enums.Jewel.Type.Garnett;
             }
 
             source.ThrowEnumException(typeof(Schema.Enums.Jewel.Type), number);
@@ -357,16 +357,16 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Log.Category.Unknown:
-                case Schema.Enums.Log.Category.Error:
-                case Schema.Enums.Log.Category.Start:
-                case Schema.Enums.Log.Category.Quit:
-                case Schema.Enums.Log.Category.Retry:
-                case Schema.Enums.Log.Category.Continue:
-                case Schema.Enums.Log.Category.BonusStart:
-                case Schema.Enums.Log.Category.BonusClear:
-                case Schema.Enums.Log.Category.BonusFail:
-                case Schema.Enums.Log.Category.BonusTime:
+                case Schema.Enums.Log.Category.AllCategory:
+                case Schema.Enums.Log.Category.Monster:
+                case Schema.Enums.Log.Category.Jewel:
+                case Schema.Enums.Log.Category.Currency:
+                case Schema.Enums.Log.Category.Opera:
+                case Schema.Enums.Log.Category.Gold:
+                case Schema.Enums.Log.Category.BattleStone:
+                case Schema.Enums.Log.Category.Item:
+                case Schema.Enums.Log.Category.Costume:
+                case Schema.Enums.Log.Category.Post:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -380,25 +380,25 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 0:
-                    return Schema.Enums.Log.Category.Unknown;
+                    return Schema.Enums.Log.Category.AllCategory;
                 case 1:
-                    return Schema.Enums.Log.Category.Error;
+                    return Schema.Enums.Log.Category.Monster;
                 case 2:
-                    return Schema.Enums.Log.Category.Start;
+                    return Schema.Enums.Log.Category.Jewel;
                 case 3:
-                    return Schema.Enums.Log.Category.Quit;
+                    return Schema.Enums.Log.Category.Currency;
                 case 4:
-                    return Schema.Enums.Log.Category.Retry;
+                    return Schema.Enums.Log.Category.Opera;
                 case 5:
-                    return Schema.Enums.Log.Category.Continue;
+                    return Schema.Enums.Log.Category.Gold;
                 case 6:
-                    return Schema.Enums.Log.Category.BonusStart;
+                    return Schema.Enums.Log.Category.BattleStone;
                 case 7:
-                    return Schema.Enums.Log.Category.BonusClear;
+                    return Schema.Enums.Log.Category.Item;
                 case 8:
-                    return Schema.Enums.Log.Category.BonusFail;
+                    return Schema.Enums.Log.Category.Costume;
                 case 9:
-                    return Schema.Enums.Log.Category.BonusTime;
+                    return Schema.Enums.Log.Category.Post;
             }
 
             source.ThrowEnumException(typeof(Schema.Enums.Log.Category), number);
@@ -415,30 +415,30 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Log.Desc.StageClear:
-                case Schema.Enums.Log.Desc.StageFail:
-                case Schema.Enums.Log.Desc.LackSkillPoint:
-                case Schema.Enums.Log.Desc.LackBuyGold:
-                case Schema.Enums.Log.Desc.LackProductGold:
-                case Schema.Enums.Log.Desc.LackSellGold:
-                case Schema.Enums.Log.Desc.Shopping:
-                case Schema.Enums.Log.Desc.SelectArtifact:
-                case Schema.Enums.Log.Desc.ChainW10:
-                case Schema.Enums.Log.Desc.ChainW15:
-                case Schema.Enums.Log.Desc.ChainW20:
-                case Schema.Enums.Log.Desc.ClearW10:
-                case Schema.Enums.Log.Desc.ClearW15:
-                case Schema.Enums.Log.Desc.ClearW20:
-                case Schema.Enums.Log.Desc.ScoreW10:
-                case Schema.Enums.Log.Desc.ScoreW15:
-                case Schema.Enums.Log.Desc.ScoreW20:
-                case Schema.Enums.Log.Desc.ScoreL20:
-                case Schema.Enums.Log.Desc.ScoreL25:
-                case Schema.Enums.Log.Desc.ScoreL30:
-                case Schema.Enums.Log.Desc.ScoreL35:
-                case Schema.Enums.Log.Desc.ScoreL40:
-                case Schema.Enums.Log.Desc.PerfectW10:
-                case Schema.Enums.Log.Desc.PerfectW15:
+                case Schema.Enums.Log.Desc.AllDesc:
+                case Schema.Enums.Log.Desc.ClearDungeon:
+                case Schema.Enums.Log.Desc.TransMonster:
+                case Schema.Enums.Log.Desc.EvolutionMonster:
+                case Schema.Enums.Log.Desc.ReinforceMonster:
+                case Schema.Enums.Log.Desc.OpenMail:
+                case Schema.Enums.Log.Desc.Tutorial:
+                case Schema.Enums.Log.Desc.Achievement:
+                case Schema.Enums.Log.Desc.Coupon:
+                case Schema.Enums.Log.Desc.Sell:
+                case Schema.Enums.Log.Desc.Boost:
+                case Schema.Enums.Log.Desc.BuyGold:
+                case Schema.Enums.Log.Desc.BuyItem:
+                case Schema.Enums.Log.Desc.BuyBattleStone:
+                case Schema.Enums.Log.Desc.ExpandCapacity:
+                case Schema.Enums.Log.Desc.InviteKakao:
+                case Schema.Enums.Log.Desc.Connect:
+                case Schema.Enums.Log.Desc.DeleteMail:
+                case Schema.Enums.Log.Desc.BuyOpera:
+                case Schema.Enums.Log.Desc.Tool:
+                case Schema.Enums.Log.Desc.EventConnect:
+                case Schema.Enums.Log.Desc.Reply:
+                case Schema.Enums.Log.Desc.BuyRandomBox:
+                case Schema.Enums.Log.Desc.BuyCostume:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -452,53 +452,53 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 0:
-                    return Schema.Enums.Log.Desc.StageClear;
+                    return Schema.Enums.Log.Desc.AllDesc;
                 case 1:
-                    return Schema.Enums.Log.Desc.StageFail;
+                    return Schema.Enums.Log.Desc.ClearDungeon;
                 case 2:
-                    return Schema.Enums.Log.Desc.LackSkillPoint;
+                    return Schema.Enums.Log.Desc.TransMonster;
                 case 3:
-                    return Schema.Enums.Log.Desc.LackBuyGold;
+                    return Schema.Enums.Log.Desc.EvolutionMonster;
                 case 4:
-                    return Schema.Enums.Log.Desc.LackProductGold;
+                    return Schema.Enums.Log.Desc.ReinforceMonster;
                 case 5:
-                    return Schema.Enums.Log.Desc.LackSellGold;
+                    return Schema.Enums.Log.Desc.OpenMail;
                 case 6:
-                    return Schema.Enums.Log.Desc.Shopping;
+                    return Schema.Enums.Log.Desc.Tutorial;
                 case 7:
-                    return Schema.Enums.Log.Desc.SelectArtifact;
+                    return Schema.Enums.Log.Desc.Achievement;
                 case 8:
-                    return Schema.Enums.Log.Desc.ChainW10;
+                    return Schema.Enums.Log.Desc.Coupon;
                 case 9:
-                    return Schema.Enums.Log.Desc.ChainW15;
+                    return Schema.Enums.Log.Desc.Sell;
                 case 10:
-                    return Schema.Enums.Log.Desc.ChainW20;
+                    return Schema.Enums.Log.Desc.Boost;
                 case 11:
-                    return Schema.Enums.Log.Desc.ClearW10;
+                    return Schema.Enums.Log.Desc.BuyGold;
                 case 12:
-                    return Schema.Enums.Log.Desc.ClearW15;
+                    return Schema.Enums.Log.Desc.BuyItem;
                 case 13:
-                    return Schema.Enums.Log.Desc.ClearW20;
+                    return Schema.Enums.Log.Desc.BuyBattleStone;
                 case 14:
-                    return Schema.Enums.Log.Desc.ScoreW10;
+                    return Schema.Enums.Log.Desc.ExpandCapacity;
                 case 15:
-                    return Schema.Enums.Log.Desc.ScoreW15;
+                    return Schema.Enums.Log.Desc.InviteKakao;
                 case 16:
-                    return Schema.Enums.Log.Desc.ScoreW20;
+                    return Schema.Enums.Log.Desc.Connect;
                 case 17:
-                    return Schema.Enums.Log.Desc.ScoreL20;
+                    return Schema.Enums.Log.Desc.DeleteMail;
                 case 18:
-                    return Schema.Enums.Log.Desc.ScoreL25;
+                    return Schema.Enums.Log.Desc.BuyOpera;
                 case 19:
-                    return Schema.Enums.Log.Desc.ScoreL30;
+                    return Schema.Enums.Log.Desc.Tool;
                 case 20:
-                    return Schema.Enums.Log.Desc.ScoreL35;
+                    return Schema.Enums.Log.Desc.EventConnect;
                 case 21:
-                    return Schema.Enums.Log.Desc.ScoreL40;
+                    return Schema.Enums.Log.Desc.Reply;
                 case 22:
-                    return Schema.Enums.Log.Desc.PerfectW10;
+                    return Schema.Enums.Log.Desc.BuyRandomBox;
                 case 23:
-                    return Schema.Enums.Log.Desc.PerfectW15;
+                    return Schema.Enums.Log.Desc.BuyCostume;
             }
 
             source.ThrowEnumException(typeof(Schema.Enums.Log.Desc), number);
@@ -553,10 +553,10 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Market.Type.FreeGetChance:
-                case Schema.Enums.Market.Type.FreeScoreAdd:
-                case Schema.Enums.Market.Type.CashItem:
-                case Schema.Enums.Market.Type.CashChance:
+                case Schema.Enums.Market.Type.GooglePlay:
+                case Schema.Enums.Market.Type.TStore:
+                case Schema.Enums.Market.Type.Naver:
+                case Schema.Enums.Market.Type.AxoXPlay:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -570,13 +570,13 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 1:
-                    return Schema.Enums.Market.Type.FreeGetChance;
+                    return Schema.Enums.Market.Type.GooglePlay;
                 case 2:
-                    return Schema.Enums.Market.Type.FreeScoreAdd;
+                    return Schema.Enums.Market.Type.TStore;
                 case 3:
-                    return Schema.Enums.Market.Type.CashItem;
+                    return Schema.Enums.Market.Type.Naver;
                 case 4:
-                    return Schema.Enums.Market.Type.CashChance;
+                    return Schema.Enums.Market.Type.AxoXPlay;
             }
 
             source.ThrowEnumException(typeof(Schema.Enums.Market.Type), number);
@@ -632,10 +632,10 @@ namespace Magi.Client.Unity
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (value)
             {
-                case Schema.Enums.Permission.Type.Member:
-                case Schema.Enums.Permission.Type.Moderator:
-                case Schema.Enums.Permission.Type.Management:
+                case Schema.Enums.Permission.Type.User:
+                case Schema.Enums.Permission.Type.GM:
                 case Schema.Enums.Permission.Type.Admin:
+                case Schema.Enums.Permission.Type.Root:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
                     return;
             }
@@ -655,13 +655,13 @@ namespace Magi.Client.Unity
             switch (number)
             {
                 case 1:
-                    return Schema.Enums.Permission.Type.Member;
+                    return Schema.Enums.Permission.Type.User;
                 case 16:
-                    return Schema.Enums.Permission.Type.Moderator;
+                    return Schema.Enums.Permission.Type.GM;
                 case 1048576:
-                    return Schema.Enums.Permission.Type.Management;
-                case 16777216:
                     return Schema.Enums.Permission.Type.Admin;
+                case 16777216:
+                    return Schema.Enums.Permission.Type.Root;
             }
 
             source.ThrowEnumException(typeof(Schema.Enums.Permission.Type), number);

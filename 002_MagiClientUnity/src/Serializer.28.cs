@@ -50,20 +50,20 @@ namespace Magi.Client.Unity {
         static void Write(Schema.Enums.Post.Attach obj, ProtoWriter writer) {
             // The header is written before the value is matched, so a value that throws leaves
             // this header in the output.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 // Each case writes the member's own numeric value. Renumbering the enum changes
                 // what goes on the wire, so both ends must share the same numbering.
-                case Schema.Enums.Post.Attach.NONE: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.NONE, writer); break;
+                case Schema.Enums.Post.Attach.BattleStone: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.BattleStone, writer); break;
+                case Schema.Enums.Post.Attach.Gold: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Gold, writer); break;
+                case Schema.Enums.Post.Attach.HPPotion: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.HPPotion, writer); break;
+                case Schema.Enums.Post.Attach.NormalTicket: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.NormalTicket, writer); break;
+                case Schema.Enums.Post.Attach.Opera: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Opera, writer); break;
+                case Schema.Enums.Post.Attach.AllJewel: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.AllJewel, writer); break;
+                case Schema.Enums.Post.Attach.SpecialTicket: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.SpecialTicket, writer); break;
+                case Schema.Enums.Post.Attach.MonsterStone: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.MonsterStone, writer); break;
                 case Schema.Enums.Post.Attach.Monster: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Monster, writer); break;
-                case Schema.Enums.Post.Attach.Item: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Item, writer); break;
-                case Schema.Enums.Post.Attach.Relic: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Relic, writer); break;
-                case Schema.Enums.Post.Attach.Money: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Money, writer); break;
-                case Schema.Enums.Post.Attach.Mana: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Mana, writer); break;
-                case Schema.Enums.Post.Attach.Jewel: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Jewel, writer); break;
-                case Schema.Enums.Post.Attach.Boon: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Boon, writer); break;
-                case Schema.Enums.Post.Attach.Coupon: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Coupon, writer); break;
-                case Schema.Enums.Post.Attach.LimitedBox: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.LimitedBox, writer); break;
+                case Schema.Enums.Post.Attach.Costume: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Attach.Costume, writer); break;
                 // Integers outside the declared members end here and raise a serialization error
                 // instead of being written.
                 default: ProtoWriter.ThrowEnumException(writer, obj); break;
@@ -78,16 +78,16 @@ namespace Magi.Client.Unity {
             Schema.Enums.Post.Attach result = default(Schema.Enums.Post.Attach);
             object value = reader.ReadInt32();
             switch ((int)value) {
-                case (int)Schema.Enums.Post.Attach.NONE: result = Schema.Enums.Post.Attach.NONE; break;
+                case (int)Schema.Enums.Post.Attach.BattleStone: result = Schema.Enums.Post.Attach.BattleStone; break;
+                case (int)Schema.Enums.Post.Attach.Gold: result = Schema.Enums.Post.Attach.Gold; break;
+                case (int)Schema.Enums.Post.Attach.HPPotion: result = Schema.Enums.Post.Attach.HPPotion; break;
+                case (int)Schema.Enums.Post.Attach.NormalTicket: result = Schema.Enums.Post.Attach.NormalTicket; break;
+                case (int)Schema.Enums.Post.Attach.Opera: result = Schema.Enums.Post.Attach.Opera; break;
+                case (int)Schema.Enums.Post.Attach.AllJewel: result = Schema.Enums.Post.Attach.AllJewel; break;
+                case (int)Schema.Enums.Post.Attach.SpecialTicket: result = Schema.Enums.Post.Attach.SpecialTicket; break;
+                case (int)Schema.Enums.Post.Attach.MonsterStone: result = Schema.Enums.Post.Attach.MonsterStone; break;
                 case (int)Schema.Enums.Post.Attach.Monster: result = Schema.Enums.Post.Attach.Monster; break;
-                case (int)Schema.Enums.Post.Attach.Item: result = Schema.Enums.Post.Attach.Item; break;
-                case (int)Schema.Enums.Post.Attach.Relic: result = Schema.Enums.Post.Attach.Relic; break;
-                case (int)Schema.Enums.Post.Attach.Money: result = Schema.Enums.Post.Attach.Money; break;
-                case (int)Schema.Enums.Post.Attach.Mana: result = Schema.Enums.Post.Attach.Mana; break;
-                case (int)Schema.Enums.Post.Attach.Jewel: result = Schema.Enums.Post.Attach.Jewel; break;
-                case (int)Schema.Enums.Post.Attach.Boon: result = Schema.Enums.Post.Attach.Boon; break;
-                case (int)Schema.Enums.Post.Attach.Coupon: result = Schema.Enums.Post.Attach.Coupon; break;
-                case (int)Schema.Enums.Post.Attach.LimitedBox: result = Schema.Enums.Post.Attach.LimitedBox; break;
+                case (int)Schema.Enums.Post.Attach.Costume: result = Schema.Enums.Post.Attach.Costume; break;
                 // A number from the wire that matches no declared member is rejected and is never
                 // passed on as an undeclared enum value. A member added on one end therefore needs
                 // this switch updated before such messages can be read.
@@ -101,10 +101,10 @@ namespace Magi.Client.Unity {
         /// are accepted. The enum's default value is accepted only if it equals one of these two.
         /// </summary>
         static void Write(Schema.Enums.Post.Type obj, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
-                case Schema.Enums.Post.Type.MailRecieved: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Type.MailRecieved, writer); break;
-                case Schema.Enums.Post.Type.MailSended: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Type.MailSended, writer); break;
+                case Schema.Enums.Post.Type.System: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Type.System, writer); break;
+                case Schema.Enums.Post.Type.User: ProtoWriter.WriteInt32((int)Schema.Enums.Post.Type.User, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -117,8 +117,8 @@ namespace Magi.Client.Unity {
             Schema.Enums.Post.Type result = default(Schema.Enums.Post.Type);
             object value = reader.ReadInt32();
             switch ((int)value) {
-                case (int)Schema.Enums.Post.Type.MailRecieved: result = Schema.Enums.Post.Type.MailRecieved; break;
-                case (int)Schema.Enums.Post.Type.MailSended: result = Schema.Enums.Post.Type.MailSended; break;
+                case (int)Schema.Enums.Post.Type.System: result = Schema.Enums.Post.Type.System; break;
+                case (int)Schema.Enums.Post.Type.User: result = Schema.Enums.Post.Type.User; break;
                 default: reader.ThrowEnumException(typeof(Schema.Enums.Post.Type), (int)value); break;
             }
             return result;
@@ -160,11 +160,11 @@ namespace Magi.Client.Unity {
         /// accepted, and any other value throws.
         /// </summary>
         static void Write(Schema.Enums.RandomBox.Type obj, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
-                case Schema.Enums.RandomBox.Type.BasicBox: ProtoWriter.WriteInt32((int)Schema.Enums.RandomBox.Type.BasicBox, writer); break;
-                case Schema.Enums.RandomBox.Type.ManaFragment: ProtoWriter.WriteInt32((int)Schema.Enums.RandomBox.Type.ManaFragment, writer); break;
-                case Schema.Enums.RandomBox.Type.EDungeonTicket: ProtoWriter.WriteInt32((int)Schema.Enums.RandomBox.Type.EDungeonTicket, writer); break;
+                case Schema.Enums.RandomBox.Type.RandomBoxOpera: ProtoWriter.WriteInt32((int)Schema.Enums.RandomBox.Type.RandomBoxOpera, writer); break;
+                case Schema.Enums.RandomBox.Type.RandomBoxGold: ProtoWriter.WriteInt32((int)Schema.Enums.RandomBox.Type.RandomBoxGold, writer); break;
+                case Schema.Enums.RandomBox.Type.RandomBoxOperaSpecial: ProtoWriter.WriteInt32((int)Schema.Enums.RandomBox.Type.RandomBoxOperaSpecial, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -176,9 +176,9 @@ namespace Magi.Client.Unity {
             Schema.Enums.RandomBox.Type result = default(Schema.Enums.RandomBox.Type);
             object value = reader.ReadInt32();
             switch ((int)value) {
-                case (int)Schema.Enums.RandomBox.Type.BasicBox: result = Schema.Enums.RandomBox.Type.BasicBox; break;
-                case (int)Schema.Enums.RandomBox.Type.ManaFragment: result = Schema.Enums.RandomBox.Type.ManaFragment; break;
-                case (int)Schema.Enums.RandomBox.Type.EDungeonTicket: result = Schema.Enums.RandomBox.Type.EDungeonTicket; break;
+                case (int)Schema.Enums.RandomBox.Type.RandomBoxOpera: result = Schema.Enums.RandomBox.Type.RandomBoxOpera; break;
+                case (int)Schema.Enums.RandomBox.Type.RandomBoxGold: result = Schema.Enums.RandomBox.Type.RandomBoxGold; break;
+                case (int)Schema.Enums.RandomBox.Type.RandomBoxOperaSpecial: result = Schema.Enums.RandomBox.Type.RandomBoxOperaSpecial; break;
                 default: reader.ThrowEnumException(typeof(Schema.Enums.RandomBox.Type), (int)value); break;
             }
             return result;
@@ -216,17 +216,17 @@ namespace Magi.Client.Unity {
         /// others; only numbers outside the seven members throw.
         /// </summary>
         static void Write(Schema.Enums.Shop.Type obj, ProtoWriter writer) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (obj) {
                 // A negative member value would take ten bytes on the wire, since WriteInt32 under
                 // varint sign-extends to 64 bits.
-                case Schema.Enums.Shop.Type.Unknown: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Unknown, writer); break;
-                case Schema.Enums.Shop.Type.Capacity_10: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Capacity_10, writer); break;
-                case Schema.Enums.Shop.Type.Capacity_30: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Capacity_30, writer); break;
-                case Schema.Enums.Shop.Type.Capacity_60: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Capacity_60, writer); break;
-                case Schema.Enums.Shop.Type.Capacity_100: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Capacity_100, writer); break;
-                case Schema.Enums.Shop.Type.Capacity_120: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Capacity_120, writer); break;
-                case Schema.Enums.Shop.Type.Capacity_150: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Capacity_150, writer); break;
+                case Schema.Enums.Shop.Type.None: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.None, writer); break;
+                case Schema.Enums.Shop.Type.Boost: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Boost, writer); break;
+                case Schema.Enums.Shop.Type.Gold: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Gold, writer); break;
+                case Schema.Enums.Shop.Type.Opera: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Opera, writer); break;
+                case Schema.Enums.Shop.Type.Item: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.Item, writer); break;
+                case Schema.Enums.Shop.Type.BattleStone: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.BattleStone, writer); break;
+                case Schema.Enums.Shop.Type.RandomBox: ProtoWriter.WriteInt32((int)Schema.Enums.Shop.Type.RandomBox, writer); break;
                 default: ProtoWriter.ThrowEnumException(writer, obj); break;
             }
         }
@@ -239,13 +239,13 @@ namespace Magi.Client.Unity {
             Schema.Enums.Shop.Type result = default(Schema.Enums.Shop.Type);
             object value = reader.ReadInt32();
             switch ((int)value) {
-                case (int)Schema.Enums.Shop.Type.Unknown: result = Schema.Enums.Shop.Type.Unknown; break;
-                case (int)Schema.Enums.Shop.Type.Capacity_10: result = Schema.Enums.Shop.Type.Capacity_10; break;
-                case (int)Schema.Enums.Shop.Type.Capacity_30: result = Schema.Enums.Shop.Type.Capacity_30; break;
-                case (int)Schema.Enums.Shop.Type.Capacity_60: result = Schema.Enums.Shop.Type.Capacity_60; break;
-                case (int)Schema.Enums.Shop.Type.Capacity_100: result = Schema.Enums.Shop.Type.Capacity_100; break;
-                case (int)Schema.Enums.Shop.Type.Capacity_120: result = Schema.Enums.Shop.Type.Capacity_120; break;
-                case (int)Schema.Enums.Shop.Type.Capacity_150: result = Schema.Enums.Shop.Type.Capacity_150; break;
+                case (int)Schema.Enums.Shop.Type.None: result = Schema.Enums.Shop.Type.None; break;
+                case (int)Schema.Enums.Shop.Type.Boost: result = Schema.Enums.Shop.Type.Boost; break;
+                case (int)Schema.Enums.Shop.Type.Gold: result = Schema.Enums.Shop.Type.Gold; break;
+                case (int)Schema.Enums.Shop.Type.Opera: result = Schema.Enums.Shop.Type.Opera; break;
+                case (int)Schema.Enums.Shop.Type.Item: result = Schema.Enums.Shop.Type.Item; break;
+                case (int)Schema.Enums.Shop.Type.BattleStone: result = Schema.Enums.Shop.Type.BattleStone; break;
+                case (int)Schema.Enums.Shop.Type.RandomBox: result = Schema.Enums.Shop.Type.RandomBox; break;
                 default: reader.ThrowEnumException(typeof(Schema.Enums.Shop.Type), (int)value); break;
             }
             return result;
@@ -268,7 +268,7 @@ namespace Magi.Client.Unity {
         /// Inserting or reordering a case without renumbering both sends values to the wrong
         /// writer.
         /// </summary>
-        protected internal override void Serialize(int key, object value, ProtoWriter writer) {
+        protected override void Serialize(int key, object value, ProtoWriter writer) {
             switch(key) {
                 // Each cast throws InvalidCastException if value is not of the type that belongs
                 // to this key.

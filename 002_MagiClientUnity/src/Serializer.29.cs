@@ -10,7 +10,7 @@ namespace Magi.Client.Unity
         /// read into the wrong type. A non-null value of the wrong type makes its cast throw
         /// InvalidCastException.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
         {
             // Message classes are cast directly because casting a null reference to a class gives
             // null, so null here means there is no existing instance to fill. Enum keys go through

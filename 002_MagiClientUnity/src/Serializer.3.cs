@@ -346,34 +346,34 @@ namespace Magi.Client.Unity {
                 // no named member here. Any other value, including one added to the enum later,
                 // throws unless it is also added to this switch and to the matching one in Read.
                 switch(val) {
-                    case Schema.Enums.Error.Code.SUCCESS:
+                    case Schema.Enums.Error.Code.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.ERROR:
+                    case Schema.Enums.Error.Code.BlockedAccount:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.NOT_CONFIGURED:
+                    case Schema.Enums.Error.Code.DeletedAccount:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.NOT_FOUND:
+                    case Schema.Enums.Error.Code.WrongPassword:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.BAD_REQUEST:
+                    case Schema.Enums.Error.Code.DupeNickName:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.EXCEED_LIMIT:
+                    case Schema.Enums.Error.Code.OldVersion:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.REQ_PARAM:
+                    case Schema.Enums.Error.Code.NotEnoughOpera:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.REQ_ENERGY:
+                    case Schema.Enums.Error.Code.NotEnoughGold:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.REQ_LEVEL:
+                    case Schema.Enums.Error.Code.NotEnoughBattleStone:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.NULL:
+                    case Schema.Enums.Error.Code.NotEnoughJewel:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
                     case (Schema.Enums.Error.Code)104:
@@ -439,34 +439,34 @@ namespace Magi.Client.Unity {
                     int tmpValue = source.ReadInt32();
                     switch(tmpValue) {
                         case 0:
-                            pos_2=Schema.Enums.Error.Code.SUCCESS;
+                            pos_2=Schema.Enums.Error.Code.Success;
                             break;
                         case 1:
-                            pos_2=Schema.Enums.Error.Code.ERROR;
+                            pos_2=Schema.Enums.Error.Code.BlockedAccount;
                             break;
                         case 2:
-                            pos_2=Schema.Enums.Error.Code.NOT_CONFIGURED;
+                            pos_2=Schema.Enums.Error.Code.DeletedAccount;
                             break;
                         case 3:
-                            pos_2=Schema.Enums.Error.Code.NOT_FOUND;
+                            pos_2=Schema.Enums.Error.Code.WrongPassword;
                             break;
                         case 4:
-                            pos_2=Schema.Enums.Error.Code.BAD_REQUEST;
+                            pos_2=Schema.Enums.Error.Code.DupeNickName;
                             break;
                         case 5:
-                            pos_2=Schema.Enums.Error.Code.EXCEED_LIMIT;
+                            pos_2=Schema.Enums.Error.Code.OldVersion;
                             break;
                         case 100:
-                            pos_2=Schema.Enums.Error.Code.REQ_PARAM;
+                            pos_2=Schema.Enums.Error.Code.NotEnoughOpera;
                             break;
                         case 101:
-                            pos_2=Schema.Enums.Error.Code.REQ_ENERGY;
+                            pos_2=Schema.Enums.Error.Code.NotEnoughGold;
                             break;
                         case 102:
-                            pos_2=Schema.Enums.Error.Code.REQ_LEVEL;
+                            pos_2=Schema.Enums.Error.Code.NotEnoughBattleStone;
                             break;
                         case 103:
-                            pos_2=Schema.Enums.Error.Code.NULL;
+                            pos_2=Schema.Enums.Error.Code.NotEnoughJewel;
                             break;
                         case 104:
                             pos_2=(Schema.Enums.Error.Code)104;
@@ -585,34 +585,34 @@ namespace Magi.Client.Unity {
                 // that both sides agree on the same set.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 switch(val) {
-                    case Schema.Enums.Error.Code.SUCCESS:
+                    case Schema.Enums.Error.Code.Success:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.ERROR:
+                    case Schema.Enums.Error.Code.BlockedAccount:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.NOT_CONFIGURED:
+                    case Schema.Enums.Error.Code.DeletedAccount:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.NOT_FOUND:
+                    case Schema.Enums.Error.Code.WrongPassword:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.BAD_REQUEST:
+                    case Schema.Enums.Error.Code.DupeNickName:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.EXCEED_LIMIT:
+                    case Schema.Enums.Error.Code.OldVersion:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.REQ_PARAM:
+                    case Schema.Enums.Error.Code.NotEnoughOpera:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.REQ_ENERGY:
+                    case Schema.Enums.Error.Code.NotEnoughGold:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.REQ_LEVEL:
+                    case Schema.Enums.Error.Code.NotEnoughBattleStone:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
-                    case Schema.Enums.Error.Code.NULL:
+                    case Schema.Enums.Error.Code.NotEnoughJewel:
                         ProtoBuf.ProtoWriter.WriteInt32((int)val, dest);
                         break;
                     case (Schema.Enums.Error.Code)104:

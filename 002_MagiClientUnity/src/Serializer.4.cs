@@ -133,109 +133,109 @@ namespace Magi.Client.Unity
                                                     int num2 = b.ReadInt32();
                                                     if ((num2 == 0))
                                                     {
-                                                        num3 = Schema.Enums.Error.Code.SUCCESS;
+                                                        num3 = Schema.Enums.Error.Code.Success;
                                                     }
                                                     else
                                                     {
                                                         if ((num2 == 1))
                                                         {
-                                                            num3 = Schema.Enums.Error.Code.INVALID_REQUEST;
+                                                            num3 = Schema.Enums.Error.Code.BlockedAccount;
                                                         }
                                                         else
                                                         {
                                                             if ((num2 == 2))
                                                             {
-                                                                num3 = Schema.Enums.Error.Code.INVALID_MODEL;
+                                                                num3 = Schema.Enums.Error.Code.DeletedAccount;
                                                             }
                                                             else
                                                             {
                                                                 if ((num2 == 3))
                                                                 {
-                                                                    num3 = Schema.Enums.Error.Code.INVALID_TRANSACTION;
+                                                                    num3 = Schema.Enums.Error.Code.WrongPassword;
                                                                 }
                                                                 else
                                                                 {
                                                                     if ((num2 == 4))
                                                                     {
-                                                                        num3 = Schema.Enums.Error.Code.ERROR;
+                                                                        num3 = Schema.Enums.Error.Code.DupeNickName;
                                                                     }
                                                                     else
                                                                     {
                                                                         if ((num2 == 5))
                                                                         {
-                                                                            num3 = Schema.Enums.Error.Code.NOT_ENOUGH_DATA;
+                                                                            num3 = Schema.Enums.Error.Code.OldVersion;
                                                                         }
                                                                         else
                                                                         {
                                                                             if ((num2 == 100))
                                                                             {
-                                                                                num3 = Schema.Enums.Error.Code.GRANDSTACK_INTERNAL_SERVER_ERROR;
+                                                                                num3 = Schema.Enums.Error.Code.NotEnoughOpera;
                                                                             }
                                                                             else
                                                                             {
                                                                                 if ((num2 == 101))
                                                                                 {
-                                                                                    num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_ACCESS_TOKEN;
+                                                                                    num3 = Schema.Enums.Error.Code.NotEnoughGold;
                                                                                 }
                                                                                 else
                                                                                 {
                                                                                     if ((num2 == 102))
                                                                                     {
-                                                                                        num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_REQUEST;
+                                                                                        num3 = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                                                                     }
                                                                                     else
                                                                                     {
                                                                                         if ((num2 == 103))
                                                                                         {
-                                                                                            num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_TRANSACTION;
+                                                                                            num3 = Schema.Enums.Error.Code.NotEnoughJewel;
                                                                                         }
                                                                                         else
                                                                                         {
                                                                                             if ((num2 == 104))
                                                                                             {
-                                                                                                num3 = Schema.Enums.Error.Code.GRANDSTACK_IP_BLOCK_ACCOUNT;
+                                                                                                num3 = Schema.Enums.Error.Code.NotEnoughLevel;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 if ((num2 == 200))
                                                                                                 {
-                                                                                                    num3 = Schema.Enums.Error.Code.NO_PERMISSION;
+                                                                                                    num3 = Schema.Enums.Error.Code.InventoryFull;
                                                                                                 }
                                                                                                 else
                                                                                                 {
                                                                                                     if ((num2 == 300))
                                                                                                     {
-                                                                                                        num3 = Schema.Enums.Error.Code.NO_DATA;
+                                                                                                        num3 = Schema.Enums.Error.Code.DupeReceipt;
                                                                                                     }
                                                                                                     else
                                                                                                     {
                                                                                                         if ((num2 == 301))
                                                                                                         {
-                                                                                                            num3 = Schema.Enums.Error.Code.MAINTENANCE;
+                                                                                                            num3 = Schema.Enums.Error.Code.WrongReceipt;
                                                                                                         }
                                                                                                         else
                                                                                                         {
                                                                                                             if ((num2 == 400))
                                                                                                             {
-                                                                                                                num3 = Schema.Enums.Error.Code.ALREADY_EXIST;
+                                                                                                                num3 = Schema.Enums.Error.Code.FriendFull;
                                                                                                             }
                                                                                                             else
                                                                                                             {
                                                                                                                 if ((num2 == 401))
                                                                                                                 {
-                                                                                                                    num3 = Schema.Enums.Error.Code.NOT_EXIST;
+                                                                                                                    num3 = Schema.Enums.Error.Code.DeleteFriendFull;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
                                                                                                                     if ((num2 == 500))
                                                                                                                     {
-                                                                                                                        num3 = Schema.Enums.Error.Code.PERMISSION;
+                                                                                                                        num3 = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
                                                                                                                         if ((num2 == 99999))
                                                                                                                         {
-                                                                                                                            num3 = Schema.Enums.Error.Code.GATEWAY_ERROR;
+                                                                                                                            num3 = Schema.Enums.Error.Code.Fail;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
@@ -311,9 +311,9 @@ namespace Magi.Client.Unity
             }
             // Fields 1 and 2 are always written, even when they are 0. A reader therefore always
             // sees EquipType and MonsterId explicitly, unlike the slot fields below.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.EquipType, b);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.MonsterId, b);
             // The slot codes and TotExpUp are written only when non-zero. A zero is
             // indistinguishable from "not sent", and the reader leaves such a field at its
@@ -322,31 +322,31 @@ namespace Magi.Client.Unity
             num = a.Slot_1_itemCode;
             if ((num != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.Slot_2_itemCode;
             if ((num != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.Slot_3_itemCode;
             if ((num != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.Slot_4_itemCode;
             if ((num != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             num = a.Slot_5_itemCode;
             if ((num != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             // A negative TotExpUp is still written, as a 10-byte varint, because int32 varints
@@ -354,7 +354,7 @@ namespace Magi.Client.Unity
             num = a.TotExpUp;
             if ((num != 0))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             // A null UseItems list writes nothing, which is the same on the wire as an empty list.
@@ -378,114 +378,114 @@ namespace Magi.Client.Unity
             // Error is always written, even for SUCCESS, which goes out as field 10 with value 0.
             // The key byte is (10 << 3) | 0 = 80.
             Schema.Enums.Error.Code error = a.Error;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
             #region error
             // Enum-to-wire mapping. It must mirror the reader's table exactly, or a round trip
             // changes the code. The wire value 99999 needs 3 varint bytes, since it lies between
             // 16384 and 131071.
-            if (error == Schema.Enums.Error.Code.SUCCESS)
+            if (error == Schema.Enums.Error.Code.Success)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
             else
             {
-                if (error == Schema.Enums.Error.Code.INVALID_REQUEST)
+                if (error == Schema.Enums.Error.Code.BlockedAccount)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 }
                 else
                 {
-                    if (error == Schema.Enums.Error.Code.INVALID_MODEL)
+                    if (error == Schema.Enums.Error.Code.DeletedAccount)
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     }
                     else
                     {
-                        if (error == Schema.Enums.Error.Code.INVALID_TRANSACTION)
+                        if (error == Schema.Enums.Error.Code.WrongPassword)
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         }
                         else
                         {
-                            if (error == Schema.Enums.Error.Code.ERROR)
+                            if (error == Schema.Enums.Error.Code.DupeNickName)
                             {
                                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                             }
                             else
                             {
-                                if (error == Schema.Enums.Error.Code.NOT_ENOUGH_DATA)
+                                if (error == Schema.Enums.Error.Code.OldVersion)
                                 {
                                     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                                 }
                                 else
                                 {
-                                    if (error == Schema.Enums.Error.Code.GRANDSTACK_INTERNAL_SERVER_ERROR)
+                                    if (error == Schema.Enums.Error.Code.NotEnoughOpera)
                                     {
                                         global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
                                     }
                                     else
                                     {
-                                        if (error == Schema.Enums.Error.Code.GRANDSTACK_INVALID_ACCESS_TOKEN)
+                                        if (error == Schema.Enums.Error.Code.NotEnoughGold)
                                         {
                                             global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
                                         }
                                         else
                                         {
-                                            if (error == Schema.Enums.Error.Code.GRANDSTACK_INVALID_REQUEST)
+                                            if (error == Schema.Enums.Error.Code.NotEnoughBattleStone)
                                             {
                                                 global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
                                             }
                                             else
                                             {
-                                                if (error == Schema.Enums.Error.Code.GRANDSTACK_INVALID_TRANSACTION)
+                                                if (error == Schema.Enums.Error.Code.NotEnoughJewel)
                                                 {
                                                     global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
                                                 }
                                                 else
                                                 {
-                                                    if (error == Schema.Enums.Error.Code.GRANDSTACK_IP_BLOCK_ACCOUNT)
+                                                    if (error == Schema.Enums.Error.Code.NotEnoughLevel)
                                                     {
                                                         global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
                                                     }
                                                     else
                                                     {
-                                                        if (error == Schema.Enums.Error.Code.NO_PERMISSION)
+                                                        if (error == Schema.Enums.Error.Code.InventoryFull)
                                                         {
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
                                                         }
                                                         else
                                                         {
-                                                            if (error == Schema.Enums.Error.Code.NO_DATA)
+                                                            if (error == Schema.Enums.Error.Code.DupeReceipt)
                                                             {
                                                                 global::ProtoBuf.ProtoWriter.WriteInt32(300, b);
                                                             }
                                                             else
                                                             {
-                                                                if (error == Schema.Enums.Error.Code.MAINTENANCE)
+                                                                if (error == Schema.Enums.Error.Code.WrongReceipt)
                                                                 {
                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(301, b);
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (error == Schema.Enums.Error.Code.ALREADY_EXIST)
+                                                                    if (error == Schema.Enums.Error.Code.FriendFull)
                                                                     {
                                                                         global::ProtoBuf.ProtoWriter.WriteInt32(400, b);
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (error == Schema.Enums.Error.Code.NOT_EXIST)
+                                                                        if (error == Schema.Enums.Error.Code.DeleteFriendFull)
                                                                         {
                                                                             global::ProtoBuf.ProtoWriter.WriteInt32(401, b);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (error == Schema.Enums.Error.Code.PERMISSION)
+                                                                            if (error == Schema.Enums.Error.Code.GiveBattleStoneFull)
                                                                             {
                                                                                 global::ProtoBuf.ProtoWriter.WriteInt32(500, b);
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (error == Schema.Enums.Error.Code.GATEWAY_ERROR)
+                                                                                if (error == Schema.Enums.Error.Code.Fail)
                                                                                 {
                                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                                                                                 }
@@ -662,109 +662,109 @@ namespace Magi.Client.Unity
                                                         int num2 = b.ReadInt32();
                                                         if ((num2 == 0))
                                                         {
-                                                            num3 = Schema.Enums.Error.Code.SUCCESS;
+                                                            num3 = Schema.Enums.Error.Code.Success;
                                                         }
                                                         else
                                                         {
                                                             if ((num2 == 1))
                                                             {
-                                                                num3 = Schema.Enums.Error.Code.INVALID_REQUEST;
+                                                                num3 = Schema.Enums.Error.Code.BlockedAccount;
                                                             }
                                                             else
                                                             {
                                                                 if ((num2 == 2))
                                                                 {
-                                                                    num3 = Schema.Enums.Error.Code.INVALID_MODEL;
+                                                                    num3 = Schema.Enums.Error.Code.DeletedAccount;
                                                                 }
                                                                 else
                                                                 {
                                                                     if ((num2 == 3))
                                                                     {
-                                                                        num3 = Schema.Enums.Error.Code.INVALID_TRANSACTION;
+                                                                        num3 = Schema.Enums.Error.Code.WrongPassword;
                                                                     }
                                                                     else
                                                                     {
                                                                         if ((num2 == 4))
                                                                         {
-                                                                            num3 = Schema.Enums.Error.Code.ERROR;
+                                                                            num3 = Schema.Enums.Error.Code.DupeNickName;
                                                                         }
                                                                         else
                                                                         {
                                                                             if ((num2 == 5))
                                                                             {
-                                                                                num3 = Schema.Enums.Error.Code.NOT_ENOUGH_DATA;
+                                                                                num3 = Schema.Enums.Error.Code.OldVersion;
                                                                             }
                                                                             else
                                                                             {
                                                                                 if ((num2 == 100))
                                                                                 {
-                                                                                    num3 = Schema.Enums.Error.Code.GRANDSTACK_INTERNAL_SERVER_ERROR;
+                                                                                    num3 = Schema.Enums.Error.Code.NotEnoughOpera;
                                                                                 }
                                                                                 else
                                                                                 {
                                                                                     if ((num2 == 101))
                                                                                     {
-                                                                                        num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_ACCESS_TOKEN;
+                                                                                        num3 = Schema.Enums.Error.Code.NotEnoughGold;
                                                                                     }
                                                                                     else
                                                                                     {
                                                                                         if ((num2 == 102))
                                                                                         {
-                                                                                            num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_REQUEST;
+                                                                                            num3 = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                                                                         }
                                                                                         else
                                                                                         {
                                                                                             if ((num2 == 103))
                                                                                             {
-                                                                                                num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_TRANSACTION;
+                                                                                                num3 = Schema.Enums.Error.Code.NotEnoughJewel;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 if ((num2 == 104))
                                                                                                 {
-                                                                                                    num3 = Schema.Enums.Error.Code.GRANDSTACK_IP_BLOCK_ACCOUNT;
+                                                                                                    num3 = Schema.Enums.Error.Code.NotEnoughLevel;
                                                                                                 }
                                                                                                 else
                                                                                                 {
                                                                                                     if ((num2 == 200))
                                                                                                     {
-                                                                                                        num3 = Schema.Enums.Error.Code.NO_PERMISSION;
+                                                                                                        num3 = Schema.Enums.Error.Code.InventoryFull;
                                                                                                     }
                                                                                                     else
                                                                                                     {
                                                                                                         if ((num2 == 300))
                                                                                                         {
-                                                                                                            num3 = Schema.Enums.Error.Code.NO_DATA;
+                                                                                                            num3 = Schema.Enums.Error.Code.DupeReceipt;
                                                                                                         }
                                                                                                         else
                                                                                                         {
                                                                                                             if ((num2 == 301))
                                                                                                             {
-                                                                                                                num3 = Schema.Enums.Error.Code.MAINTENANCE;
+                                                                                                                num3 = Schema.Enums.Error.Code.WrongReceipt;
                                                                                                             }
                                                                                                             else
                                                                                                             {
                                                                                                                 if ((num2 == 400))
                                                                                                                 {
-                                                                                                                    num3 = Schema.Enums.Error.Code.ALREADY_EXIST;
+                                                                                                                    num3 = Schema.Enums.Error.Code.FriendFull;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
                                                                                                                     if ((num2 == 401))
                                                                                                                     {
-                                                                                                                        num3 = Schema.Enums.Error.Code.NOT_EXIST;
+                                                                                                                        num3 = Schema.Enums.Error.Code.DeleteFriendFull;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
                                                                                                                         if ((num2 == 500))
                                                                                                                         {
-                                                                                                                            num3 = Schema.Enums.Error.Code.PERMISSION;
+                                                                                                                            num3 = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
                                                                                                                             if ((num2 == 99999))
                                                                                                                             {
-                                                                                                                                num3 = Schema.Enums.Error.Code.GATEWAY_ERROR;
+                                                                                                                                num3 = Schema.Enums.Error.Code.Fail;
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {
@@ -834,9 +834,9 @@ namespace Magi.Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.EvolutionMonster), a.GetType());
             }
             // UID and UseOpera are always written, even at 0 or false.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(a.UID, b);
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteBoolean(a.UseOpera, b);
             // Null sub-messages are omitted entirely. A reader then keeps whatever Currency it
             // already had rather than clearing it.
@@ -858,112 +858,112 @@ namespace Magi.Client.Unity
             }
             // Error is always written as field 5, with SUCCESS encoded as 0.
             Schema.Enums.Error.Code error = a.Error;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
             #region error
             // This mapping must match the reader's table value for value.
-            if (error == Schema.Enums.Error.Code.SUCCESS)
+            if (error == Schema.Enums.Error.Code.Success)
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
             else
             {
-                if (error == Schema.Enums.Error.Code.INVALID_REQUEST)
+                if (error == Schema.Enums.Error.Code.BlockedAccount)
                 {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 }
                 else
                 {
-                    if (error == Schema.Enums.Error.Code.INVALID_MODEL)
+                    if (error == Schema.Enums.Error.Code.DeletedAccount)
                     {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     }
                     else
                     {
-                        if (error == Schema.Enums.Error.Code.INVALID_TRANSACTION)
+                        if (error == Schema.Enums.Error.Code.WrongPassword)
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         }
                         else
                         {
-                            if (error == Schema.Enums.Error.Code.ERROR)
+                            if (error == Schema.Enums.Error.Code.DupeNickName)
                             {
                                 global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                             }
                             else
                             {
-                                if (error == Schema.Enums.Error.Code.NOT_ENOUGH_DATA)
+                                if (error == Schema.Enums.Error.Code.OldVersion)
                                 {
                                     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                                 }
                                 else
                                 {
-                                    if (error == Schema.Enums.Error.Code.GRANDSTACK_INTERNAL_SERVER_ERROR)
+                                    if (error == Schema.Enums.Error.Code.NotEnoughOpera)
                                     {
                                         global::ProtoBuf.ProtoWriter.WriteInt32(100, b);
                                     }
                                     else
                                     {
-                                        if (error == Schema.Enums.Error.Code.GRANDSTACK_INVALID_ACCESS_TOKEN)
+                                        if (error == Schema.Enums.Error.Code.NotEnoughGold)
                                         {
                                             global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
                                         }
                                         else
                                         {
-                                            if (error == Schema.Enums.Error.Code.GRANDSTACK_INVALID_REQUEST)
+                                            if (error == Schema.Enums.Error.Code.NotEnoughBattleStone)
                                             {
                                                 global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
                                             }
                                             else
                                             {
-                                                if (error == Schema.Enums.Error.Code.GRANDSTACK_INVALID_TRANSACTION)
+                                                if (error == Schema.Enums.Error.Code.NotEnoughJewel)
                                                 {
                                                     global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
                                                 }
                                                 else
                                                 {
-                                                    if (error == Schema.Enums.Error.Code.GRANDSTACK_IP_BLOCK_ACCOUNT)
+                                                    if (error == Schema.Enums.Error.Code.NotEnoughLevel)
                                                     {
                                                         global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
                                                     }
                                                     else
                                                     {
-                                                        if (error == Schema.Enums.Error.Code.NO_PERMISSION)
+                                                        if (error == Schema.Enums.Error.Code.InventoryFull)
                                                         {
                                                             global::ProtoBuf.ProtoWriter.WriteInt32(200, b);
                                                         }
                                                         else
                                                         {
-                                                            if (error == Schema.Enums.Error.Code.NO_DATA)
+                                                            if (error == Schema.Enums.Error.Code.DupeReceipt)
                                                             {
                                                                 global::ProtoBuf.ProtoWriter.WriteInt32(300, b);
                                                             }
                                                             else
                                                             {
-                                                                if (error == Schema.Enums.Error.Code.MAINTENANCE)
+                                                                if (error == Schema.Enums.Error.Code.WrongReceipt)
                                                                 {
                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(301, b);
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (error == Schema.Enums.Error.Code.ALREADY_EXIST)
+                                                                    if (error == Schema.Enums.Error.Code.FriendFull)
                                                                     {
                                                                         global::ProtoBuf.ProtoWriter.WriteInt32(400, b);
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (error == Schema.Enums.Error.Code.NOT_EXIST)
+                                                                        if (error == Schema.Enums.Error.Code.DeleteFriendFull)
                                                                         {
                                                                             global::ProtoBuf.ProtoWriter.WriteInt32(401, b);
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (error == Schema.Enums.Error.Code.PERMISSION)
+                                                                            if (error == Schema.Enums.Error.Code.GiveBattleStoneFull)
                                                                             {
                                                                                 global::ProtoBuf.ProtoWriter.WriteInt32(500, b);
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (error == Schema.Enums.Error.Code.GATEWAY_ERROR)
+                                                                                if (error == Schema.Enums.Error.Code.Fail)
                                                                                 {
                                                                                     global::ProtoBuf.ProtoWriter.WriteInt32(99999, b);
                                                                                 }
@@ -1091,109 +1091,109 @@ namespace Magi.Client.Unity
                                     int num2 = b.ReadInt32();
                                     if ((num2 == 0))
                                     {
-                                        num3 = Schema.Enums.Error.Code.SUCCESS;
+                                        num3 = Schema.Enums.Error.Code.Success;
                                     }
                                     else
                                     {
                                         if ((num2 == 1))
                                         {
-                                            num3 = Schema.Enums.Error.Code.INVALID_REQUEST;
+                                            num3 = Schema.Enums.Error.Code.BlockedAccount;
                                         }
                                         else
                                         {
                                             if ((num2 == 2))
                                             {
-                                                num3 = Schema.Enums.Error.Code.INVALID_MODEL;
+                                                num3 = Schema.Enums.Error.Code.DeletedAccount;
                                             }
                                             else
                                             {
                                                 if ((num2 == 3))
                                                 {
-                                                    num3 = Schema.Enums.Error.Code.INVALID_TRANSACTION;
+                                                    num3 = Schema.Enums.Error.Code.WrongPassword;
                                                 }
                                                 else
                                                 {
                                                     if ((num2 == 4))
                                                     {
-                                                        num3 = Schema.Enums.Error.Code.ERROR;
+                                                        num3 = Schema.Enums.Error.Code.DupeNickName;
                                                     }
                                                     else
                                                     {
                                                         if ((num2 == 5))
                                                         {
-                                                            num3 = Schema.Enums.Error.Code.NOT_ENOUGH_DATA;
+                                                            num3 = Schema.Enums.Error.Code.OldVersion;
                                                         }
                                                         else
                                                         {
                                                             if ((num2 == 100))
                                                             {
-                                                                num3 = Schema.Enums.Error.Code.GRANDSTACK_INTERNAL_SERVER_ERROR;
+                                                                num3 = Schema.Enums.Error.Code.NotEnoughOpera;
                                                             }
                                                             else
                                                             {
                                                                 if ((num2 == 101))
                                                                 {
-                                                                    num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_ACCESS_TOKEN;
+                                                                    num3 = Schema.Enums.Error.Code.NotEnoughGold;
                                                                 }
                                                                 else
                                                                 {
                                                                     if ((num2 == 102))
                                                                     {
-                                                                        num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_REQUEST;
+                                                                        num3 = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                                                     }
                                                                     else
                                                                     {
                                                                         if ((num2 == 103))
                                                                         {
-                                                                            num3 = Schema.Enums.Error.Code.GRANDSTACK_INVALID_TRANSACTION;
+                                                                            num3 = Schema.Enums.Error.Code.NotEnoughJewel;
                                                                         }
                                                                         else
                                                                         {
                                                                             if ((num2 == 104))
                                                                             {
-                                                                                num3 = Schema.Enums.Error.Code.GRANDSTACK_IP_BLOCK_ACCOUNT;
+                                                                                num3 = Schema.Enums.Error.Code.NotEnoughLevel;
                                                                             }
                                                                             else
                                                                             {
                                                                                 if ((num2 == 200))
                                                                                 {
-                                                                                    num3 = Schema.Enums.Error.Code.NO_PERMISSION;
+                                                                                    num3 = Schema.Enums.Error.Code.InventoryFull;
                                                                                 }
                                                                                 else
                                                                                 {
                                                                                     if ((num2 == 300))
                                                                                     {
-                                                                                        num3 = Schema.Enums.Error.Code.NO_DATA;
+                                                                                        num3 = Schema.Enums.Error.Code.DupeReceipt;
                                                                                     }
                                                                                     else
                                                                                     {
                                                                                         if ((num2 == 301))
                                                                                         {
-                                                                                            num3 = Schema.Enums.Error.Code.MAINTENANCE;
+                                                                                            num3 = Schema.Enums.Error.Code.WrongReceipt;
                                                                                         }
                                                                                         else
                                                                                         {
                                                                                             if ((num2 == 400))
                                                                                             {
-                                                                                                num3 = Schema.Enums.Error.Code.ALREADY_EXIST;
+                                                                                                num3 = Schema.Enums.Error.Code.FriendFull;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 if ((num2 == 401))
                                                                                                 {
-                                                                                                    num3 = Schema.Enums.Error.Code.NOT_EXIST;
+                                                                                                    num3 = Schema.Enums.Error.Code.DeleteFriendFull;
                                                                                                 }
                                                                                                 else
                                                                                                 {
                                                                                                     if ((num2 == 500))
                                                                                                     {
-                                                                                                        num3 = Schema.Enums.Error.Code.PERMISSION;
+                                                                                                        num3 = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                                                                                     }
                                                                                                     else
                                                                                                     {
                                                                                                         if ((num2 == 99999))
                                                                                                         {
-                                                                                                            num3 = Schema.Enums.Error.Code.GATEWAY_ERROR;
+                                                                                                            num3 = Schema.Enums.Error.Code.Fail;
                                                                                                         }
                                                                                                         else
                                                                                                         {

@@ -18,71 +18,71 @@ namespace Magi.Client.Unity {
             if((
             (object)instance).GetType() != typeof(Message.Modules.Play.GetEDItemList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.GetEDItemList), ((object)instance).GetType());
             {
-                global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.Item> items_ = instance.Items;
+                global::System.Collections.Generic.List<Schema.Datas.Item> items_ = instance.Items;
                 if(items_ != null)
                 {
-                    global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.Item> tmp = items_;
-                    { foreach(Magi.Client.Unity.Schema.Datas.Item item_ in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item_, dest);
+                    global::System.Collections.Generic.List<Schema.Datas.Item> tmp = items_;
+                    { foreach(Schema.Datas.Item item_ in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item_, dest);
                     Write(item_, dest);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token_, dest);}}
                 }
             }
             {
-                {Magi.Client.Unity.Schema.Enums.Error.Code val = instance.Error;global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);switch(val)
+                {Schema.Enums.Error.Code val = instance.Error;global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);switch(val)
                 {
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE, dest);
+                    case  Schema.Enums.Error.Code.Success : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Success, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB, dest);
+                    case  Schema.Enums.Error.Code.BlockedAccount : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BlockedAccount, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE, dest);
+                    case  Schema.Enums.Error.Code.DeletedAccount : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeletedAccount, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE, dest);
+                    case  Schema.Enums.Error.Code.WrongPassword : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongPassword, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE, dest);
+                    case  Schema.Enums.Error.Code.DupeNickName : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeNickName, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION, dest);
+                    case  Schema.Enums.Error.Code.OldVersion : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OldVersion, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughOpera : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughOpera, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughGold : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughGold, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughBattleStone : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughBattleStone, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughJewel : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughJewel, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughLevel : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughLevel, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL, dest);
+                    case  Schema.Enums.Error.Code.InventoryFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InventoryFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED, dest);
+                    case  Schema.Enums.Error.Code.DupeReceipt : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeReceipt, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION, dest);
+                    case  Schema.Enums.Error.Code.WrongReceipt : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongReceipt, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE, dest);
+                    case  Schema.Enums.Error.Code.FriendFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.FriendFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN, dest);
+                    case  Schema.Enums.Error.Code.DeleteFriendFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeleteFriendFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER, dest);
+                    case  Schema.Enums.Error.Code.GiveBattleStoneFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.GiveBattleStoneFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN, dest);
+                    case  Schema.Enums.Error.Code.Fail : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Fail, dest);
                         break;
                     default:
                         // An Error value outside the known members throws during serialization
@@ -125,15 +125,15 @@ namespace Magi.Client.Unity {
                         // When Items is null a fresh list is built here, but this block never
                         // assigns it back to instance.Items. Anything that reads the items depends
                         // on the property returning a live list that is already set.
-                        global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.Item> items_ = instance.Items;
+                        global::System.Collections.Generic.List<Schema.Datas.Item> items_ = instance.Items;
                         if(items_ == null)
-                            { items_ = new global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.Item>(); }
+                            { items_ = new global::System.Collections.Generic.List<Schema.Datas.Item>(); }
                         // Repeated field 1 is read greedily: each Item is framed by StartSubItem
                         // and EndSubItem, and TryReadFieldHeader keeps consuming consecutive
                         // headers with the same field number. Items are appended, so when merging
                         // into an existing instance the new items follow the ones already present,
                         // and duplicates are kept.
-                        int fieldNumber__ = source.FieldNumber; do { global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.Item> list__ = items_;global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);Magi.Client.Unity.Schema.Datas.Item subitem_ = Magi.Client.Unity.Serializer.Read((Magi.Client.Unity.Schema.Datas.Item)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token_, source); list__.Add(subitem_);} while(source.TryReadFieldHeader(fieldNumber__));
+                        int fieldNumber__ = source.FieldNumber; do { global::System.Collections.Generic.List<Schema.Datas.Item> list__ = items_;global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);Schema.Datas.Item subitem_ = Magi.Client.Unity.Serializer.Read((Schema.Datas.Item)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token_, source); list__.Add(subitem_);} while(source.TryReadFieldHeader(fieldNumber__));
 
                         break;
                     }
@@ -144,68 +144,68 @@ namespace Magi.Client.Unity {
                         // The error code is read as a plain Int32 and mapped one case per member.
                         // Every member the writer accepts must also have a case here, or values
                         // written by this client cannot be read back.
-                        Message.Modules.Play.GetEDItemList o_ = instance;Magi.Client.Unity.Schema.Enums.Error.Code val = default(Magi.Client.Unity.Schema.Enums.Error.Code);int wiretype_; switch(wiretype_ = source.ReadInt32())
+                        Message.Modules.Play.GetEDItemList o_ = instance;Schema.Enums.Error.Code val = default(Schema.Enums.Error.Code);int wiretype_; switch(wiretype_ = source.ReadInt32())
                         {
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE;
+                            case  (int)Schema.Enums.Error.Code.Success : 
+                                val = Schema.Enums.Error.Code.Success;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB;
+                            case  (int)Schema.Enums.Error.Code.BlockedAccount : 
+                                val = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE;
+                            case  (int)Schema.Enums.Error.Code.DeletedAccount : 
+                                val = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE;
+                            case  (int)Schema.Enums.Error.Code.WrongPassword : 
+                                val = Schema.Enums.Error.Code.WrongPassword;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE;
+                            case  (int)Schema.Enums.Error.Code.DupeNickName : 
+                                val = Schema.Enums.Error.Code.DupeNickName;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION;
+                            case  (int)Schema.Enums.Error.Code.OldVersion : 
+                                val = Schema.Enums.Error.Code.OldVersion;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughOpera : 
+                                val = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughGold : 
+                                val = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughBattleStone : 
+                                val = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughJewel : 
+                                val = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughLevel : 
+                                val = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL;
+                            case  (int)Schema.Enums.Error.Code.InventoryFull : 
+                                val = Schema.Enums.Error.Code.InventoryFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED;
+                            case  (int)Schema.Enums.Error.Code.DupeReceipt : 
+                                val = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION;
+                            case  (int)Schema.Enums.Error.Code.WrongReceipt : 
+                                val = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE;
+                            case  (int)Schema.Enums.Error.Code.FriendFull : 
+                                val = Schema.Enums.Error.Code.FriendFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN;
+                            case  (int)Schema.Enums.Error.Code.DeleteFriendFull : 
+                                val = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER;
+                            case  (int)Schema.Enums.Error.Code.GiveBattleStoneFull : 
+                                val = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN;
+                            case  (int)Schema.Enums.Error.Code.Fail : 
+                                val = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 // A wire value with no matching Error.Code member is rejected with
                                 // an exception rather than stored as a raw number. Adding a code
                                 // on the server without adding a case here makes the whole message
                                 // fail to read.
-                                source.ThrowEnumException(typeof(Magi.Client.Unity.Schema.Enums.Error.Code), wiretype_);
+                                source.ThrowEnumException(typeof(Schema.Enums.Error.Code), wiretype_);
                                 break;
                         }
                         o_.Error = val;
@@ -239,61 +239,61 @@ namespace Magi.Client.Unity {
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
             {
-                {Magi.Client.Unity.Schema.Enums.Error.Code val = instance.Error;global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);switch(val)
+                {Schema.Enums.Error.Code val = instance.Error;global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);switch(val)
                 {
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE, dest);
+                    case  Schema.Enums.Error.Code.Success : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Success, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB, dest);
+                    case  Schema.Enums.Error.Code.BlockedAccount : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BlockedAccount, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE, dest);
+                    case  Schema.Enums.Error.Code.DeletedAccount : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeletedAccount, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE, dest);
+                    case  Schema.Enums.Error.Code.WrongPassword : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongPassword, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE, dest);
+                    case  Schema.Enums.Error.Code.DupeNickName : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeNickName, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION, dest);
+                    case  Schema.Enums.Error.Code.OldVersion : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OldVersion, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughOpera : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughOpera, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughGold : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughGold, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughBattleStone : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughBattleStone, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughJewel : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughJewel, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughLevel : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughLevel, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL, dest);
+                    case  Schema.Enums.Error.Code.InventoryFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InventoryFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED, dest);
+                    case  Schema.Enums.Error.Code.DupeReceipt : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeReceipt, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION, dest);
+                    case  Schema.Enums.Error.Code.WrongReceipt : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongReceipt, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE, dest);
+                    case  Schema.Enums.Error.Code.FriendFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.FriendFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN, dest);
+                    case  Schema.Enums.Error.Code.DeleteFriendFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeleteFriendFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER, dest);
+                    case  Schema.Enums.Error.Code.GiveBattleStoneFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.GiveBattleStoneFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN, dest);
+                    case  Schema.Enums.Error.Code.Fail : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Fail, dest);
                         break;
                     default:
                         // An out-of-range code throws here, before field 4 is written, so a
@@ -353,67 +353,67 @@ namespace Magi.Client.Unity {
                     {
                         if(instance == null)
                         { instance = new Message.Modules.Play.GetEDungeonRecord();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        Message.Modules.Play.GetEDungeonRecord o_ = instance;Magi.Client.Unity.Schema.Enums.Error.Code val = default(Magi.Client.Unity.Schema.Enums.Error.Code);int wiretype_; switch(wiretype_ = source.ReadInt32())
+                        Message.Modules.Play.GetEDungeonRecord o_ = instance;Schema.Enums.Error.Code val = default(Schema.Enums.Error.Code);int wiretype_; switch(wiretype_ = source.ReadInt32())
                         {
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE;
+                            case  (int)Schema.Enums.Error.Code.Success : 
+                                val = Schema.Enums.Error.Code.Success;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB;
+                            case  (int)Schema.Enums.Error.Code.BlockedAccount : 
+                                val = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE;
+                            case  (int)Schema.Enums.Error.Code.DeletedAccount : 
+                                val = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE;
+                            case  (int)Schema.Enums.Error.Code.WrongPassword : 
+                                val = Schema.Enums.Error.Code.WrongPassword;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE;
+                            case  (int)Schema.Enums.Error.Code.DupeNickName : 
+                                val = Schema.Enums.Error.Code.DupeNickName;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION;
+                            case  (int)Schema.Enums.Error.Code.OldVersion : 
+                                val = Schema.Enums.Error.Code.OldVersion;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughOpera : 
+                                val = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughGold : 
+                                val = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughBattleStone : 
+                                val = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughJewel : 
+                                val = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughLevel : 
+                                val = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL;
+                            case  (int)Schema.Enums.Error.Code.InventoryFull : 
+                                val = Schema.Enums.Error.Code.InventoryFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED;
+                            case  (int)Schema.Enums.Error.Code.DupeReceipt : 
+                                val = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION;
+                            case  (int)Schema.Enums.Error.Code.WrongReceipt : 
+                                val = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE;
+                            case  (int)Schema.Enums.Error.Code.FriendFull : 
+                                val = Schema.Enums.Error.Code.FriendFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN;
+                            case  (int)Schema.Enums.Error.Code.DeleteFriendFull : 
+                                val = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER;
+                            case  (int)Schema.Enums.Error.Code.GiveBattleStoneFull : 
+                                val = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN;
+                            case  (int)Schema.Enums.Error.Code.Fail : 
+                                val = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 // An unknown error code stops the read with an exception. Any
                                 // fields that were already assigned stay on the instance, but the
                                 // caller does not receive it.
-                                source.ThrowEnumException(typeof(Magi.Client.Unity.Schema.Enums.Error.Code), wiretype_);
+                                source.ThrowEnumException(typeof(Schema.Enums.Error.Code), wiretype_);
                                 break;
                         }
                         o_.Error = val;
@@ -450,11 +450,11 @@ namespace Magi.Client.Unity {
             if((
             (object)instance).GetType() != typeof(Message.Modules.Play.GetEDungeonRecordList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.GetEDungeonRecordList), ((object)instance).GetType());
             {
-                global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.EDungeonRecord> clear_stage_ = instance.Clear_Stage;
+                global::System.Collections.Generic.List<Schema.Datas.EDungeonRecord> clear_stage_ = instance.Clear_Stage;
                 if(clear_stage_ != null)
                 {
-                    global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.EDungeonRecord> tmp = clear_stage_;
-                    { foreach(Magi.Client.Unity.Schema.Datas.EDungeonRecord clear_stage_temp in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(clear_stage_temp, dest);
+                    global::System.Collections.Generic.List<Schema.Datas.EDungeonRecord> tmp = clear_stage_;
+                    { foreach(Schema.Datas.EDungeonRecord clear_stage_temp in tmp) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(clear_stage_temp, dest);
                     // Uses the EDungeonRecord overload, not the GetEDungeonRecord one above. Each
                     // element goes through StartSubItem so that its length prefix is correct.
                     Write(clear_stage_temp, dest);
@@ -462,61 +462,61 @@ namespace Magi.Client.Unity {
                 }
             }
             {
-                {Magi.Client.Unity.Schema.Enums.Error.Code val = instance.Error;global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);switch(val)
+                {Schema.Enums.Error.Code val = instance.Error;global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);switch(val)
                 {
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE, dest);
+                    case  Schema.Enums.Error.Code.Success : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Success, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB, dest);
+                    case  Schema.Enums.Error.Code.BlockedAccount : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.BlockedAccount, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE, dest);
+                    case  Schema.Enums.Error.Code.DeletedAccount : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeletedAccount, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE, dest);
+                    case  Schema.Enums.Error.Code.WrongPassword : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongPassword, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE, dest);
+                    case  Schema.Enums.Error.Code.DupeNickName : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeNickName, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION, dest);
+                    case  Schema.Enums.Error.Code.OldVersion : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.OldVersion, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughOpera : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughOpera, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughGold : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughGold, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughBattleStone : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughBattleStone, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughJewel : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughJewel, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD, dest);
+                    case  Schema.Enums.Error.Code.NotEnoughLevel : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.NotEnoughLevel, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL, dest);
+                    case  Schema.Enums.Error.Code.InventoryFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.InventoryFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED, dest);
+                    case  Schema.Enums.Error.Code.DupeReceipt : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DupeReceipt, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION, dest);
+                    case  Schema.Enums.Error.Code.WrongReceipt : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.WrongReceipt, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE, dest);
+                    case  Schema.Enums.Error.Code.FriendFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.FriendFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN, dest);
+                    case  Schema.Enums.Error.Code.DeleteFriendFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.DeleteFriendFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER, dest);
+                    case  Schema.Enums.Error.Code.GiveBattleStoneFull : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.GiveBattleStoneFull, dest);
                         break;
-                    case  Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN : 
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN, dest);
+                    case  Schema.Enums.Error.Code.Fail : 
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)Schema.Enums.Error.Code.Fail, dest);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
@@ -547,13 +547,13 @@ namespace Magi.Client.Unity {
                         { instance = new Message.Modules.Play.GetEDungeonRecordList();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // As with Items, a list that is created here because Clear_Stage was null
                         // is never stored back on the instance.
-                        global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.EDungeonRecord> clear_stage_ = instance.Clear_Stage;
+                        global::System.Collections.Generic.List<Schema.Datas.EDungeonRecord> clear_stage_ = instance.Clear_Stage;
                         if(clear_stage_ == null)
-                            { clear_stage_ = new global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.EDungeonRecord>(); }
+                            { clear_stage_ = new global::System.Collections.Generic.List<Schema.Datas.EDungeonRecord>(); }
                         // Each record is read with null as the target, so every element is a new
                         // object. The loop stops at the first header whose field number is
                         // different; that header is left for the outer switch to handle.
-                        int fieldNumber__ = source.FieldNumber; do { global::System.Collections.Generic.List<Magi.Client.Unity.Schema.Datas.EDungeonRecord> list__ = clear_stage_;global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);Magi.Client.Unity.Schema.Datas.EDungeonRecord subitem_ = Magi.Client.Unity.Serializer.Read((Magi.Client.Unity.Schema.Datas.EDungeonRecord)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token_, source); list__.Add(subitem_);} while(source.TryReadFieldHeader(fieldNumber__));
+                        int fieldNumber__ = source.FieldNumber; do { global::System.Collections.Generic.List<Schema.Datas.EDungeonRecord> list__ = clear_stage_;global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(source);Schema.Datas.EDungeonRecord subitem_ = Magi.Client.Unity.Serializer.Read((Schema.Datas.EDungeonRecord)null, source); global::ProtoBuf.ProtoReader.EndSubItem(token_, source); list__.Add(subitem_);} while(source.TryReadFieldHeader(fieldNumber__));
 
                         break;
                     }
@@ -561,66 +561,66 @@ namespace Magi.Client.Unity {
                     {
                         if(instance == null)
                         { instance = new Message.Modules.Play.GetEDungeonRecordList();global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-                        Message.Modules.Play.GetEDungeonRecordList o_ = instance;Magi.Client.Unity.Schema.Enums.Error.Code val = default(Magi.Client.Unity.Schema.Enums.Error.Code);int wiretype_; switch(wiretype_ = source.ReadInt32())
+                        Message.Modules.Play.GetEDungeonRecordList o_ = instance;Schema.Enums.Error.Code val = default(Schema.Enums.Error.Code);int wiretype_; switch(wiretype_ = source.ReadInt32())
                         {
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NONE;
+                            case  (int)Schema.Enums.Error.Code.Success : 
+                                val = Schema.Enums.Error.Code.Success;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DB;
+                            case  (int)Schema.Enums.Error.Code.BlockedAccount : 
+                                val = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_FILE;
+                            case  (int)Schema.Enums.Error.Code.DeletedAccount : 
+                                val = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_INVALIDATE_VALUE;
+                            case  (int)Schema.Enums.Error.Code.WrongPassword : 
+                                val = Schema.Enums.Error.Code.WrongPassword;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SERVICE_MAINTENANCE;
+                            case  (int)Schema.Enums.Error.Code.DupeNickName : 
+                                val = Schema.Enums.Error.Code.DupeNickName;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_DATA_VALIDATION;
+                            case  (int)Schema.Enums.Error.Code.OldVersion : 
+                                val = Schema.Enums.Error.Code.OldVersion;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_NOT_EXIST_USER;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughOpera : 
+                                val = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITED;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughGold : 
+                                val = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_REQUESTED_FRIEND;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughBattleStone : 
+                                val = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_FRIEND;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughJewel : 
+                                val = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_ALREADY_INVITE_GUILD;
+                            case  (int)Schema.Enums.Error.Code.NotEnoughLevel : 
+                                val = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_OVER_LEVEL;
+                            case  (int)Schema.Enums.Error.Code.InventoryFull : 
+                                val = Schema.Enums.Error.Code.InventoryFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_CONNECTED;
+                            case  (int)Schema.Enums.Error.Code.DupeReceipt : 
+                                val = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.NETWORK_ERROR_EXCEPTION;
+                            case  (int)Schema.Enums.Error.Code.WrongReceipt : 
+                                val = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_AUTHBRIDGE;
+                            case  (int)Schema.Enums.Error.Code.FriendFull : 
+                                val = Schema.Enums.Error.Code.FriendFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_SESSION_LOGIN;
+                            case  (int)Schema.Enums.Error.Code.DeleteFriendFull : 
+                                val = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_TEST_SERVER;
+                            case  (int)Schema.Enums.Error.Code.GiveBattleStoneFull : 
+                                val = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
-                            case  (int)Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN : 
-                                val = Magi.Client.Unity.Schema.Enums.Error.Code.ERROR_UNKNOWN;
+                            case  (int)Schema.Enums.Error.Code.Fail : 
+                                val = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 // Rejects any code that Error.Code does not define, which keeps
                                 // Error always a named member after a successful read.
-                                source.ThrowEnumException(typeof(Magi.Client.Unity.Schema.Enums.Error.Code), wiretype_);
+                                source.ThrowEnumException(typeof(Schema.Enums.Error.Code), wiretype_);
                                 break;
                         }
                         o_.Error = val;

@@ -15,7 +15,7 @@ namespace Magi.Client.Unity
     /// field numbers, wire types and enum wire values must stay in step with each other and with
     /// whatever peer decodes the bytes. Changing one side alone breaks the format.
     /// </summary>
-    public sealed class Serializer : TypeModel
+    public sealed partial class Serializer : TypeModel
     {
         /// <summary>
         /// Fields go out in ascending number order. Slot, Type and Error are always written, Count
@@ -32,37 +32,37 @@ namespace Magi.Client.Unity
 
             // Slot is written even when it is 0, so the reader always sees field 1.
             int key = a.Slot;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key, b);
             Schema.Enums.Jewel.Type key2 = a.Type;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             // Each member maps to an explicit wire number rather than being cast. Reordering the
             // C# enum therefore does not change the bytes. The Read method holds the reverse
             // table, and both must change together.
             switch (key2)
             {
-                case Schema.Enums.Jewel.Type.E1:
+                case Schema.Enums.Jewel.Type.None:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Jewel.Type.E2:
+                case Schema.Enums.Jewel.Type.Mana:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Jewel.Type.E3:
+                case Schema.Enums.Jewel.Type.Ruby:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Jewel.Type.E4:
+                case Schema.Enums.Jewel.Type.Topaz:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Jewel.Type.E5:
+                case Schema.Enums.Jewel.Type.Emerald:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Jewel.Type.E6:
+                case Schema.Enums.Jewel.Type.Sapphire:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Jewel.Type.E7:
+                case Schema.Enums.Jewel.Type.Onyx:
                     ProtoWriter.WriteInt32(6, b);
                     break;
-                case Schema.Enums.Jewel.Type.E8:
+                case Schema.Enums.Jewel.Type.Garnett:
                     ProtoWriter.WriteInt32(7, b);
                     break;
                 // A value outside the eight members, such as one made by casting an arbitrary int,
@@ -77,70 +77,70 @@ namespace Magi.Client.Unity
             // anyway. A reader filling an existing object keeps that object's old Count.
             if (key3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(key3, b);
             }
 
             Schema.Enums.Error.Code key4 = a.Error;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             // Error codes use sparse wire numbers grouped by hundreds. A new code needs a case
             // here and in every Read that decodes Error.
             switch (key4)
             {
-                case Schema.Enums.Error.Code.NONE:
+                case Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.UNKNOWN:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.BAD_REQUEST:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.UNAUTHORIZED:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.METHOD_NOT_ALLOWED:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.ACCESS_REFUSED:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.VERSION_NOT_MATCH:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.UNREGISTERED:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.MAINTENANCE:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.IN_MAINTENANCE:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.INVALID_AUTH:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.CHARACTER_COUNT:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.CHARACTER_NAME:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.INVALID_PARTY:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.INACCESS_MISSION:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.INVALID_CHARACTE:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
                 // 99999 lies between 2^14 and 2^21, so it encodes as a three-byte varint. The
                 // field 4 varint header before it is the single byte 0x20.
-                case Schema.Enums.Error.Code.ODIN_PROBLEM:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -210,28 +210,28 @@ namespace Magi.Client.Unity
                         switch (num2)
                         {
                             case 0:
-                                key = Schema.Enums.Jewel.Type.E1;
+                                key = Schema.Enums.Jewel.Type.None;
                                 break;
                             case 1:
-                                key = Schema.Enums.Jewel.Type.E2;
+                                key = Schema.Enums.Jewel.Type.Mana;
                                 break;
                             case 2:
-                                key = Schema.Enums.Jewel.Type.E3;
+                                key = Schema.Enums.Jewel.Type.Ruby;
                                 break;
                             case 3:
-                                key = Schema.Enums.Jewel.Type.E4;
+                                key = Schema.Enums.Jewel.Type.Topaz;
                                 break;
                             case 4:
-                                key = Schema.Enums.Jewel.Type.E5;
+                                key = Schema.Enums.Jewel.Type.Emerald;
                                 break;
                             case 5:
-                                key = Schema.Enums.Jewel.Type.E6;
+                                key = Schema.Enums.Jewel.Type.Sapphire;
                                 break;
                             case 6:
-                                key = Schema.Enums.Jewel.Type.E7;
+                                key = Schema.Enums.Jewel.Type.Onyx;
                                 break;
                             case 7:
-                                key = Schema.Enums.Jewel.Type.E8;
+                                key = Schema.Enums.Jewel.Type.Garnett;
                                 break;
                             // An unknown jewel number throws, and the whole message fails. Unlike
                             // an unknown field, it is not kept as extension data.
@@ -265,58 +265,58 @@ namespace Magi.Client.Unity
                         switch (num3)
                         {
                             case 0:
-                                key2 = Schema.Enums.Error.Code.NONE;
+                                key2 = Schema.Enums.Error.Code.Success;
                                 break;
                             case 1:
-                                key2 = Schema.Enums.Error.Code.UNKNOWN;
+                                key2 = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
                             case 2:
-                                key2 = Schema.Enums.Error.Code.BAD_REQUEST;
+                                key2 = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
                             case 3:
-                                key2 = Schema.Enums.Error.Code.UNAUTHORIZED;
+                                key2 = Schema.Enums.Error.Code.WrongPassword;
                                 break;
                             case 4:
-                                key2 = Schema.Enums.Error.Code.NOT_FOUND;
+                                key2 = Schema.Enums.Error.Code.DupeNickName;
                                 break;
                             case 5:
-                                key2 = Schema.Enums.Error.Code.METHOD_NOT_ALLOWED;
+                                key2 = Schema.Enums.Error.Code.OldVersion;
                                 break;
                             case 100:
-                                key2 = Schema.Enums.Error.Code.ACCESS_REFUSED;
+                                key2 = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
                             case 101:
-                                key2 = Schema.Enums.Error.Code.VERSION_NOT_MATCH;
+                                key2 = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
                             case 102:
-                                key2 = Schema.Enums.Error.Code.UNREGISTERED;
+                                key2 = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
                             case 103:
-                                key2 = Schema.Enums.Error.Code.MAINTENANCE;
+                                key2 = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
                             case 104:
-                                key2 = Schema.Enums.Error.Code.IN_MAINTENANCE;
+                                key2 = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
                             case 200:
-                                key2 = Schema.Enums.Error.Code.INVALID_AUTH;
+                                key2 = Schema.Enums.Error.Code.InventoryFull;
                                 break;
                             case 300:
-                                key2 = Schema.Enums.Error.Code.CHARACTER_COUNT;
+                                key2 = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
                             case 301:
-                                key2 = Schema.Enums.Error.Code.CHARACTER_NAME;
+                                key2 = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
                             case 400:
-                                key2 = Schema.Enums.Error.Code.INVALID_PARTY;
+                                key2 = Schema.Enums.Error.Code.FriendFull;
                                 break;
                             case 401:
-                                key2 = Schema.Enums.Error.Code.INACCESS_MISSION;
+                                key2 = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
                             case 500:
-                                key2 = Schema.Enums.Error.Code.INVALID_CHARACTE;
+                                key2 = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
                             case 99999:
-                                key2 = Schema.Enums.Error.Code.ODIN_PROBLEM;
+                                key2 = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 // An error number outside the table throws. A peer sending a newer
@@ -355,79 +355,79 @@ namespace Magi.Client.Unity
             // A negative value here costs ten bytes on the wire, because a negative Int32 varint
             // is sign-extended to 64 bits.
             int key = a.Idx;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key, b);
             int key2 = a.battle_count;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key2, b);
             int key3 = a.win;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key3, b);
             int key4 = a.draw;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key4, b);
             int key5 = a.defeat;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key5, b);
             int key6 = a.pvp_count;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key6, b);
             Schema.Enums.Error.Code key7 = a.Error;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
             switch (key7)
             {
-                case Schema.Enums.Error.Code.NONE:
+                case Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.UNKNOWN:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.BAD_REQUEST:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.UNAUTHORIZED:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.METHOD_NOT_ALLOWED:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.ACCESS_REFUSED:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.VERSION_NOT_MATCH:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.UNREGISTERED:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.MAINTENANCE:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.IN_MAINTENANCE:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.INVALID_AUTH:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.CHARACTER_COUNT:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.CHARACTER_NAME:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.INVALID_PARTY:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.INACCESS_MISSION:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.INVALID_CHARACTE:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.ODIN_PROBLEM:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -532,58 +532,58 @@ namespace Magi.Client.Unity
                         switch (num2)
                         {
                             case 0:
-                                key = Schema.Enums.Error.Code.NONE;
+                                key = Schema.Enums.Error.Code.Success;
                                 break;
                             case 1:
-                                key = Schema.Enums.Error.Code.UNKNOWN;
+                                key = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
                             case 2:
-                                key = Schema.Enums.Error.Code.BAD_REQUEST;
+                                key = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
                             case 3:
-                                key = Schema.Enums.Error.Code.UNAUTHORIZED;
+                                key = Schema.Enums.Error.Code.WrongPassword;
                                 break;
                             case 4:
-                                key = Schema.Enums.Error.Code.NOT_FOUND;
+                                key = Schema.Enums.Error.Code.DupeNickName;
                                 break;
                             case 5:
-                                key = Schema.Enums.Error.Code.METHOD_NOT_ALLOWED;
+                                key = Schema.Enums.Error.Code.OldVersion;
                                 break;
                             case 100:
-                                key = Schema.Enums.Error.Code.ACCESS_REFUSED;
+                                key = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
                             case 101:
-                                key = Schema.Enums.Error.Code.VERSION_NOT_MATCH;
+                                key = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
                             case 102:
-                                key = Schema.Enums.Error.Code.UNREGISTERED;
+                                key = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
                             case 103:
-                                key = Schema.Enums.Error.Code.MAINTENANCE;
+                                key = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
                             case 104:
-                                key = Schema.Enums.Error.Code.IN_MAINTENANCE;
+                                key = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
                             case 200:
-                                key = Schema.Enums.Error.Code.INVALID_AUTH;
+                                key = Schema.Enums.Error.Code.InventoryFull;
                                 break;
                             case 300:
-                                key = Schema.Enums.Error.Code.CHARACTER_COUNT;
+                                key = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
                             case 301:
-                                key = Schema.Enums.Error.Code.CHARACTER_NAME;
+                                key = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
                             case 400:
-                                key = Schema.Enums.Error.Code.INVALID_PARTY;
+                                key = Schema.Enums.Error.Code.FriendFull;
                                 break;
                             case 401:
-                                key = Schema.Enums.Error.Code.INACCESS_MISSION;
+                                key = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
                             case 500:
-                                key = Schema.Enums.Error.Code.INVALID_CHARACTE;
+                                key = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
                             case 99999:
-                                key = Schema.Enums.Error.Code.ODIN_PROBLEM;
+                                key = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(Schema.Enums.Error.Code), num2);
@@ -623,7 +623,7 @@ namespace Magi.Client.Unity
                 {
                     // Element order is kept on the wire. For example, [3, 0, 7] becomes 08 03 08
                     // 00 08 07, where 0x08 is field 1 with varint wire type.
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(current, b);
                 }
             }
@@ -682,7 +682,7 @@ namespace Magi.Client.Unity
                             global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
                             // Reads varints until the length-delimited block is used up. An empty
                             // packed block adds nothing.
-                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                             {
                                 list.Add(b.ReadInt32());
                             }
@@ -718,7 +718,7 @@ namespace Magi.Client.Unity
             }
 
             int key = a.Select;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             ProtoWriter.WriteInt32(key, b);
             List<Message.Modules.Play.Preset.Deck> decks = a.Decks;
             if (decks != null)
@@ -825,7 +825,7 @@ namespace Magi.Client.Unity
             {
                 foreach (int current in slots)
                 {
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     ProtoWriter.WriteInt32(current, b);
                 }
             }
@@ -875,7 +875,7 @@ namespace Magi.Client.Unity
                         else
                         {
                             global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                            while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                             {
                                 list.Add(b.ReadInt32());
                             }
@@ -913,7 +913,7 @@ namespace Magi.Client.Unity
             // bytes, while any negative value takes 10.
             if (key != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt64(key, b);
             }
 
@@ -922,7 +922,7 @@ namespace Magi.Client.Unity
             // an existing object keeps its previous Count.
             if (key2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 ProtoWriter.WriteInt32(key2, b);
             }
 

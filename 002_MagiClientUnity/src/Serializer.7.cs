@@ -92,7 +92,7 @@ namespace Magi.Client.Unity
                 items = slots;
                 foreach (var slot in items)
                 {
-                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     // A negative Int32 is sign-extended and takes ten varint bytes, while 0 to 127
                     // take one.
                     ProtoWriter.WriteInt32(slot, writer);
@@ -103,7 +103,7 @@ namespace Magi.Client.Unity
             // already zero, because a missing field leaves an existing value untouched.
             if (refreshTime != default(Int64))
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt64(refreshTime, writer);
             }
             // Unknown fields kept by Read are written after the known ones. This keeps them
@@ -157,7 +157,7 @@ namespace Magi.Client.Unity
                                 // HasSubValue turns false once the block's bytes are used up, and
                                 // EndSubItem returns the reader to the enclosing message.
                                 var token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
                                     slots.Add(reader.ReadInt32());
                                 }
@@ -207,7 +207,7 @@ namespace Magi.Client.Unity
         {
             if (message.GetType() != typeof(Message.Modules.Play.ReinforceMonster)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.ReinforceMonster), message.GetType());
             var uid = message.UID;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(uid, writer);
             var items = default(List<Int32>);
             var materials = message.Materials;
@@ -216,7 +216,7 @@ namespace Magi.Client.Unity
                 items = materials;
                 foreach (var material in items)
                 {
-                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoWriter.WriteInt32(material, writer);
                 }
             }
@@ -235,7 +235,7 @@ namespace Magi.Client.Unity
             var error = message.Error;
             // The header is written before the switch. If the default branch throws, the output
             // already holds a field-4 header with no value after it.
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             // Enum members map to wire numbers through an explicit switch, so the wire numbers do
             // not depend on the enum's underlying values. A value with no case, such as an
             // arbitrary integer cast to Error.Code, throws instead of being written. As a worked
@@ -248,87 +248,87 @@ namespace Magi.Client.Unity
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.BindedAccount:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.UnbindedAccount:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Expired:
+                case Schema.Enums.Error.Code.WrongPassword:
                     {
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Retry:
+                case Schema.Enums.Error.Code.DupeNickName:
                     {
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Deactivated:
+                case Schema.Enums.Error.Code.OldVersion:
                     {
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NameExist:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     {
                         ProtoWriter.WriteInt32(100, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NameUsed:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     {
                         ProtoWriter.WriteInt32(101, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.IncompleteInput:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     {
                         ProtoWriter.WriteInt32(102, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.LowName:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     {
                         ProtoWriter.WriteInt32(103, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.WrongName:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     {
                         ProtoWriter.WriteInt32(104, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.LimitSlot:
+                case Schema.Enums.Error.Code.InventoryFull:
                     {
                         ProtoWriter.WriteInt32(200, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.CrystalMax:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     {
                         ProtoWriter.WriteInt32(300, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NotEnough:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     {
                         ProtoWriter.WriteInt32(301, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NotExist:
+                case Schema.Enums.Error.Code.FriendFull:
                     {
                         ProtoWriter.WriteInt32(400, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Using:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     {
                         ProtoWriter.WriteInt32(401, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NotFound:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     {
                         ProtoWriter.WriteInt32(500, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.ValidationError:
+                case Schema.Enums.Error.Code.Fail:
                     {
                         ProtoWriter.WriteInt32(99999, writer);
                         break;
@@ -352,7 +352,7 @@ namespace Magi.Client.Unity
             // An Exp of zero is left out, so it is sent only when non-zero.
             if (exp != default(Int32))
             {
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt32(exp, writer);
             }
             ProtoWriter.AppendExtensionData(message, writer);
@@ -405,7 +405,7 @@ namespace Magi.Client.Unity
                             else
                             {
                                 var token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
                                     materials.Add(reader.ReadInt32());
                                 }
@@ -457,87 +457,87 @@ namespace Magi.Client.Unity
                                     }
                                 case 1:
                                     {
-                                        error = Schema.Enums.Error.Code.BindedAccount;
+                                        error = Schema.Enums.Error.Code.BlockedAccount;
                                         break;
                                     }
                                 case 2:
                                     {
-                                        error = Schema.Enums.Error.Code.UnbindedAccount;
+                                        error = Schema.Enums.Error.Code.DeletedAccount;
                                         break;
                                     }
                                 case 3:
                                     {
-                                        error = Schema.Enums.Error.Code.Expired;
+                                        error = Schema.Enums.Error.Code.WrongPassword;
                                         break;
                                     }
                                 case 4:
                                     {
-                                        error = Schema.Enums.Error.Code.Retry;
+                                        error = Schema.Enums.Error.Code.DupeNickName;
                                         break;
                                     }
                                 case 5:
                                     {
-                                        error = Schema.Enums.Error.Code.Deactivated;
+                                        error = Schema.Enums.Error.Code.OldVersion;
                                         break;
                                     }
                                 case 100:
                                     {
-                                        error = Schema.Enums.Error.Code.NameExist;
+                                        error = Schema.Enums.Error.Code.NotEnoughOpera;
                                         break;
                                     }
                                 case 101:
                                     {
-                                        error = Schema.Enums.Error.Code.NameUsed;
+                                        error = Schema.Enums.Error.Code.NotEnoughGold;
                                         break;
                                     }
                                 case 102:
                                     {
-                                        error = Schema.Enums.Error.Code.IncompleteInput;
+                                        error = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                         break;
                                     }
                                 case 103:
                                     {
-                                        error = Schema.Enums.Error.Code.LowName;
+                                        error = Schema.Enums.Error.Code.NotEnoughJewel;
                                         break;
                                     }
                                 case 104:
                                     {
-                                        error = Schema.Enums.Error.Code.WrongName;
+                                        error = Schema.Enums.Error.Code.NotEnoughLevel;
                                         break;
                                     }
                                 case 200:
                                     {
-                                        error = Schema.Enums.Error.Code.LimitSlot;
+                                        error = Schema.Enums.Error.Code.InventoryFull;
                                         break;
                                     }
                                 case 300:
                                     {
-                                        error = Schema.Enums.Error.Code.CrystalMax;
+                                        error = Schema.Enums.Error.Code.DupeReceipt;
                                         break;
                                     }
                                 case 301:
                                     {
-                                        error = Schema.Enums.Error.Code.NotEnough;
+                                        error = Schema.Enums.Error.Code.WrongReceipt;
                                         break;
                                     }
                                 case 400:
                                     {
-                                        error = Schema.Enums.Error.Code.NotExist;
+                                        error = Schema.Enums.Error.Code.FriendFull;
                                         break;
                                     }
                                 case 401:
                                     {
-                                        error = Schema.Enums.Error.Code.Using;
+                                        error = Schema.Enums.Error.Code.DeleteFriendFull;
                                         break;
                                     }
                                 case 500:
                                     {
-                                        error = Schema.Enums.Error.Code.NotFound;
+                                        error = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                         break;
                                     }
                                 case 99999:
                                     {
-                                        error = Schema.Enums.Error.Code.ValidationError;
+                                        error = Schema.Enums.Error.Code.Fail;
                                         break;
                                     }
                                 default:
@@ -610,12 +610,12 @@ namespace Magi.Client.Unity
         {
             if (message.GetType() != typeof(Message.Modules.Play.SampleMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.SampleMessage), message.GetType());
             var first = message.value1;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(first, writer);
             var second = message.value2;
             if (second != default(Int64))
             {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteInt64(second, writer);
             }
             var items = default(List<Int32>);
@@ -625,7 +625,7 @@ namespace Magi.Client.Unity
                 items = third;
                 foreach (var item in items)
                 {
-                    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -687,7 +687,7 @@ namespace Magi.Client.Unity
                             else
                             {
                                 var token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
                                     items.Add(reader.ReadInt32());
                                 }
@@ -726,7 +726,7 @@ namespace Magi.Client.Unity
         {
             if (message.GetType() != typeof(Message.Modules.Play.SetRelic)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.SetRelic), message.GetType());
             var slot = message.Slot;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(slot, writer);
             ProtoWriter.AppendExtensionData(message, writer);
         }
@@ -784,16 +784,16 @@ namespace Magi.Client.Unity
         {
             if (message.GetType() != typeof(Message.Modules.Play.StartDungeon)) TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.StartDungeon), message.GetType());
             var fieldId = message.Field;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(fieldId, writer);
             var stage = message.Stage;
-            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(stage, writer);
             var floor = message.Floor;
-            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(floor, writer);
             var error = message.Error;
-            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             // This is the same member-to-number table as the ReinforceMonster writer and reader. A
             // code added to one must be added to all three, or one side throws on it.
             switch (error)
@@ -803,87 +803,87 @@ namespace Magi.Client.Unity
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.BindedAccount:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     {
                         ProtoWriter.WriteInt32(1, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.UnbindedAccount:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     {
                         ProtoWriter.WriteInt32(2, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Expired:
+                case Schema.Enums.Error.Code.WrongPassword:
                     {
                         ProtoWriter.WriteInt32(3, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Retry:
+                case Schema.Enums.Error.Code.DupeNickName:
                     {
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Deactivated:
+                case Schema.Enums.Error.Code.OldVersion:
                     {
                         ProtoWriter.WriteInt32(5, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NameExist:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     {
                         ProtoWriter.WriteInt32(100, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NameUsed:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     {
                         ProtoWriter.WriteInt32(101, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.IncompleteInput:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     {
                         ProtoWriter.WriteInt32(102, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.LowName:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     {
                         ProtoWriter.WriteInt32(103, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.WrongName:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     {
                         ProtoWriter.WriteInt32(104, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.LimitSlot:
+                case Schema.Enums.Error.Code.InventoryFull:
                     {
                         ProtoWriter.WriteInt32(200, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.CrystalMax:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     {
                         ProtoWriter.WriteInt32(300, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NotEnough:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     {
                         ProtoWriter.WriteInt32(301, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NotExist:
+                case Schema.Enums.Error.Code.FriendFull:
                     {
                         ProtoWriter.WriteInt32(400, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.Using:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     {
                         ProtoWriter.WriteInt32(401, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.NotFound:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     {
                         ProtoWriter.WriteInt32(500, writer);
                         break;
                     }
-                case Schema.Enums.Error.Code.ValidationError:
+                case Schema.Enums.Error.Code.Fail:
                     {
                         ProtoWriter.WriteInt32(99999, writer);
                         break;
@@ -899,7 +899,7 @@ namespace Magi.Client.Unity
                 items = decks;
                 foreach (var deck in items)
                 {
-                    ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                     ProtoWriter.WriteInt32(deck, writer);
                 }
             }

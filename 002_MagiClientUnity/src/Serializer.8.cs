@@ -238,18 +238,18 @@ namespace Magi.Client.Unity
             var idx = message.Idx;
             // The header byte is (field number << 3) | wire type. For field 1 as a varint that is
             // 8, and for field 4 it is 32, each fitting in one byte.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(idx, writer);
             var winOrDefeat = message.winORdefeat;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // A negative int32 written as a varint takes ten bytes on the wire. Small non-negative
             // values such as 0 to 127 take one byte.
             ProtoBuf.ProtoWriter.WriteInt32(winOrDefeat, writer);
             var rewardJewelNo = message.reward_jewelno;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(rewardJewelNo, writer);
             var error = message.Error;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             var code = error;
             // The error code is written as its integer value. Values from 128 up need more than
             // one varint byte; 99999 takes three bytes because it lies between 2^14 and 2^21.
@@ -540,20 +540,20 @@ namespace Magi.Client.Unity
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Message.Modules.Play.UseMonsterStone), message.GetType());
             }
             var monsterId = message.MonsterId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(monsterId, writer);
             var success = message.Success;
             // False is not written, so a reader filling an existing instance keeps that instance's
             // previous Success value rather than resetting it to false.
             if (success)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(success, writer);
             }
             var error = message.Error;
             // Error is written even when it is code 0, unlike Success and UID. This keeps the code
             // present on the wire in every message.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             var code = error;
             switch (code)
             {
@@ -638,7 +638,7 @@ namespace Magi.Client.Unity
             // instance keeps its old UID.
             if (uid != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(uid, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);

@@ -71,58 +71,58 @@ namespace Magi.Client.Unity
                     switch (value)
                     {
                         case 0:
-                            e = global::Schema.Enums.Error.Code.NONE;
+                            e = global::Schema.Enums.Error.Code.Success;
                             break;
                         case 1:
-                            e = global::Schema.Enums.Error.Code.INVALID_REQUEST;
+                            e = global::Schema.Enums.Error.Code.BlockedAccount;
                             break;
                         case 2:
-                            e = global::Schema.Enums.Error.Code.INVALID_SIGNATURE;
+                            e = global::Schema.Enums.Error.Code.DeletedAccount;
                             break;
                         case 3:
-                            e = global::Schema.Enums.Error.Code.INVALID_VERSION;
+                            e = global::Schema.Enums.Error.Code.WrongPassword;
                             break;
                         case 4:
-                            e = global::Schema.Enums.Error.Code.EXPIRED_SIGNATURE;
+                            e = global::Schema.Enums.Error.Code.DupeNickName;
                             break;
                         case 5:
-                            e = global::Schema.Enums.Error.Code.SERVER_ERROR;
+                            e = global::Schema.Enums.Error.Code.OldVersion;
                             break;
                         case 100:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_ACCOUNT;
+                            e = global::Schema.Enums.Error.Code.NotEnoughOpera;
                             break;
                         case 101:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_USER;
+                            e = global::Schema.Enums.Error.Code.NotEnoughGold;
                             break;
                         case 102:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_INVENTORY;
+                            e = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
                             break;
                         case 103:
-                            e = global::Schema.Enums.Error.Code.DATABASE_ERROR;
+                            e = global::Schema.Enums.Error.Code.NotEnoughJewel;
                             break;
                         case 104:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_DESTINY;
+                            e = global::Schema.Enums.Error.Code.NotEnoughLevel;
                             break;
                         case 200:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_SIGN;
+                            e = global::Schema.Enums.Error.Code.InventoryFull;
                             break;
                         case 300:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_AMULET;
+                            e = global::Schema.Enums.Error.Code.DupeReceipt;
                             break;
                         case 301:
-                            e = global::Schema.Enums.Error.Code.WRONG_AMULET;
+                            e = global::Schema.Enums.Error.Code.WrongReceipt;
                             break;
                         case 400:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_BLESSING;
+                            e = global::Schema.Enums.Error.Code.FriendFull;
                             break;
                         case 401:
-                            e = global::Schema.Enums.Error.Code.WRONG_BLESSING;
+                            e = global::Schema.Enums.Error.Code.DeleteFriendFull;
                             break;
                         case 500:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_REQUEST_CASH;
+                            e = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
                             break;
                         case 99999:
-                            e = global::Schema.Enums.Error.Code.UNKNOWN_ERROR;
+                            e = global::Schema.Enums.Error.Code.Fail;
                             break;
                         default:
                             // Any number without a matching code throws here, so a server that
@@ -210,58 +210,58 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             switch (error)
             {
-                case global::Schema.Enums.Error.Code.NONE:
+                case global::Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_REQUEST:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_SIGNATURE:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_VERSION:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Schema.Enums.Error.Code.EXPIRED_SIGNATURE:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Schema.Enums.Error.Code.SERVER_ERROR:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_ACCOUNT:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_INVENTORY:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case global::Schema.Enums.Error.Code.DATABASE_ERROR:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_DESTINY:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_SIGN:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_AMULET:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case global::Schema.Enums.Error.Code.WRONG_AMULET:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_BLESSING:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case global::Schema.Enums.Error.Code.WRONG_BLESSING:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_REQUEST_CASH:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case global::Schema.Enums.Error.Code.UNKNOWN_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -299,58 +299,58 @@ namespace Magi.Client.Unity
                     switch (value)
                     {
                         case 0:
-                            e = global::Schema.Enums.Error.Code.NONE;
+                            e = global::Schema.Enums.Error.Code.Success;
                             break;
                         case 1:
-                            e = global::Schema.Enums.Error.Code.INVALID_REQUEST;
+                            e = global::Schema.Enums.Error.Code.BlockedAccount;
                             break;
                         case 2:
-                            e = global::Schema.Enums.Error.Code.INVALID_SIGNATURE;
+                            e = global::Schema.Enums.Error.Code.DeletedAccount;
                             break;
                         case 3:
-                            e = global::Schema.Enums.Error.Code.INVALID_VERSION;
+                            e = global::Schema.Enums.Error.Code.WrongPassword;
                             break;
                         case 4:
-                            e = global::Schema.Enums.Error.Code.EXPIRED_SIGNATURE;
+                            e = global::Schema.Enums.Error.Code.DupeNickName;
                             break;
                         case 5:
-                            e = global::Schema.Enums.Error.Code.SERVER_ERROR;
+                            e = global::Schema.Enums.Error.Code.OldVersion;
                             break;
                         case 100:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_ACCOUNT;
+                            e = global::Schema.Enums.Error.Code.NotEnoughOpera;
                             break;
                         case 101:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_USER;
+                            e = global::Schema.Enums.Error.Code.NotEnoughGold;
                             break;
                         case 102:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_INVENTORY;
+                            e = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
                             break;
                         case 103:
-                            e = global::Schema.Enums.Error.Code.DATABASE_ERROR;
+                            e = global::Schema.Enums.Error.Code.NotEnoughJewel;
                             break;
                         case 104:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_DESTINY;
+                            e = global::Schema.Enums.Error.Code.NotEnoughLevel;
                             break;
                         case 200:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_SIGN;
+                            e = global::Schema.Enums.Error.Code.InventoryFull;
                             break;
                         case 300:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_AMULET;
+                            e = global::Schema.Enums.Error.Code.DupeReceipt;
                             break;
                         case 301:
-                            e = global::Schema.Enums.Error.Code.WRONG_AMULET;
+                            e = global::Schema.Enums.Error.Code.WrongReceipt;
                             break;
                         case 400:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_BLESSING;
+                            e = global::Schema.Enums.Error.Code.FriendFull;
                             break;
                         case 401:
-                            e = global::Schema.Enums.Error.Code.WRONG_BLESSING;
+                            e = global::Schema.Enums.Error.Code.DeleteFriendFull;
                             break;
                         case 500:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_REQUEST_CASH;
+                            e = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
                             break;
                         case 99999:
-                            e = global::Schema.Enums.Error.Code.UNKNOWN_ERROR;
+                            e = global::Schema.Enums.Error.Code.Fail;
                             break;
                         default:
                             b.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), value);
@@ -429,58 +429,58 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             switch (error)
             {
-                case global::Schema.Enums.Error.Code.NONE:
+                case global::Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_REQUEST:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_SIGNATURE:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_VERSION:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Schema.Enums.Error.Code.EXPIRED_SIGNATURE:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Schema.Enums.Error.Code.SERVER_ERROR:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_ACCOUNT:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_INVENTORY:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case global::Schema.Enums.Error.Code.DATABASE_ERROR:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_DESTINY:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_SIGN:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_AMULET:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case global::Schema.Enums.Error.Code.WRONG_AMULET:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_BLESSING:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case global::Schema.Enums.Error.Code.WRONG_BLESSING:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_REQUEST_CASH:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case global::Schema.Enums.Error.Code.UNKNOWN_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -588,58 +588,58 @@ namespace Magi.Client.Unity
                     switch (value)
                     {
                         case 0:
-                            e = global::Schema.Enums.Error.Code.NONE;
+                            e = global::Schema.Enums.Error.Code.Success;
                             break;
                         case 1:
-                            e = global::Schema.Enums.Error.Code.INVALID_REQUEST;
+                            e = global::Schema.Enums.Error.Code.BlockedAccount;
                             break;
                         case 2:
-                            e = global::Schema.Enums.Error.Code.INVALID_SIGNATURE;
+                            e = global::Schema.Enums.Error.Code.DeletedAccount;
                             break;
                         case 3:
-                            e = global::Schema.Enums.Error.Code.INVALID_VERSION;
+                            e = global::Schema.Enums.Error.Code.WrongPassword;
                             break;
                         case 4:
-                            e = global::Schema.Enums.Error.Code.EXPIRED_SIGNATURE;
+                            e = global::Schema.Enums.Error.Code.DupeNickName;
                             break;
                         case 5:
-                            e = global::Schema.Enums.Error.Code.SERVER_ERROR;
+                            e = global::Schema.Enums.Error.Code.OldVersion;
                             break;
                         case 100:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_ACCOUNT;
+                            e = global::Schema.Enums.Error.Code.NotEnoughOpera;
                             break;
                         case 101:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_USER;
+                            e = global::Schema.Enums.Error.Code.NotEnoughGold;
                             break;
                         case 102:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_INVENTORY;
+                            e = global::Schema.Enums.Error.Code.NotEnoughBattleStone;
                             break;
                         case 103:
-                            e = global::Schema.Enums.Error.Code.DATABASE_ERROR;
+                            e = global::Schema.Enums.Error.Code.NotEnoughJewel;
                             break;
                         case 104:
-                            e = global::Schema.Enums.Error.Code.NOT_FOUND_DESTINY;
+                            e = global::Schema.Enums.Error.Code.NotEnoughLevel;
                             break;
                         case 200:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_SIGN;
+                            e = global::Schema.Enums.Error.Code.InventoryFull;
                             break;
                         case 300:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_AMULET;
+                            e = global::Schema.Enums.Error.Code.DupeReceipt;
                             break;
                         case 301:
-                            e = global::Schema.Enums.Error.Code.WRONG_AMULET;
+                            e = global::Schema.Enums.Error.Code.WrongReceipt;
                             break;
                         case 400:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_BLESSING;
+                            e = global::Schema.Enums.Error.Code.FriendFull;
                             break;
                         case 401:
-                            e = global::Schema.Enums.Error.Code.WRONG_BLESSING;
+                            e = global::Schema.Enums.Error.Code.DeleteFriendFull;
                             break;
                         case 500:
-                            e = global::Schema.Enums.Error.Code.NOT_ENOUGH_REQUEST_CASH;
+                            e = global::Schema.Enums.Error.Code.GiveBattleStoneFull;
                             break;
                         case 99999:
-                            e = global::Schema.Enums.Error.Code.UNKNOWN_ERROR;
+                            e = global::Schema.Enums.Error.Code.Fail;
                             break;
                         default:
                             b.ThrowEnumException(typeof(global::Schema.Enums.Error.Code), value);
@@ -697,58 +697,58 @@ namespace Magi.Client.Unity
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             switch (error)
             {
-                case global::Schema.Enums.Error.Code.NONE:
+                case global::Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_REQUEST:
+                case global::Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_SIGNATURE:
+                case global::Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case global::Schema.Enums.Error.Code.INVALID_VERSION:
+                case global::Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case global::Schema.Enums.Error.Code.EXPIRED_SIGNATURE:
+                case global::Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case global::Schema.Enums.Error.Code.SERVER_ERROR:
+                case global::Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_ACCOUNT:
+                case global::Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_USER:
+                case global::Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_INVENTORY:
+                case global::Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case global::Schema.Enums.Error.Code.DATABASE_ERROR:
+                case global::Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_FOUND_DESTINY:
+                case global::Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_SIGN:
+                case global::Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_AMULET:
+                case global::Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case global::Schema.Enums.Error.Code.WRONG_AMULET:
+                case global::Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_BLESSING:
+                case global::Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case global::Schema.Enums.Error.Code.WRONG_BLESSING:
+                case global::Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case global::Schema.Enums.Error.Code.NOT_ENOUGH_REQUEST_CASH:
+                case global::Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case global::Schema.Enums.Error.Code.UNKNOWN_ERROR:
+                case global::Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:

@@ -7,7 +7,6 @@ namespace Magi.Client.Unity
 {
     public sealed partial class Serializer : TypeModel
     {
-        private static readonly Dictionary<Type, int> knownTypes;
 
         /// <summary>
         /// Writes an AliveClient, which has no fields of its own.
@@ -73,7 +72,7 @@ namespace Magi.Client.Unity
                 ProtoWriter.WriteString(key, b);
             }
             Schema.Enums.Error.Code error = a.Error;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             // These wire numbers are fixed values shared with the server, not the enum's ordinal
             // positions. Every case must match the read table in the Read method, or a round trip
             // turns one code into another or throws. The field is written even for OK, which costs
@@ -81,58 +80,58 @@ namespace Magi.Client.Unity
             // tag, four bytes in all.
             switch (error)
             {
-                case Schema.Enums.Error.Code.OK:
+                case Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.PW:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.TOKEN:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.UUID:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.MANY:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.IDX:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.EXIST_ACCOUNT:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.EXIST_NAME:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.USED_COUPON:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.TIME_OUT:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND_COUPON:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.OFF_WHITELIST:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.USED_ID:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.OVER_ENCHANT:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.INVENTORY_FULL:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.CANNOT_BREAKUP:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.DEV:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -146,14 +145,14 @@ namespace Magi.Client.Unity
             // passed in, so a reused instance can keep an old value.
             if (index != 0U)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteUInt32(index, b);
             }
             uint count = a.Count;
             // Zero Count is omitted under the same rule as Index.
             if (count != 0U)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteUInt32(count, b);
             }
             // Unknown fields kept from an earlier read are written after the known fields.
@@ -223,58 +222,58 @@ namespace Magi.Client.Unity
                         switch (num)
                         {
                             case 0:
-                                code = Schema.Enums.Error.Code.OK;
+                                code = Schema.Enums.Error.Code.Success;
                                 break;
                             case 1:
-                                code = Schema.Enums.Error.Code.PW;
+                                code = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
                             case 2:
-                                code = Schema.Enums.Error.Code.TOKEN;
+                                code = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
                             case 3:
-                                code = Schema.Enums.Error.Code.UUID;
+                                code = Schema.Enums.Error.Code.WrongPassword;
                                 break;
                             case 4:
-                                code = Schema.Enums.Error.Code.MANY;
+                                code = Schema.Enums.Error.Code.DupeNickName;
                                 break;
                             case 5:
-                                code = Schema.Enums.Error.Code.IDX;
+                                code = Schema.Enums.Error.Code.OldVersion;
                                 break;
                             case 100:
-                                code = Schema.Enums.Error.Code.EXIST_ACCOUNT;
+                                code = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
                             case 101:
-                                code = Schema.Enums.Error.Code.EXIST_NAME;
+                                code = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
                             case 102:
-                                code = Schema.Enums.Error.Code.USED_COUPON;
+                                code = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
                             case 103:
-                                code = Schema.Enums.Error.Code.TIME_OUT;
+                                code = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
                             case 104:
-                                code = Schema.Enums.Error.Code.NOT_FOUND_COUPON;
+                                code = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
                             case 200:
-                                code = Schema.Enums.Error.Code.OFF_WHITELIST;
+                                code = Schema.Enums.Error.Code.InventoryFull;
                                 break;
                             case 300:
-                                code = Schema.Enums.Error.Code.NOT_FOUND;
+                                code = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
                             case 301:
-                                code = Schema.Enums.Error.Code.USED_ID;
+                                code = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
                             case 400:
-                                code = Schema.Enums.Error.Code.OVER_ENCHANT;
+                                code = Schema.Enums.Error.Code.FriendFull;
                                 break;
                             case 401:
-                                code = Schema.Enums.Error.Code.INVENTORY_FULL;
+                                code = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
                             case 500:
-                                code = Schema.Enums.Error.Code.CANNOT_BREAKUP;
+                                code = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
                             case 99999:
-                                code = Schema.Enums.Error.Code.DEV;
+                                code = Schema.Enums.Error.Code.Fail;
                                 break;
                             default:
                                 // ThrowEnumException throws for any number not in this table, so
@@ -282,7 +281,7 @@ namespace Magi.Client.Unity
                                 // message. The OK assignment after it only satisfies the
                                 // compiler's definite-assignment rule.
                                 b.ThrowEnumException(typeof (Schema.Enums.Error.Code), num);
-                                code = Schema.Enums.Error.Code.OK;
+                                code = Schema.Enums.Error.Code.Success;
                                 break;
                         }
                         a.Error = code;
@@ -343,66 +342,66 @@ namespace Magi.Client.Unity
             // Type is always written, even when zero. A negative value takes ten bytes on the wire
             // because int32 varints are sign-extended to 64 bits.
             int type = a.Type;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(type, b);
             Schema.Enums.Error.Code error = a.Error;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             // This is the same mapping as the Coupon writer, here under field 5. All write and
             // read tables must list the same pairs.
             switch (error)
             {
-                case Schema.Enums.Error.Code.OK:
+                case Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.PW:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.TOKEN:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.UUID:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.MANY:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.IDX:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.EXIST_ACCOUNT:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.EXIST_NAME:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.USED_COUPON:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.TIME_OUT:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND_COUPON:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.OFF_WHITELIST:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.USED_ID:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.OVER_ENCHANT:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.INVENTORY_FULL:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.CANNOT_BREAKUP:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.DEV:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:
@@ -413,7 +412,7 @@ namespace Magi.Client.Unity
             // A zero Idx is omitted, so reading back leaves Idx unchanged on a reused object.
             if (idx != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 ProtoWriter.WriteInt32(idx, b);
             }
             Message.Modules.Authentication.UserInfo info = a.Info;
@@ -507,58 +506,58 @@ namespace Magi.Client.Unity
                                     switch (num)
                                     {
                                         case 0:
-                                            code = Schema.Enums.Error.Code.OK;
+                                            code = Schema.Enums.Error.Code.Success;
                                             break;
                                         case 1:
-                                            code = Schema.Enums.Error.Code.PW;
+                                            code = Schema.Enums.Error.Code.BlockedAccount;
                                             break;
                                         case 2:
-                                            code = Schema.Enums.Error.Code.TOKEN;
+                                            code = Schema.Enums.Error.Code.DeletedAccount;
                                             break;
                                         case 3:
-                                            code = Schema.Enums.Error.Code.UUID;
+                                            code = Schema.Enums.Error.Code.WrongPassword;
                                             break;
                                         case 4:
-                                            code = Schema.Enums.Error.Code.MANY;
+                                            code = Schema.Enums.Error.Code.DupeNickName;
                                             break;
                                         case 5:
-                                            code = Schema.Enums.Error.Code.IDX;
+                                            code = Schema.Enums.Error.Code.OldVersion;
                                             break;
                                         case 100:
-                                            code = Schema.Enums.Error.Code.EXIST_ACCOUNT;
+                                            code = Schema.Enums.Error.Code.NotEnoughOpera;
                                             break;
                                         case 101:
-                                            code = Schema.Enums.Error.Code.EXIST_NAME;
+                                            code = Schema.Enums.Error.Code.NotEnoughGold;
                                             break;
                                         case 102:
-                                            code = Schema.Enums.Error.Code.USED_COUPON;
+                                            code = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                             break;
                                         case 103:
-                                            code = Schema.Enums.Error.Code.TIME_OUT;
+                                            code = Schema.Enums.Error.Code.NotEnoughJewel;
                                             break;
                                         case 104:
-                                            code = Schema.Enums.Error.Code.NOT_FOUND_COUPON;
+                                            code = Schema.Enums.Error.Code.NotEnoughLevel;
                                             break;
                                         case 200:
-                                            code = Schema.Enums.Error.Code.OFF_WHITELIST;
+                                            code = Schema.Enums.Error.Code.InventoryFull;
                                             break;
                                         case 300:
-                                            code = Schema.Enums.Error.Code.NOT_FOUND;
+                                            code = Schema.Enums.Error.Code.DupeReceipt;
                                             break;
                                         case 301:
-                                            code = Schema.Enums.Error.Code.USED_ID;
+                                            code = Schema.Enums.Error.Code.WrongReceipt;
                                             break;
                                         case 400:
-                                            code = Schema.Enums.Error.Code.OVER_ENCHANT;
+                                            code = Schema.Enums.Error.Code.FriendFull;
                                             break;
                                         case 401:
-                                            code = Schema.Enums.Error.Code.INVENTORY_FULL;
+                                            code = Schema.Enums.Error.Code.DeleteFriendFull;
                                             break;
                                         case 500:
-                                            code = Schema.Enums.Error.Code.CANNOT_BREAKUP;
+                                            code = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                             break;
                                         case 99999:
-                                            code = Schema.Enums.Error.Code.DEV;
+                                            code = Schema.Enums.Error.Code.Fail;
                                             break;
                                         default:
                                             // As in the Coupon reader, an unlisted number throws
@@ -566,7 +565,7 @@ namespace Magi.Client.Unity
                                             // assignment. Keep this table the same as the three
                                             // write tables.
                                             b.ThrowEnumException(typeof (Schema.Enums.Error.Code), num);
-                                            code = Schema.Enums.Error.Code.OK;
+                                            code = Schema.Enums.Error.Code.Success;
                                             break;
                                     }
                                     createAccount1.Error = code;
@@ -741,13 +740,13 @@ namespace Magi.Client.Unity
                 TypeModel.ThrowUnexpectedSubtype(typeof (Message.Modules.Authentication.Infomation), a.GetType());
             bool allow = a.Allow;
             // Allow is always written, false included, as a tag byte 0x08 and one value byte.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteBoolean(allow, b);
             uint idx = a.Idx;
             // A zero Idx is omitted.
             if (idx != 0U)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteUInt32(idx, b);
             }
             ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -823,63 +822,63 @@ namespace Magi.Client.Unity
                 ProtoWriter.WriteString(id, b);
             }
             Schema.Enums.Error.Code error = a.Error;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             // Here the error is field 3, and this method never writes field number 2. Renumbering
             // any field breaks the exchange with the server.
             switch (error)
             {
-                case Schema.Enums.Error.Code.OK:
+                case Schema.Enums.Error.Code.Success:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Schema.Enums.Error.Code.PW:
+                case Schema.Enums.Error.Code.BlockedAccount:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Schema.Enums.Error.Code.TOKEN:
+                case Schema.Enums.Error.Code.DeletedAccount:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Schema.Enums.Error.Code.UUID:
+                case Schema.Enums.Error.Code.WrongPassword:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case Schema.Enums.Error.Code.MANY:
+                case Schema.Enums.Error.Code.DupeNickName:
                     ProtoWriter.WriteInt32(4, b);
                     break;
-                case Schema.Enums.Error.Code.IDX:
+                case Schema.Enums.Error.Code.OldVersion:
                     ProtoWriter.WriteInt32(5, b);
                     break;
-                case Schema.Enums.Error.Code.EXIST_ACCOUNT:
+                case Schema.Enums.Error.Code.NotEnoughOpera:
                     ProtoWriter.WriteInt32(100, b);
                     break;
-                case Schema.Enums.Error.Code.EXIST_NAME:
+                case Schema.Enums.Error.Code.NotEnoughGold:
                     ProtoWriter.WriteInt32(101, b);
                     break;
-                case Schema.Enums.Error.Code.USED_COUPON:
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
                     ProtoWriter.WriteInt32(102, b);
                     break;
-                case Schema.Enums.Error.Code.TIME_OUT:
+                case Schema.Enums.Error.Code.NotEnoughJewel:
                     ProtoWriter.WriteInt32(103, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND_COUPON:
+                case Schema.Enums.Error.Code.NotEnoughLevel:
                     ProtoWriter.WriteInt32(104, b);
                     break;
-                case Schema.Enums.Error.Code.OFF_WHITELIST:
+                case Schema.Enums.Error.Code.InventoryFull:
                     ProtoWriter.WriteInt32(200, b);
                     break;
-                case Schema.Enums.Error.Code.NOT_FOUND:
+                case Schema.Enums.Error.Code.DupeReceipt:
                     ProtoWriter.WriteInt32(300, b);
                     break;
-                case Schema.Enums.Error.Code.USED_ID:
+                case Schema.Enums.Error.Code.WrongReceipt:
                     ProtoWriter.WriteInt32(301, b);
                     break;
-                case Schema.Enums.Error.Code.OVER_ENCHANT:
+                case Schema.Enums.Error.Code.FriendFull:
                     ProtoWriter.WriteInt32(400, b);
                     break;
-                case Schema.Enums.Error.Code.INVENTORY_FULL:
+                case Schema.Enums.Error.Code.DeleteFriendFull:
                     ProtoWriter.WriteInt32(401, b);
                     break;
-                case Schema.Enums.Error.Code.CANNOT_BREAKUP:
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
                     ProtoWriter.WriteInt32(500, b);
                     break;
-                case Schema.Enums.Error.Code.DEV:
+                case Schema.Enums.Error.Code.Fail:
                     ProtoWriter.WriteInt32(99999, b);
                     break;
                 default:

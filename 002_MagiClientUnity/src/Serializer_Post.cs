@@ -32,12 +32,12 @@ namespace Magi.Client.Unity {
             // header byte and a value byte on the wire.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch (num11) {
-                case Schema.Enums.Post.Type.MAIL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Post.Type.MAIL)), dest);
+                case Schema.Enums.Post.Type.System:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Post.Type.System)), dest);
                     break;
 
-                case Schema.Enums.Post.Type.MAIL_REWARD:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Post.Type.MAIL_REWARD)), dest);
+                case Schema.Enums.Post.Type.User:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Post.Type.User)), dest);
                     break;
 
                 default:
@@ -54,76 +54,76 @@ namespace Magi.Client.Unity {
             // number the Read side maps back; for example, TIMEOUT must come back from 99999. An
             // unlisted value throws instead of going out as a raw number.
             switch (num27) {
-                case Schema.Enums.Error.Code.UNKNOWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.UNKNOWN)), dest);
+                case Schema.Enums.Error.Code.Success:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.Success)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.SUCCESS)), dest);
+                case Schema.Enums.Error.Code.BlockedAccount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.BlockedAccount)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.INVALID_VERSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.INVALID_VERSION)), dest);
+                case Schema.Enums.Error.Code.DeletedAccount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DeletedAccount)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PACKECT_NULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PACKECT_NULL)), dest);
+                case Schema.Enums.Error.Code.WrongPassword:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.WrongPassword)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.EXCEPTION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.EXCEPTION)), dest);
+                case Schema.Enums.Error.Code.DupeNickName:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DupeNickName)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT)), dest);
+                case Schema.Enums.Error.Code.OldVersion:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.OldVersion)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID)), dest);
+                case Schema.Enums.Error.Code.NotEnoughOpera:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughOpera)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA)), dest);
+                case Schema.Enums.Error.Code.NotEnoughGold:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughGold)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX)), dest);
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughBattleStone)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT)), dest);
+                case Schema.Enums.Error.Code.NotEnoughJewel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughJewel)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC)), dest);
+                case Schema.Enums.Error.Code.NotEnoughLevel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughLevel)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER)), dest);
+                case Schema.Enums.Error.Code.InventoryFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.InventoryFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.LACK_USER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.LACK_USER)), dest);
+                case Schema.Enums.Error.Code.DupeReceipt:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DupeReceipt)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_NOT_FOUND)), dest);
+                case Schema.Enums.Error.Code.WrongReceipt:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.WrongReceipt)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_ALREADY_AUTRHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_ALREADY_AUTRHED)), dest);
+                case Schema.Enums.Error.Code.FriendFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.FriendFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_DISCONNECTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_DISCONNECTED)), dest);
+                case Schema.Enums.Error.Code.DeleteFriendFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DeleteFriendFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.STREAM_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.STREAM_NOT_FOUND)), dest);
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.GiveBattleStoneFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.TIMEOUT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.TIMEOUT)), dest);
+                case Schema.Enums.Error.Code.Fail:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.Fail)), dest);
                     break;
 
                 default:
@@ -191,11 +191,11 @@ namespace Magi.Client.Unity {
                         // than being kept as extension data.
                         switch (enumValue1) {
                             case 0:
-                                instance_NullableMember1 = Schema.Enums.Post.Type.MAIL;
+                                instance_NullableMember1 = Schema.Enums.Post.Type.System;
                                 break;
 
                             case 1:
-                                instance_NullableMember1 = Schema.Enums.Post.Type.MAIL_REWARD;
+                                instance_NullableMember1 = Schema.Enums.Post.Type.User;
                                 break;
 
                             default:
@@ -220,77 +220,77 @@ namespace Magi.Client.Unity {
                         // stored as extension data.
                         switch (enumValue2) {
                             case 0:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.UNKNOWN;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.Success;
                                 break;
 
                             case 1:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.SUCCESS;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
 
                             case 2:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.INVALID_VERSION;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
 
                             case 3:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PACKECT_NULL;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.WrongPassword;
                                 break;
 
                             case 4:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.EXCEPTION;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.DupeNickName;
                                 break;
 
                             case 5:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.OldVersion;
                                 break;
 
                             case 100:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
 
                             case 101:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
 
                             case 102:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
 
                             case 103:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
 
                             case 104:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
 
                             case 200:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.InventoryFull;
                                 break;
 
                             case 300:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.LACK_USER;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
 
                             case 301:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.USER_NOT_FOUND;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
 
                             case 400:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.USER_ALREADY_AUTRHED;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.FriendFull;
                                 break;
 
                             case 401:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.USER_DISCONNECTED;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
 
                             case 500:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.STREAM_NOT_FOUND;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
 
                             // 99999 takes three varint bytes because it is above 16383 and below
                             // 2097152. Codes 0 to 5 take one byte each.
                             case 99999:
-                                instance_NullableMember2 = Schema.Enums.Error.Code.TIMEOUT;
+                                instance_NullableMember2 = Schema.Enums.Error.Code.Fail;
                                 break;
 
                             default:
@@ -524,76 +524,76 @@ namespace Magi.Client.Unity {
             // the Read side maps back, and an unlisted value throws after the header is already
             // written.
             switch (num37) {
-                case Schema.Enums.Error.Code.UNKNOWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.UNKNOWN)), dest);
+                case Schema.Enums.Error.Code.Success:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.Success)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.SUCCESS)), dest);
+                case Schema.Enums.Error.Code.BlockedAccount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.BlockedAccount)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.INVALID_VERSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.INVALID_VERSION)), dest);
+                case Schema.Enums.Error.Code.DeletedAccount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DeletedAccount)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PACKECT_NULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PACKECT_NULL)), dest);
+                case Schema.Enums.Error.Code.WrongPassword:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.WrongPassword)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.EXCEPTION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.EXCEPTION)), dest);
+                case Schema.Enums.Error.Code.DupeNickName:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DupeNickName)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT)), dest);
+                case Schema.Enums.Error.Code.OldVersion:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.OldVersion)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID)), dest);
+                case Schema.Enums.Error.Code.NotEnoughOpera:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughOpera)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA)), dest);
+                case Schema.Enums.Error.Code.NotEnoughGold:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughGold)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX)), dest);
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughBattleStone)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT)), dest);
+                case Schema.Enums.Error.Code.NotEnoughJewel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughJewel)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC)), dest);
+                case Schema.Enums.Error.Code.NotEnoughLevel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughLevel)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER)), dest);
+                case Schema.Enums.Error.Code.InventoryFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.InventoryFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.LACK_USER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.LACK_USER)), dest);
+                case Schema.Enums.Error.Code.DupeReceipt:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DupeReceipt)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_NOT_FOUND)), dest);
+                case Schema.Enums.Error.Code.WrongReceipt:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.WrongReceipt)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_ALREADY_AUTRHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_ALREADY_AUTRHED)), dest);
+                case Schema.Enums.Error.Code.FriendFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.FriendFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_DISCONNECTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_DISCONNECTED)), dest);
+                case Schema.Enums.Error.Code.DeleteFriendFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DeleteFriendFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.STREAM_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.STREAM_NOT_FOUND)), dest);
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.GiveBattleStoneFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.TIMEOUT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.TIMEOUT)), dest);
+                case Schema.Enums.Error.Code.Fail:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.Fail)), dest);
                     break;
 
                 default:
@@ -660,75 +660,75 @@ namespace Magi.Client.Unity {
                         // number outside it throws and fails the whole message.
                         switch (enumValue1) {
                             case 0:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.UNKNOWN;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.Success;
                                 break;
 
                             case 1:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.SUCCESS;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.BlockedAccount;
                                 break;
 
                             case 2:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.INVALID_VERSION;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.DeletedAccount;
                                 break;
 
                             case 3:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PACKECT_NULL;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.WrongPassword;
                                 break;
 
                             case 4:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.EXCEPTION;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.DupeNickName;
                                 break;
 
                             case 5:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.OldVersion;
                                 break;
 
                             case 100:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.NotEnoughOpera;
                                 break;
 
                             case 101:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.NotEnoughGold;
                                 break;
 
                             case 102:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.NotEnoughBattleStone;
                                 break;
 
                             case 103:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.NotEnoughJewel;
                                 break;
 
                             case 104:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.NotEnoughLevel;
                                 break;
 
                             case 200:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.InventoryFull;
                                 break;
 
                             case 300:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.LACK_USER;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.DupeReceipt;
                                 break;
 
                             case 301:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.USER_NOT_FOUND;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.WrongReceipt;
                                 break;
 
                             case 400:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.USER_ALREADY_AUTRHED;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.FriendFull;
                                 break;
 
                             case 401:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.USER_DISCONNECTED;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.DeleteFriendFull;
                                 break;
 
                             case 500:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.STREAM_NOT_FOUND;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.GiveBattleStoneFull;
                                 break;
 
                             case 99999:
-                                instance_NullableMember1 = Schema.Enums.Error.Code.TIMEOUT;
+                                instance_NullableMember1 = Schema.Enums.Error.Code.Fail;
                                 break;
 
                             default:
@@ -776,76 +776,76 @@ namespace Magi.Client.Unity {
             // Unlisted codes throw after the field 1 header has been written, as in the other
             // writers.
             switch (num17) {
-                case Schema.Enums.Error.Code.UNKNOWN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.UNKNOWN)), dest);
+                case Schema.Enums.Error.Code.Success:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.Success)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.SUCCESS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.SUCCESS)), dest);
+                case Schema.Enums.Error.Code.BlockedAccount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.BlockedAccount)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.INVALID_VERSION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.INVALID_VERSION)), dest);
+                case Schema.Enums.Error.Code.DeletedAccount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DeletedAccount)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PACKECT_NULL:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PACKECT_NULL)), dest);
+                case Schema.Enums.Error.Code.WrongPassword:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.WrongPassword)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.EXCEPTION:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.EXCEPTION)), dest);
+                case Schema.Enums.Error.Code.DupeNickName:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DupeNickName)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT)), dest);
+                case Schema.Enums.Error.Code.OldVersion:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.OldVersion)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_ORDER_ID)), dest);
+                case Schema.Enums.Error.Code.NotEnoughOpera:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughOpera)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_NOT_FOUND_REGIST_DATA)), dest);
+                case Schema.Enums.Error.Code.NotEnoughGold:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughGold)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_SANDBOX)), dest);
+                case Schema.Enums.Error.Code.NotEnoughBattleStone:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughBattleStone)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_BAD_RECEIPT)), dest);
+                case Schema.Enums.Error.Code.NotEnoughJewel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughJewel)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_FAILED_UNKNOWN_PURCHASE_ETC)), dest);
+                case Schema.Enums.Error.Code.NotEnoughLevel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.NotEnoughLevel)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.PAYMENT_BAD_WEBHOOKS_PARAMETER)), dest);
+                case Schema.Enums.Error.Code.InventoryFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.InventoryFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.LACK_USER:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.LACK_USER)), dest);
+                case Schema.Enums.Error.Code.DupeReceipt:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DupeReceipt)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_NOT_FOUND)), dest);
+                case Schema.Enums.Error.Code.WrongReceipt:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.WrongReceipt)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_ALREADY_AUTRHED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_ALREADY_AUTRHED)), dest);
+                case Schema.Enums.Error.Code.FriendFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.FriendFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.USER_DISCONNECTED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.USER_DISCONNECTED)), dest);
+                case Schema.Enums.Error.Code.DeleteFriendFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.DeleteFriendFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.STREAM_NOT_FOUND:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.STREAM_NOT_FOUND)), dest);
+                case Schema.Enums.Error.Code.GiveBattleStoneFull:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.GiveBattleStoneFull)), dest);
                     break;
 
-                case Schema.Enums.Error.Code.TIMEOUT:
-                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.TIMEOUT)), dest);
+                case Schema.Enums.Error.Code.Fail:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(((int)(Schema.Enums.Error.Code.Fail)), dest);
                     break;
 
                 default:

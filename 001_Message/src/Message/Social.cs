@@ -421,6 +421,46 @@ namespace Schema
         }
       }
 
+      protected virtual void OnInvite(Engine.Foundation.Notifier notifier, Message.Modules.Social.Invite msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnJoin(Engine.Foundation.Notifier notifier, Message.Modules.Social.Join msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnReject(Engine.Foundation.Notifier notifier, Message.Modules.Social.Reject msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnDeleteFriend(Engine.Foundation.Notifier notifier, Message.Modules.Social.DeleteFriend msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnFriendList(Engine.Foundation.Notifier notifier, Message.Modules.Social.FriendList msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnInviteList(Engine.Foundation.Notifier notifier, Message.Modules.Social.InviteList msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnJoinList(Engine.Foundation.Notifier notifier, Message.Modules.Social.JoinList msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnRandomFriendList(Engine.Foundation.Notifier notifier, Message.Modules.Social.RandomFriendList msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnInvitedFBFriendTotCnt(Engine.Foundation.Notifier notifier, Message.Modules.Social.InvitedFBFriendTotCnt msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnSetCostume(Engine.Foundation.Notifier notifier, Message.Modules.Social.SetCostume msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnGiveBattleStone(Engine.Foundation.Notifier notifier, Message.Modules.Social.GiveBattleStone msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnFindFriend(Engine.Foundation.Notifier notifier, Message.Modules.Social.FindFriend msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnRank(Engine.Foundation.Notifier notifier, Message.Modules.Social.Rank msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnInvitedKakaoFriendList(Engine.Foundation.Notifier notifier, Message.Modules.Social.InvitedKakaoFriendList msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnInviteKakaoFriend(Engine.Foundation.Notifier notifier, Message.Modules.Social.InviteKakaoFriend msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnUpdatePvP(Engine.Foundation.Notifier notifier, Message.Modules.Social.UpdatePvP msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnPvPFriendList(Engine.Foundation.Notifier notifier, Message.Modules.Social.PvPFriendList msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnCheckPvPCount(Engine.Foundation.Notifier notifier, Message.Modules.Social.CheckPvPCount msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnRankPvP(Engine.Foundation.Notifier notifier, Message.Modules.Social.RankPvP msg) { throw new System.NotImplementedException(); }
+
+      protected virtual void OnUserDetailInfo(Engine.Foundation.Notifier notifier, Message.Modules.Social.UserDetailInfo msg) { throw new System.NotImplementedException(); }
+
       /// <summary>
       /// Left empty on purpose. The Initialize attribute on the class still requires the method to
       /// exist.
