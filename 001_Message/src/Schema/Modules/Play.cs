@@ -1,6 +1,5 @@
 using System;
 using Engine.Framework;
-using Engine.Framework.Middleware;
 using Engine.Foundation;
 using Engine.Foundation.Attributes;
 
@@ -166,6 +165,50 @@ namespace Schema.Modules
 			}
 		}
 
+
+		protected virtual void OnManaTree(Engine.Foundation.Notifier notifier, Message.Modules.Play.ManaTree msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnStartDungeon(Engine.Foundation.Notifier notifier, Message.Modules.Play.StartDungeon msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnClearDungeon(Engine.Foundation.Notifier notifier, Message.Modules.Play.ClearDungeon msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnRefreshManaTree(Engine.Foundation.Notifier notifier, Message.Modules.Play.RefreshManaTree msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnGetManaTree(Engine.Foundation.Notifier notifier, Message.Modules.Play.GetManaTree msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnPreset(Engine.Foundation.Notifier notifier, Message.Modules.Play.Preset msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnTransMonster(Engine.Foundation.Notifier notifier, Message.Modules.Play.TransMonster msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnEvolutionMonster(Engine.Foundation.Notifier notifier, Message.Modules.Play.EvolutionMonster msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnReinforceMonster(Engine.Foundation.Notifier notifier, Message.Modules.Play.ReinforceMonster msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnUseHPPotion(Engine.Foundation.Notifier notifier, Message.Modules.Play.UseHPPotion msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnUseMonsterStone(Engine.Foundation.Notifier notifier, Message.Modules.Play.UseMonsterStone msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnRefreshBattleStone(Engine.Foundation.Notifier notifier, Message.Modules.Play.RefreshBattleStone msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnSetRelic(Engine.Foundation.Notifier notifier, Message.Modules.Play.SetRelic msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnUpdatePvPRecord(Engine.Foundation.Notifier notifier, Message.Modules.Play.UpdatePvPRecord msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnGetPvPRecord(Engine.Foundation.Notifier notifier, Message.Modules.Play.GetPvPRecord msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnSampleMessage(Engine.Foundation.Notifier notifier, Message.Modules.Play.SampleMessage msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnGetEDungeonRecord(Engine.Foundation.Notifier notifier, Message.Modules.Play.GetEDungeonRecord msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnUpdateEDungeonRecord(Engine.Foundation.Notifier notifier, Message.Modules.Play.UpdateEDungeonRecord msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnStartEDungeon(Engine.Foundation.Notifier notifier, Message.Modules.Play.StartEDungeon msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnGetEDItemList(Engine.Foundation.Notifier notifier, Message.Modules.Play.GetEDItemList msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnGetEDungeonRecordList(Engine.Foundation.Notifier notifier, Message.Modules.Play.GetEDungeonRecordList msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnEquipEDItem(Engine.Foundation.Notifier notifier, Message.Modules.Play.EquipEDItem msg) { throw new System.NotImplementedException(); }
 
 		/// <summary>
 		/// Empty body, yet it is still called through the Initialize attribute, so it must keep

@@ -1,6 +1,5 @@
 using System;
 using Engine.Framework;
-using Engine.Framework.Middleware;
 using Engine.Foundation;
 using Engine.Foundation.Attributes;
 
@@ -48,6 +47,14 @@ namespace Schema.Modules
 			}
 		}
 
+
+		protected virtual void OnAddMail(Engine.Foundation.Notifier notifier, Message.Modules.Post.AddMail msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnOpenMail(Engine.Foundation.Notifier notifier, Message.Modules.Post.OpenMail msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnRemoveMail(Engine.Foundation.Notifier notifier, Message.Modules.Post.RemoveMail msg) { throw new System.NotImplementedException(); }
+
+		protected virtual void OnMailList(Engine.Foundation.Notifier notifier, Message.Modules.Post.MailList msg) { throw new System.NotImplementedException(); }
 
 		public static void Initialize ()
 		{

@@ -3,10 +3,7 @@ using System;
 using System.IO;
 using Message.Modules.Tool;
 using Engine.Foundation;
-using Engine.Foundation.Extension;
 using Engine.Foundation.Attributes;
-using Engine.Network.Attributes;
-using Engine.Network.Extension;
 
 using Engine.Framework;
 
@@ -299,6 +296,88 @@ namespace Schema.Modules
             }
         }
 
+        protected virtual void OnLogin(Engine.Foundation.Notifier notifier, Login msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnUserInfo(Engine.Foundation.Notifier notifier, UserInfo msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnNoticeURL(Engine.Foundation.Notifier notifier, NoticeURL msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAddMail(Engine.Foundation.Notifier notifier, AddMail msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnSetCurrency(Engine.Foundation.Notifier notifier, SetCurrency msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnSetJewel(Engine.Foundation.Notifier notifier, SetJewel msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAddMonster(Engine.Foundation.Notifier notifier, AddMonster msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnSetLevel(Engine.Foundation.Notifier notifier, SetLevel msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAddCostume(Engine.Foundation.Notifier notifier, AddCostume msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnSetCapacity(Engine.Foundation.Notifier notifier, SetCapacity msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnGetUserLog(Engine.Foundation.Notifier notifier, GetUserLog msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnGetUserLogPrev(Engine.Foundation.Notifier notifier, GetUserLogPrev msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnGetUserLogNext(Engine.Foundation.Notifier notifier, GetUserLogNext msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnGetServerLog(Engine.Foundation.Notifier notifier, GetServerLog msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnGetServerLogPrev(Engine.Foundation.Notifier notifier, GetServerLogPrev msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnGetServerLogNext(Engine.Foundation.Notifier notifier, GetServerLogNext msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnDeleteCostume(Engine.Foundation.Notifier notifier, DeleteCostume msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnDeleteMonster(Engine.Foundation.Notifier notifier, DeleteMonster msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnDeleteMail(Engine.Foundation.Notifier notifier, DeleteMail msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnBlockUser(Engine.Foundation.Notifier notifier, BlockUser msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnUnblockUser(Engine.Foundation.Notifier notifier, UnblockUser msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnUpdateBoon(Engine.Foundation.Notifier notifier, UpdateBoon msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAddConnectEvent(Engine.Foundation.Notifier notifier, AddConnectEvent msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnRemoveConnectEvent(Engine.Foundation.Notifier notifier, RemoveConnectEvent msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnKickAllUser(Engine.Foundation.Notifier notifier, KickAllUser msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnChat(Engine.Foundation.Notifier notifier, Chat msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAddCoupon(Engine.Foundation.Notifier notifier, AddCoupon msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnDeleteCoupon(Engine.Foundation.Notifier notifier, DeleteCoupon msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnCreateAccount(Engine.Foundation.Notifier notifier, CreateAccount msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnChangePassword(Engine.Foundation.Notifier notifier, ChangePassword msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnDeleteAccount(Engine.Foundation.Notifier notifier, DeleteAccount msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnSelectAccount(Engine.Foundation.Notifier notifier, SelectAccount msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnSetItem(Engine.Foundation.Notifier notifier, SetItem msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnBillingLog(Engine.Foundation.Notifier notifier, BillingLog msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAdminLog(Engine.Foundation.Notifier notifier, AdminLog msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnBoon(Engine.Foundation.Notifier notifier, Boon msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnCoupon(Engine.Foundation.Notifier notifier, Coupon msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnConnectEvent(Engine.Foundation.Notifier notifier, ConnectEvent msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnPush(Engine.Foundation.Notifier notifier, Push msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnAddNoticeURL(Engine.Foundation.Notifier notifier, AddNoticeURL msg) { throw new System.NotImplementedException(); }
+
+        protected virtual void OnRemoveNoticeURL(Engine.Foundation.Notifier notifier, RemoveNoticeURL msg) { throw new System.NotImplementedException(); }
+
         /// <summary>
         /// Intentionally empty. It is present alongside the class's Initialize attribute, and this
         /// class needs no startup work of its own.
@@ -315,6 +394,55 @@ namespace Schema.Modules
         public static void GenerateId()
         {
 			Id<Tool>.Value = 1073807360;
+        }
+
+        /// <summary>
+        /// The message ids that OnMessage switches on, each the id that Message.Modules.Tool.Api
+        /// assigns to that message type.
+        /// </summary>
+        public enum EMessage : uint
+        {
+            LOGIN = 0x4001D004,
+            USER_INFO = 0x4001D005,
+            NOTICE_URL = 0x4001D006,
+            ADD_MAIL = 0x4001D007,
+            SET_CURRENCY = 0x4001D008,
+            SET_JEWEL = 0x4001D009,
+            ADD_MONSTER = 0x4001D00A,
+            SET_LEVEL = 0x4001D00B,
+            ADD_COSTUME = 0x4001D00C,
+            SET_CAPACITY = 0x4001D00D,
+            GET_USER_LOG = 0x4001D00E,
+            GET_USER_LOG_PREV = 0x4001D00F,
+            GET_USER_LOG_NEXT = 0x4001D010,
+            GET_SERVER_LOG = 0x4001D011,
+            GET_SERVER_LOG_PREV = 0x4001D012,
+            GET_SERVER_LOG_NEXT = 0x4001D013,
+            DELETE_COSTUME = 0x4001D014,
+            DELETE_MONSTER = 0x4001D015,
+            DELETE_MAIL = 0x4001D016,
+            BLOCK_USER = 0x4001D017,
+            UNBLOCK_USER = 0x4001D018,
+            UPDATE_BOON = 0x4001D019,
+            ADD_CONNECT_EVENT = 0x4001D020,
+            REMOVE_CONNECT_EVENT = 0x4001D021,
+            KICK_ALL_USER = 0x4001D022,
+            CHAT = 0x4001D023,
+            ADD_COUPON = 0x4001D024,
+            DELETE_COUPON = 0x4001D025,
+            CREATE_ACCOUNT = 0x4001D026,
+            CHANGE_PASSWORD = 0x4001D027,
+            DELETE_ACCOUNT = 0x4001D028,
+            SELECT_ACCOUNT = 0x4001D029,
+            SET_ITEM = 0x4001D02A,
+            BILLING_LOG = 0x4001D02B,
+            ADMIN_LOG = 0x4001D02C,
+            BOON = 0x4001D02D,
+            COUPON = 0x4001D02E,
+            CONNECT_EVENT = 0x4001D02F,
+            PUSH = 0x4001D030,
+            ADD_NOTICE_URL = 0x4001D031,
+            REMOVE_NOTICE_URL = 0x4001D032,
         }
     }
 }
