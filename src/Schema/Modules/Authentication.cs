@@ -26,52 +26,40 @@ namespace Schema.Modules
                 // Each branch deserializes from notifier.Stream at its current position and then
                 // calls the typed handler.
                 case 805425160U: // handles Message.Modules.Authentication.Encript
-                    Message.Modules.Authentication.Encript data805425160 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Encript>(notifier.Stream);
-                    OnEncript(notifier, data805425160);
+                    OnEncript(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Encript>(notifier.Stream));
                     break;
                 case 805433345U: // handles Message.Modules.Authentication.CreateAccount
-                    Message.Modules.Authentication.CreateAccount data805433345 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.CreateAccount>(notifier.Stream);
-                    OnCreateAccount(notifier, data805433345);
+                    OnCreateAccount(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.CreateAccount>(notifier.Stream));
                     break;
                 case 805433346U: // handles Message.Modules.Authentication.UserInfo
-                    Message.Modules.Authentication.UserInfo data805433346 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.UserInfo>(notifier.Stream);
-                    OnUserInfo(notifier, data805433346);
+                    OnUserInfo(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.UserInfo>(notifier.Stream));
                     break;
                 case 805433347U: // handles Message.Modules.Authentication.Logout
-                    Message.Modules.Authentication.Logout data805433347 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Logout>(notifier.Stream);
-                    OnLogout(notifier, data805433347);
+                    OnLogout(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Logout>(notifier.Stream));
                     break;
                 case 805433348U: // handles Message.Modules.Authentication.Infomation
-                    Message.Modules.Authentication.Infomation data805433348 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Infomation>(notifier.Stream);
-                    OnInfomation(notifier, data805433348);
+                    OnInfomation(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Infomation>(notifier.Stream));
                     break;
                 case 805433349U: // handles Message.Modules.Authentication.WithdrawAccount
-                    Message.Modules.Authentication.WithdrawAccount data805433349 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.WithdrawAccount>(notifier.Stream);
-                    OnWithdrawAccount(notifier, data805433349);
+                    OnWithdrawAccount(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.WithdrawAccount>(notifier.Stream));
                     break;
                 case 805433350U: // handles Message.Modules.Authentication.Notify
-                    Message.Modules.Authentication.Notify data805433350 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Notify>(notifier.Stream);
-                    OnNotify(notifier, data805433350);
+                    OnNotify(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Notify>(notifier.Stream));
                     break;
                 case 805433351U: // handles Message.Modules.Authentication.Coupon
-                    Message.Modules.Authentication.Coupon data805433351 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Coupon>(notifier.Stream);
-                    OnCoupon(notifier, data805433351);
+                    OnCoupon(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.Coupon>(notifier.Stream));
                     break;
                 case 805433353U: // handles Message.Modules.Authentication.LoginKakao
-                    Message.Modules.Authentication.LoginKakao data805433353 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.LoginKakao>(notifier.Stream);
-                    OnLoginKakao(notifier, data805433353);
+                    OnLoginKakao(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.LoginKakao>(notifier.Stream));
                     break;
                 case 805433354U: // handles Message.Modules.Authentication.LoginGuest
-                    Message.Modules.Authentication.LoginGuest data805433354 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.LoginGuest>(notifier.Stream);
-                    OnLoginGuest(notifier, data805433354);
+                    OnLoginGuest(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.LoginGuest>(notifier.Stream));
                     break;
                 case 805433355U: // handles Message.Modules.Authentication.RollbackAccount
-                    Message.Modules.Authentication.RollbackAccount data805433355 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.RollbackAccount>(notifier.Stream);
-                    OnRollbackAccount(notifier, data805433355);
+                    OnRollbackAccount(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.RollbackAccount>(notifier.Stream));
                     break;
                 case 805433356U: // handles Message.Modules.Authentication.AliveClient
-                    Message.Modules.Authentication.AliveClient data805433356 = Engine.Framework.Module.Deserialize<Message.Modules.Authentication.AliveClient>(notifier.Stream);
-                    OnAliveClient(notifier, data805433356);
+                    OnAliveClient(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Authentication.AliveClient>(notifier.Stream));
                     break;
                 // An unknown PID is ignored without deserializing and without raising an error.
                 default:

@@ -34,48 +34,37 @@ namespace Schema.Modules
         case /* Id<Message.Modules.Reward.Connect> */ 805695489:
           // The message is deserialized before the handler runs, so a malformed stream throws here
           // and the handler is never called.
-          var msg805695489 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.Connect>(notifier.Stream);
-          OnConnect(notifier, msg805695489);
+          OnConnect(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.Connect>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.Quest> */ 805695490:
-          var msg805695490 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.Quest>(notifier.Stream);
-          OnQuest(notifier, msg805695490);
+          OnQuest(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.Quest>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.Achivement> */ 805695491:
-          var msg805695491 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.Achivement>(notifier.Stream);
-          OnAchivement(notifier, msg805695491);
+          OnAchivement(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.Achivement>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.StageClear> */ 805695492:
-          var msg805695492 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.StageClear>(notifier.Stream);
-          OnStageClear(notifier, msg805695492);
+          OnStageClear(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.StageClear>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.GetAchievementReward> */ 805695493:
-          var msg805695493 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.GetAchievementReward>(notifier.Stream);
-          OnGetAchievementReward(notifier, msg805695493);
+          OnGetAchievementReward(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.GetAchievementReward>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.Tutorial> */ 805695494:
-          var msg805695494 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.Tutorial>(notifier.Stream);
-          OnTutorial(notifier, msg805695494);
+          OnTutorial(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.Tutorial>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.Coupon> */ 805695495:
-          var msg805695495 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.Coupon>(notifier.Stream);
-          OnCoupon(notifier, msg805695495);
+          OnCoupon(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.Coupon>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.Reply> */ 805695496:
-          var msg805695496 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.Reply>(notifier.Stream);
-          OnReply(notifier, msg805695496);
+          OnReply(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.Reply>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.AdBattleStoneReward> */ 805695497:
-          var msg805695497 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.AdBattleStoneReward>(notifier.Stream);
-          OnAdBattleStoneReward(notifier, msg805695497);
+          OnAdBattleStoneReward(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.AdBattleStoneReward>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.GetAdRewardByPost> */ 805695498:
-          var msg805695498 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.GetAdRewardByPost>(notifier.Stream);
-          OnGetAdRewardByPost(notifier, msg805695498);
+          OnGetAdRewardByPost(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.GetAdRewardByPost>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Reward.GetAdRewardList> */ 805695499:
-          var msg805695499 = Engine.Framework.Module.Deserialize<Message.Modules.Reward.GetAdRewardList>(notifier.Stream);
-          OnGetAdRewardList(notifier, msg805695499);
+          OnGetAdRewardList(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Reward.GetAdRewardList>(notifier.Stream));
           break;
       }
     }

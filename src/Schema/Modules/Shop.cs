@@ -30,28 +30,22 @@ namespace Schema.Modules
         case /* Id<Message.Modules.Shop.Buy> */ 805564417:
           // Deserialization happens before dispatch, so a decoding failure surfaces here and not
           // inside OnBuy.
-          var msg805564417 = Engine.Framework.Module.Deserialize<Message.Modules.Shop.Buy>(notifier.Stream);
-          OnBuy(notifier, msg805564417);
+          OnBuy(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Shop.Buy>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Shop.SellMonster> */ 805564418:
-          var msg805564418 = Engine.Framework.Module.Deserialize<Message.Modules.Shop.SellMonster>(notifier.Stream);
-          OnSellMonster(notifier, msg805564418);
+          OnSellMonster(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Shop.SellMonster>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Shop.UseTicket> */ 805564419:
-          var msg805564419 = Engine.Framework.Module.Deserialize<Message.Modules.Shop.UseTicket>(notifier.Stream);
-          OnUseTicket(notifier, msg805564419);
+          OnUseTicket(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Shop.UseTicket>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Shop.Billing> */ 805564420:
-          var msg805564420 = Engine.Framework.Module.Deserialize<Message.Modules.Shop.Billing>(notifier.Stream);
-          OnBilling(notifier, msg805564420);
+          OnBilling(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Shop.Billing>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Shop.ExpandCapacity> */ 805564421:
-          var msg805564421 = Engine.Framework.Module.Deserialize<Message.Modules.Shop.ExpandCapacity>(notifier.Stream);
-          OnExpandCapacity(notifier, msg805564421);
+          OnExpandCapacity(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Shop.ExpandCapacity>(notifier.Stream));
           break;
         case /* Id<Message.Modules.Shop.BuyCostume> */ 805564422:
-          var msg805564422 = Engine.Framework.Module.Deserialize<Message.Modules.Shop.BuyCostume>(notifier.Stream);
-          OnBuyCostume(notifier, msg805564422);
+          OnBuyCostume(notifier, Engine.Framework.Module.Deserialize<Message.Modules.Shop.BuyCostume>(notifier.Stream));
           break;
       }
     }
