@@ -93,9 +93,7 @@ namespace Engine.Framework
             /// </summary>
             public T                                    Deserialize<T>(System.IO.MemoryStream stream) where T : new()
             {
-                var msg = ProtoBuf.Serializer.Deserialize<T>(stream);
-
-                return msg;
+                return ProtoBuf.Serializer.Deserialize<T>(stream);
             }
         }
     }

@@ -13,20 +13,16 @@ namespace Engine.Foundation.Attributes
         /// </summary>
         public static void StartUp()
         {
-            GenerateId attribute;
-            Type type;
-            foreach (Assembly ea in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                foreach (Type et in ea.GetTypes())
+                foreach (Type type in assembly.GetTypes())
                 {
-                    if (! et.IsClass )
+                    if (! type.IsClass )
                         continue;
-                    foreach (object eo in et.GetCustomAttributes(false))
+                    foreach (object attribute in type.GetCustomAttributes(false))
                     {
-                        attribute = eo as GenerateId;
-                        if (attribute == null)
+                        if (!(attribute is GenerateId))
                             continue;
-                        type = et;
                         // Throws if a marked class has no public static GenerateId taking no
                         // arguments, since GetMethod then returns null.
                         type.GetMethod("GenerateId").Invoke(null, null);
@@ -45,20 +41,16 @@ namespace Engine.Foundation.Attributes
         /// </summary>
         public static void StartUp()
         {
-            Initialize attribute;
-            Type type;
-            foreach (Assembly ea in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                foreach (Type et in ea.GetTypes())
+                foreach (Type type in assembly.GetTypes())
                 {
-                    if (! et.IsClass)
+                    if (! type.IsClass)
                         continue;
-                    foreach (object eo in et.GetCustomAttributes(false))
+                    foreach (object attribute in type.GetCustomAttributes(false))
                     {
-                        attribute = eo as Initialize;
-                        if (attribute == null)
+                        if (!(attribute is Initialize))
                             continue;
-                        type = et;
                         // The marked class must declare a public static parameterless Initialize,
                         // or this call throws.
                         type.GetMethod("Initialize").Invoke(null, null);
