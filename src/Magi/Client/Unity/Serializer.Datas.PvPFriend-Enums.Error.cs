@@ -64,11 +64,10 @@ namespace Magi.Client.Unity
                                                                                         // The instance is created only when the first field
                                                                                         // arrives. NoteObject registers the new object with
                                                                                         // the reader before any of its fields are set. The
-                                                                                        // same three steps repeat in every branch, so
+                                                                                        // same two steps repeat in every branch, so
                                                                                         // whichever field comes first creates the object.
-                                                                                        object __typeletVariable11374 = new global::Schema.Datas.PvPFriend();
-                                                                                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11374, source);
-                                                                                        instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11374);
+                                                                                        instance = new global::Schema.Datas.PvPFriend();
+                                                                                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                                     }
                                                                                     source.AppendExtensionData(instance);
                                                                                 }
@@ -76,9 +75,8 @@ namespace Magi.Client.Unity
                                                                                 {
                                                                                     if (instance == null)
                                                                                     {
-                                                                                        object __typeletVariable11381 = new global::Schema.Datas.PvPFriend();
-                                                                                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11381, source);
-                                                                                        instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11381);
+                                                                                        instance = new global::Schema.Datas.PvPFriend();
+                                                                                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                                     }
                                                                                     // Field 17 is the only 64-bit value in this record.
                                                                                     // Reading it as Int32 would fail for values beyond
@@ -90,9 +88,8 @@ namespace Magi.Client.Unity
                                                                             {
                                                                                 if (instance == null)
                                                                                 {
-                                                                                    object __typeletVariable11391 = new global::Schema.Datas.PvPFriend();
-                                                                                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11391, source);
-                                                                                    instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11391);
+                                                                                    instance = new global::Schema.Datas.PvPFriend();
+                                                                                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                                 }
                                                                                 global::Schema.Datas.PvPFriend __typedInstance21 = instance;
                                                                                 global::System.String value16 = source.ReadString();
@@ -113,9 +110,8 @@ namespace Magi.Client.Unity
                                                                         {
                                                                             if (instance == null)
                                                                             {
-                                                                                object __typeletVariable11408 = new global::Schema.Datas.PvPFriend();
-                                                                                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11408, source);
-                                                                                instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11408);
+                                                                                instance = new global::Schema.Datas.PvPFriend();
+                                                                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                             }
                                                                             instance.MonsterLevel_5 = source.ReadInt32();
                                                                         }
@@ -124,9 +120,8 @@ namespace Magi.Client.Unity
                                                                     {
                                                                         if (instance == null)
                                                                         {
-                                                                            object __typeletVariable11418 = new global::Schema.Datas.PvPFriend();
-                                                                            global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11418, source);
-                                                                            instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11418);
+                                                                            instance = new global::Schema.Datas.PvPFriend();
+                                                                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                         }
                                                                         instance.MonsterLevel_4 = source.ReadInt32();
                                                                     }
@@ -135,9 +130,8 @@ namespace Magi.Client.Unity
                                                                 {
                                                                     if (instance == null)
                                                                     {
-                                                                        object __typeletVariable11428 = new global::Schema.Datas.PvPFriend();
-                                                                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11428, source);
-                                                                        instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11428);
+                                                                        instance = new global::Schema.Datas.PvPFriend();
+                                                                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                     }
                                                                     instance.MonsterLevel_3 = source.ReadInt32();
                                                                 }
@@ -146,9 +140,8 @@ namespace Magi.Client.Unity
                                                             {
                                                                 if (instance == null)
                                                                 {
-                                                                    object __typeletVariable11438 = new global::Schema.Datas.PvPFriend();
-                                                                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11438, source);
-                                                                    instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11438);
+                                                                    instance = new global::Schema.Datas.PvPFriend();
+                                                                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                 }
                                                                 instance.MonsterLevel_2 = source.ReadInt32();
                                                             }
@@ -157,9 +150,8 @@ namespace Magi.Client.Unity
                                                         {
                                                             if (instance == null)
                                                             {
-                                                                object __typeletVariable11448 = new global::Schema.Datas.PvPFriend();
-                                                                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11448, source);
-                                                                instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11448);
+                                                                instance = new global::Schema.Datas.PvPFriend();
+                                                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                             }
                                                             // MonsterLevel_n is field 10 + n, so MonsterLevel_1
                                                             // is 11 and MonsterLevel_5 is 15. Each level sits
@@ -172,9 +164,8 @@ namespace Magi.Client.Unity
                                                     {
                                                         if (instance == null)
                                                         {
-                                                            object __typeletVariable11458 = new global::Schema.Datas.PvPFriend();
-                                                            global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11458, source);
-                                                            instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11458);
+                                                            instance = new global::Schema.Datas.PvPFriend();
+                                                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                         }
                                                         instance.Monster_5 = source.ReadInt32();
                                                     }
@@ -183,9 +174,8 @@ namespace Magi.Client.Unity
                                                 {
                                                     if (instance == null)
                                                     {
-                                                        object __typeletVariable11468 = new global::Schema.Datas.PvPFriend();
-                                                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11468, source);
-                                                        instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11468);
+                                                        instance = new global::Schema.Datas.PvPFriend();
+                                                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                     }
                                                     instance.Monster_4 = source.ReadInt32();
                                                 }
@@ -194,9 +184,8 @@ namespace Magi.Client.Unity
                                             {
                                                 if (instance == null)
                                                 {
-                                                    object __typeletVariable11478 = new global::Schema.Datas.PvPFriend();
-                                                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11478, source);
-                                                    instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11478);
+                                                    instance = new global::Schema.Datas.PvPFriend();
+                                                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                 }
                                                 instance.Monster_3 = source.ReadInt32();
                                             }
@@ -205,9 +194,8 @@ namespace Magi.Client.Unity
                                         {
                                             if (instance == null)
                                             {
-                                                object __typeletVariable11488 = new global::Schema.Datas.PvPFriend();
-                                                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11488, source);
-                                                instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11488);
+                                                instance = new global::Schema.Datas.PvPFriend();
+                                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                             }
                                             instance.Monster_2 = source.ReadInt32();
                                         }
@@ -216,9 +204,8 @@ namespace Magi.Client.Unity
                                     {
                                         if (instance == null)
                                         {
-                                            object __typeletVariable11498 = new global::Schema.Datas.PvPFriend();
-                                            global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11498, source);
-                                            instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11498);
+                                            instance = new global::Schema.Datas.PvPFriend();
+                                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                         }
                                         // Monster_n is field 5 + n, so Monster_1 is 6 and
                                         // Monster_5 is 10.
@@ -229,9 +216,8 @@ namespace Magi.Client.Unity
                                 {
                                     if (instance == null)
                                     {
-                                        object __typeletVariable11508 = new global::Schema.Datas.PvPFriend();
-                                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11508, source);
-                                        instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11508);
+                                        instance = new global::Schema.Datas.PvPFriend();
+                                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                     }
                                     instance.Costume = source.ReadInt32();
                                 }
@@ -240,9 +226,8 @@ namespace Magi.Client.Unity
                             {
                                 if (instance == null)
                                 {
-                                    object __typeletVariable11518 = new global::Schema.Datas.PvPFriend();
-                                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11518, source);
-                                    instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11518);
+                                    instance = new global::Schema.Datas.PvPFriend();
+                                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                                 }
                                 instance.charLevel = source.ReadInt32();
                             }
@@ -251,9 +236,8 @@ namespace Magi.Client.Unity
                         {
                             if (instance == null)
                             {
-                                object __typeletVariable11528 = new global::Schema.Datas.PvPFriend();
-                                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11528, source);
-                                instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11528);
+                                instance = new global::Schema.Datas.PvPFriend();
+                                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
                             instance.SelectCharacter = source.ReadInt32();
                         }
@@ -262,9 +246,8 @@ namespace Magi.Client.Unity
                     {
                         if (instance == null)
                         {
-                            object __typeletVariable11538 = new global::Schema.Datas.PvPFriend();
-                            global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11538, source);
-                            instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11538);
+                            instance = new global::Schema.Datas.PvPFriend();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         global::Schema.Datas.PvPFriend __typedInstance16 = instance;
                         global::System.String value11 = source.ReadString();
@@ -284,9 +267,8 @@ namespace Magi.Client.Unity
                 {
                     if (instance == null)
                     {
-                        object __typeletVariable11559 = new global::Schema.Datas.PvPFriend();
-                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11559, source);
-                        instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11559);
+                        instance = new global::Schema.Datas.PvPFriend();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.Idx = source.ReadInt32();
                 }
@@ -294,9 +276,8 @@ namespace Magi.Client.Unity
             // If the message is empty, the first header read is already 0. A fresh, registered
             // PvPFriend is still returned, so this method never returns null.
             if (instance == null) {
-                object __typeletVariable11574 = new global::Schema.Datas.PvPFriend();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11574, source);
-                instance = ((global::Schema.Datas.PvPFriend)__typeletVariable11574);
+                instance = new global::Schema.Datas.PvPFriend();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -357,9 +338,8 @@ namespace Magi.Client.Unity
                     {
                         if (instance == null)
                         {
-                            object __typeletVariable11375 = new global::Schema.Datas.Relic();
-                            global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11375, source);
-                            instance = ((global::Schema.Datas.Relic)__typeletVariable11375);
+                            instance = new global::Schema.Datas.Relic();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                     }
@@ -367,9 +347,8 @@ namespace Magi.Client.Unity
                     {
                         if (instance == null)
                         {
-                            object __typeletVariable11385 = new global::Schema.Datas.Relic();
-                            global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11385, source);
-                            instance = ((global::Schema.Datas.Relic)__typeletVariable11385);
+                            instance = new global::Schema.Datas.Relic();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         instance.Equip = source.ReadInt32();
                     }
@@ -378,9 +357,8 @@ namespace Magi.Client.Unity
                 {
                     if (instance == null)
                     {
-                        object __typeletVariable11400 = new global::Schema.Datas.Relic();
-                        global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11400, source);
-                        instance = ((global::Schema.Datas.Relic)__typeletVariable11400);
+                        instance = new global::Schema.Datas.Relic();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // Reuses the existing Slots list when there is one, so a second run of field 1
                     // later in the message adds to the values already read instead of replacing
@@ -423,9 +401,8 @@ namespace Magi.Client.Unity
             }
             // An empty message still produces a new, registered Relic instead of null.
             if (instance == null) {
-                object __typeletVariable11420 = new global::Schema.Datas.Relic();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11420, source);
-                instance = ((global::Schema.Datas.Relic)__typeletVariable11420);
+                instance = new global::Schema.Datas.Relic();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -457,16 +434,14 @@ namespace Magi.Client.Unity
                 // message is empty. Either way a non-null instance is returned.
                 if (instance == null)
                 {
-                    object __typeletVariable11369 = new global::Schema.Enums.Achievement();
-                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11369, source);
-                    instance = ((global::Schema.Enums.Achievement)__typeletVariable11369);
+                    instance = new global::Schema.Enums.Achievement();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null) {
-                object __typeletVariable11378 = new global::Schema.Enums.Achievement();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11378, source);
-                instance = ((global::Schema.Enums.Achievement)__typeletVariable11378);
+                instance = new global::Schema.Enums.Achievement();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -700,16 +675,14 @@ namespace Magi.Client.Unity
             {
                 if (instance == null)
                 {
-                    object __typeletVariable11377 = new global::Schema.Enums.Boon();
-                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11377, source);
-                    instance = ((global::Schema.Enums.Boon)__typeletVariable11377);
+                    instance = new global::Schema.Enums.Boon();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null) {
-                object __typeletVariable11386 = new global::Schema.Enums.Boon();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11386, source);
-                instance = ((global::Schema.Enums.Boon)__typeletVariable11386);
+                instance = new global::Schema.Enums.Boon();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -851,16 +824,14 @@ namespace Magi.Client.Unity
             {
                 if (instance == null)
                 {
-                    object __typeletVariable11376 = new global::Schema.Enums.ConnectEvent();
-                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11376, source);
-                    instance = ((global::Schema.Enums.ConnectEvent)__typeletVariable11376);
+                    instance = new global::Schema.Enums.ConnectEvent();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null) {
-                object __typeletVariable11387 = new global::Schema.Enums.ConnectEvent();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11387, source);
-                instance = ((global::Schema.Enums.ConnectEvent)__typeletVariable11387);
+                instance = new global::Schema.Enums.ConnectEvent();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -940,16 +911,14 @@ namespace Magi.Client.Unity
             {
                 if (instance == null)
                 {
-                    object __typeletVariable11382 = new global::Schema.Enums.Coupon();
-                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11382, source);
-                    instance = ((global::Schema.Enums.Coupon)__typeletVariable11382);
+                    instance = new global::Schema.Enums.Coupon();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null) {
-                object __typeletVariable11392 = new global::Schema.Enums.Coupon();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11392, source);
-                instance = ((global::Schema.Enums.Coupon)__typeletVariable11392);
+                instance = new global::Schema.Enums.Coupon();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -1111,16 +1080,14 @@ namespace Magi.Client.Unity
             {
                 if (instance == null)
                 {
-                    object __typeletVariable11373 = new global::Schema.Enums.Currency();
-                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11373, source);
-                    instance = ((global::Schema.Enums.Currency)__typeletVariable11373);
+                    instance = new global::Schema.Enums.Currency();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null) {
-                object __typeletVariable11388 = new global::Schema.Enums.Currency();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11388, source);
-                instance = ((global::Schema.Enums.Currency)__typeletVariable11388);
+                instance = new global::Schema.Enums.Currency();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
@@ -1215,16 +1182,14 @@ namespace Magi.Client.Unity
             {
                 if (instance == null)
                 {
-                    object __typeletVariable11370 = new global::Schema.Enums.Error();
-                    global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11370, source);
-                    instance = ((global::Schema.Enums.Error)__typeletVariable11370);
+                    instance = new global::Schema.Enums.Error();
+                    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 source.AppendExtensionData(instance);
             }
             if (instance == null) {
-                object __typeletVariable11389 = new global::Schema.Enums.Error();
-                global::ProtoBuf.ProtoReader.NoteObject(__typeletVariable11389, source);
-                instance = ((global::Schema.Enums.Error)__typeletVariable11389);
+                instance = new global::Schema.Enums.Error();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }
