@@ -15,7 +15,7 @@ public class SerializerTests
     public static IEnumerable<object[]> KeyedTypes() =>
         ((Dictionary<Type, int>)typeof(Magi.Client.Unity.Serializer)
             .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))
-        .OrderBy(e => e.Value).Select(e => new object[] { e.Value, e.Key.FullName });
+        .OrderBy(e => e.Value).Select(e => new object[] { e.Key.FullName });
 
     /// <summary>
     /// For every keyed type: filled instances (each enum member in turn) are written by the
@@ -24,7 +24,7 @@ public class SerializerTests
     /// </summary>
     [Theory]
     [MemberData(nameof(KeyedTypes))]
-    public void PrecompiledModelWritesAndReadsLikeTheContracts(int key, string typeName)
+    public void PrecompiledModelWritesAndReadsLikeTheContracts(string typeName)
     {
         Type type = typeof(Magi.Client.Unity.Serializer).Assembly.GetType(typeName);
         int members = 1;
